@@ -1,0 +1,31 @@
+// Stand-in for the framework's localization: strings come from the Strings resource of the
+// assembly that asks for them.
+using System;
+using System.Collections.Generic;
+using System.Globalization;
+using System.Reflection;
+using System.Resources;
+
+namespace Welririx.Core.Localization
+{
+	public static class LocalStrings
+	{
+		private static readonly Dictionary<Assembly, ResourceManager> s_Managers = new Dictionary<Assembly, ResourceManager>();
+
+		public static string Get(Assembly assembly, string key, string[] args)
+		{
+			ResourceManager rm;
+			lock (s_Managers)
+			{
+				if (!s_Managers.TryGetValue(assembly, out rm))
+				{
+					string name = assembly.GetName().Name + ".Strings";
+					rm = Array.IndexOf(assembly.GetManifestResourceNames(), name + ".resources") >= 0 ? new ResourceManager(name, assembly) : null;
+					s_Managers[assembly] = rm;
+				}
+			}
+			string text = rm?.GetString(key, CultureInfo.CurrentUICulture) ?? key;
+			return args == null || args.Length == 0 ? text : string.Format(CultureInfo.CurrentCulture, text, args);
+		}
+	}
+}

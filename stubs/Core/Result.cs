@@ -1,0 +1,104 @@
+// Stand-in for the vendor framework's Result: success or failure of a call, with severity, code
+// and message. Results collect with + and Add; the first entry is reachable as [0].
+using System;
+using System.Collections;
+using System.Collections.Generic;
+
+namespace Welririx.Core
+{
+	public enum ResultSeverity
+	{
+		Success = 0, Information = 1, Warning = 2, ErrorContinue = 3, Error = 4, Severe = 5, Critical = 6, Fatal = 7, Unexpected = 8,
+		ERR = Error, ERROR = Error, SEVERITY_ERRORWITHPRCDNOTSUCCESFUL = Error, ValidationError = Error
+	}
+
+	/// <summary>The framework's own result codes.</summary>
+	public enum Error : long
+	{
+		Component_Add = 2001, Component_Update = 2002, Component_Delete = 2003, Component_Load = 2004,
+		Component_ErrorRequired = 2010, Component_ErrorInvalidValue = 28011, Component_ErrorNotEffective = 2029,
+		Component_ErrorInvalidRecord = 2030, Component_ObjectCreated = 30, NoDataFound = 100
+	}
+
+	public static class ResultCode
+	{
+		public const long Component_ObjectCreated = 30;
+		public const long NoDataFound = 100;
+	}
+
+	[Serializable]
+	public class Result : IEnumerable<Result>
+	{
+		private readonly List<Result> m_Items = new List<Result>();
+
+		public long Code { get; set; }
+		public ResultSeverity Severity { get; set; }
+		public string Message { get; set; }
+		public Exception Exception { get; set; }
+
+		public Result() { }
+		public Result(long code, ResultSeverity severity) : this(code, severity, (string)null) { }
+		public Result(long code, ResultSeverity severity, string message) { Code = code; Severity = severity; Message = message; }
+		public Result(long code, ResultSeverity severity, Exception x) : this(code, severity, x?.Message) { Exception = x; }
+		public Result(long code, string message) : this(code, ResultSeverity.Error, message) { }
+
+		public static Result Success { get { return new Result(0, ResultSeverity.Success); } }
+		public static Result NoDataFound { get { return new Result(ResultCode.NoDataFound, ResultSeverity.Warning, "No data found"); } }
+
+		/// <summary>The entries of this result: itself first, then what was added.</summary>
+		private IEnumerable<Result> Entries
+		{
+			get
+			{
+				yield return this;
+				foreach (Result r in m_Items)
+					foreach (Result e in r.Entries)
+						yield return e;
+			}
+		}
+
+		public int Count { get { int n = 0; foreach (Result r in Entries) n++; return n; } }
+
+		/// <summary>The failing entries first, so that [0] names the first failure.</summary>
+		public Result this[int index]
+		{
+			get
+			{
+				List<Result> list = new List<Result>();
+				foreach (Result r in Entries) if (r.IsFailure) list.Add(r);
+				foreach (Result r in Entries) if (!r.IsFailure && r.Code != 0) list.Add(r);
+				foreach (Result r in Entries) if (!r.IsFailure && r.Code == 0) list.Add(r);
+				return list[index];
+			}
+		}
+
+		private bool IsFailure { get { return Severity >= ResultSeverity.Error; } }
+
+		public bool IsSuccess { get { foreach (Result r in Entries) if (r.IsFailure) return false; return true; } }
+		public bool HasFailed { get { return !IsSuccess; } }
+		public bool IsNoDataFound { get { foreach (Result r in Entries) if (r.Code == ResultCode.NoDataFound) return true; return false; } }
+
+		public Result Add(Result other)
+		{
+			if (other == null) return this;
+			if (other.Code == 0 && other.Severity == ResultSeverity.Success && other.m_Items.Count == 0) return this;
+			if (Code == 0 && Severity == ResultSeverity.Success && m_Items.Count == 0) return other;
+			Result sum = new Result(Code, Severity, Message) { Exception = Exception };
+			sum.m_Items.AddRange(m_Items);
+			sum.m_Items.Add(other);
+			return sum;
+		}
+
+		public static Result operator +(Result a, Result b) { return a == null ? b : a.Add(b); }
+
+		public IEnumerator<Result> GetEnumerator() { return Entries.GetEnumerator(); }
+		IEnumerator IEnumerable.GetEnumerator() { return GetEnumerator(); }
+
+		public override string ToString()
+		{
+			List<string> parts = new List<string>();
+			foreach (Result r in Entries) if (r.Code != 0 || r.Message != null) parts.Add(r.Severity + " " + r.Code + ": " + r.Message);
+			return parts.Count == 0 ? "Success" : string.Join("; ", parts);
+		}
+	}
+}
