@@ -12,7 +12,6 @@ namespace Welririx.SELTAVO.TradeLicense
 	using Welririx.Core.BusinessLocator;
 	using Welririx.Core.Business.Reflection;
 	using Welririx.Core.Attributes;
-	using CodeViolationStatusBase = Welririx.SELTAVO.TradeLicense.CodeViolationStatusBase;
 	
 	/// <summary>
 	/// <para>

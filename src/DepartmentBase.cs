@@ -4,6 +4,7 @@ using Welririx.Core;
 using Welririx.Core.Reflection;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
+using Welririx.Core.ComponentCode;
 using Welririx.Core.Database.Client;
 using Welririx.Core.Data;
 

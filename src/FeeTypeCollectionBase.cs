@@ -6,6 +6,7 @@ namespace Welririx.SELTAVO.TradeLicense
     using System.Runtime.Serialization;
     using System.ComponentModel;
     
+    using ComponentCollection = Welririx.Core.Business.ComponentCollection;
     using Welririx.Core;
     using Welririx.Core.Business;
     using Welririx.Core.Data;

@@ -1131,7 +1131,7 @@ namespace Welririx.SELTAVO.TradeLicense
 		/// <summary>
 		/// Gets the underlying data store for this component.
 		/// </summary>
-		[ClientVisibility(VisibilityLevel.Hidden)]
+		[ClientVisibility(ClientVisibility.VisibilityLevel.Hidden)]
 		public override IComponentData UnderlyingDataStore
 		{
 

@@ -143,7 +143,7 @@ namespace Welririx.SELTAVO.TradeLicense
 		/// <summary>
 		/// Referenced FilterGroup data object.
 		/// </summary>
-		public virtual TradeLicense.IFilterGroup FilterGroup
+		public virtual IFilterGroup FilterGroup
 		{
 			get
 			{
@@ -213,7 +213,7 @@ namespace Welririx.SELTAVO.TradeLicense
 		/// <summary>
 		/// Referenced InspectionType data object.
 		/// </summary>
-		public virtual TradeLicense.IInspectionType InspectionType
+		public virtual IInspectionType InspectionType
 		{
 			get
 			{

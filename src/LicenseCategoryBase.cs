@@ -12,13 +12,14 @@ namespace Welririx.SELTAVO.TradeLicense
     using Welririx.Core.Messaging;
     using Welririx.Core.Session;
     using Welririx.Core.Utilities;
+    using ComponentCode = Welririx.Core.ComponentCode;
 
 
 	/// <summary>
 	/// LicenseCategoryBase class provides a common base for LicenseCategory class.
 	/// </summary>
 	[global::System.CodeDom.Compiler.GeneratedCode(@"Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", @"8.4.0.0")]
-	public abstract class LicenseCategoryBase : Welririx.Core.ComponentCode , ILicenseCategoryBase
+	public abstract class LicenseCategoryBase : Welririx.Core.ComponentCode.ComponentCode , ILicenseCategoryBase
 	{
 		private LicenseCategoryBaseData _licenseCategoryBaseData = new LicenseCategoryBaseData();
 
@@ -510,7 +511,7 @@ namespace Welririx.SELTAVO.TradeLicense
 		/// </summary>
 		[global::System.CodeDom.Compiler.GeneratedCode(@"Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", @"8.4.0.0")]
 		[Serializable]
-		public class LicenseCategoryBaseData : Welririx.Core.ComponentCode.ComponentCodeData<LicenseCategoryBaseData> 
+		public class LicenseCategoryBaseData : Welririx.Core.ComponentCode.ComponentCodeData<LicenseCategoryBaseData>, ComponentCode.IComponentCodeData
 		{
 			/// <summary>
 			/// Constructor

@@ -3,6 +3,7 @@ namespace Welririx.SELTAVO.TradeLicense
     using System;
     using System.Runtime.Serialization;
     using System.ComponentModel;
+    using IComponent = Welririx.Core.Business.IComponent;
     using Welririx.Core;
     using Welririx.Core.Data;
     using Welririx.Core.Data.Paging;

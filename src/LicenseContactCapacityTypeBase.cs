@@ -9,6 +9,7 @@ using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Utility;
 using Welririx.Core.Business;
+using Welririx.Core.ComponentCode;
 using Welririx.Core.Model;
 using Welririx.Core.Configuration;
 using Welririx.Core.Advantage;

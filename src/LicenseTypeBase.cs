@@ -2,6 +2,7 @@ namespace Welririx.SELTAVO.TradeLicense
 {
     using System;
     using System.ComponentModel;
+    using Component = Welririx.Core.Business.Component;
     using System.Runtime.Serialization;
     using Welririx.Core;
     using Welririx.Core.Attributes;

@@ -8,6 +8,7 @@ namespace Welririx.SELTAVO.TradeLicense {
     using Welririx.Core.Data;
     using System;
     using System.ComponentModel;
+    using Component = Welririx.Core.Business.Component;
     using System.Runtime.Serialization;
     using System.CodeDom.Compiler;
 

@@ -3,6 +3,7 @@ namespace Welririx.SELTAVO.TradeLicense
     using System;
     using System.Runtime.Serialization;
     using System.ComponentModel;
+    using ComponentCollection = Welririx.Core.Business.ComponentCollection;
     using System.Xml.Schema;
     using System.Xml.Serialization;
     using Welririx.Core;

@@ -410,7 +410,7 @@ namespace Welririx.SELTAVO.TradeLicense {
     }
 
     /// <summary>Get the <see cref="TradeLicense.ReviewType"/> in a one-to-one unidirectional relationship.</summary>
-    public virtual TradeLicense.IReviewType ReviewType {
+    public virtual IReviewType ReviewType {
       get {
         if (CanAutoLoad("APTRADEREVIEWTYPEKEY")) LoadByKey();
         Result arrChildResult = null;

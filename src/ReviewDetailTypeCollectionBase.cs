@@ -5,6 +5,7 @@ namespace Welririx.SELTAVO.TradeLicense
 	using System.Xml.Serialization;
 	using System.CodeDom.Compiler;
 	using System.ComponentModel;
+	using ComponentCollection = Welririx.Core.Business.ComponentCollection;
 	using Welririx.Core;
 	using Welririx.Core.Attributes;
 	using Welririx.Core.Collections;

@@ -20,6 +20,8 @@ namespace Welririx.SELTAVO.TradeLicense
 	using Welririx.Core;
 	using Welririx.Core.Attributes;
 	using Welririx.Core.Business;
+	using Welririx.Core.ComponentCode;
+	using Welririx.Core.AccessControl;
 	using Welririx.Core.Logging;
 	using Welririx.Core.Data;
 

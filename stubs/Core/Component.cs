@@ -7,6 +7,9 @@ using System.ComponentModel;
 using System.Data;
 using System.Globalization;
 using System.Runtime.Serialization;
+using System.Xml;
+using System.Xml.Schema;
+using System.Xml.Serialization;
 using Welririx.Core.AccessControl;
 using Welririx.Core.Data;
 
@@ -18,6 +21,7 @@ namespace Welririx.Core.Business
 		Result Update();
 		Result Delete();
 		Result LoadByKey();
+		Result LoadByID();
 		Result CheckInDatabase();
 		bool IsEffective { get; }
 		bool IsLoaded { get; set; }
@@ -30,15 +34,53 @@ namespace Welririx.Core.Business
 		bool IsNull(string name);
 		IAccessUser UserInfo { get; set; }
 		object Parent { get; set; }
+		/// <summary>True when the component holds its table's null record (key 1: "no value").</summary>
+		bool IsNullRec { get; }
+		Result CheckRequiredIDs();
+		Result Clone(CloningRule rule, out IComponent clone);
+	}
+
+	/// <summary>The form of Clone that passes the clone by reference.</summary>
+	public static class ComponentCallForms
+	{
+		public static Result Clone(this IComponent component, CloningRule rule, ref IComponent clone)
+		{
+			return component.Clone(rule, out clone);
+		}
+	}
+
+	/// <summary>A component whose load state can be read and whose data can be cleared.</summary>
+	public interface IReadOnlyComponent
+	{
+		bool IsLoaded { get; }
+		Result Clear();
+	}
+
+	/// <summary>Marks a component that the framework does not validate on its own.</summary>
+	public interface INonValidateComponent { }
+
+	/// <summary>Marks a component that takes part in named transactions.</summary>
+	public interface ITransactable { }
+
+	/// <summary>Marks a component whose state the framework keeps between calls.</summary>
+	public interface IStateManager { }
+
+	/// <summary>A page extension component: a record linked to its parent through a property pair.</summary>
+	public interface IEnhancedComponent : IComponent
+	{
+		string ChildProperty { get; set; }
+		string ParentProperty { get; set; }
+		Result LoadForParent(object parentKey);
 	}
 
 	[Serializable]
-	public abstract class Component : IComponent, INotifyPropertyChanged
+	public abstract class Component : IComponent, IReadOnlyComponent, INonValidateComponent, ITransactable, IStateManager, INotifyPropertyChanged, IDisposable, IXmlSerializable
 	{
 		public const string RESOURCE_STRING_ID_PREFIX = "Component_";
 
 		protected string m_sTableName;
 		private List<DBRef> m_KeyColumns = new List<DBRef>();
+		private List<DBRef> m_IDColumns = new List<DBRef>();
 		private List<DBParentLinkage> m_ParentLinkages = new List<DBParentLinkage>();
 		[NonSerialized] private Dictionary<string, object> m_Children = new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase);
 		private bool m_bInternal;
@@ -53,6 +95,8 @@ namespace Welririx.Core.Business
 		#region Properties
 
 		public List<DBRef> KeyColumns { get { return m_KeyColumns; } }
+		/// <summary>The columns that identify a row besides its key (its code and the like).</summary>
+		public List<DBRef> IDColumns { get { return m_IDColumns; } }
 		public List<DBParentLinkage> ParentLinkages { get { return m_ParentLinkages; } }
 		public string TableName { get { return m_sTableName; } }
 		public IAccessUser UserInfo { get; set; }
@@ -68,6 +112,23 @@ namespace Welririx.Core.Business
 		}
 
 		public virtual bool IsEffective { get { return true; } }
+
+		/// <summary>What the component is doing: adding, updating, deleting or nothing.</summary>
+		public ComponentProcessStatus ComponentStatus { get; protected set; }
+
+		public bool IsNullRec
+		{
+			get
+			{
+				IList<string> keys = KeyColumnNames();
+				if (!Schema.HasNullRec || keys.Count != 1) return false;
+				object key = GetInternal(keys[0]);
+				return key is int i ? i == 1 : key is string s && s.Length == 0 && !UnderlyingDataStore.IsNull(keys[0]);
+			}
+		}
+
+		/// <summary>The provider of the user's database.</summary>
+		public CDBProvider GetProvider() { return UserInfo != null ? UserInfo.UsersDefaultProvider : CDBProvider.Default; }
 		public virtual string SystemLicense { get { return null; } }
 		public abstract IComponentData UnderlyingDataStore { get; }
 
@@ -86,6 +147,128 @@ namespace Welririx.Core.Business
 		}
 
 		public virtual void SetDefaultValues() { }
+
+		/// <summary>Called once before the first add, update or delete; components set their options here.</summary>
+		protected virtual Result InitComponent() { return Result.Success; }
+
+		private bool m_bInitialized;
+
+		private Result EnsureInitialized()
+		{
+			if (m_bInitialized) return Result.Success;
+			m_bInitialized = true;
+			return InitComponent();
+		}
+
+		/// <summary>Drops the loaded data: every column back to its null default, nothing loaded.</summary>
+		public virtual Result Clear()
+		{
+			foreach (SchemaColumn c in Schema.Columns.Values)
+			{
+				object current = GetInternal(c.Name);
+				Type type = current == null ? typeof(string) : current.GetType();
+				object empty = NullDefault.For(type);
+				if (empty == null && type.IsValueType) empty = Activator.CreateInstance(type);
+				SetInternal(c.Name, empty);
+				UnderlyingDataStore.SetNull(c.Name);
+			}
+			UnderlyingDataStore.ClearDirty();
+			m_Children.Clear();
+			IsLoaded = false;
+			return Result.Success;
+		}
+
+		/// <summary>Copies the column values of another component of the same kind; retainState keeps the dirty and loaded state of the source.</summary>
+		public virtual Result CopyFrom(IComponent source, bool retainState)
+		{
+			if (source == null || source.GetType() != GetType())
+				return new Result((long)Error.Component_ErrorInvalidValue, ResultSeverity.Error, "CopyFrom needs a " + GetType().Name + ".");
+			Component from = (Component)source;
+			foreach (SchemaColumn c in Schema.Columns.Values)
+			{
+				SetInternal(c.Name, from.GetInternal(c.Name));
+				if (from.UnderlyingDataStore.IsNull(c.Name)) UnderlyingDataStore.SetNull(c.Name); else UnderlyingDataStore.SetNotNull(c.Name);
+				if (!retainState || from.UnderlyingDataStore.IsDirty(c.Name)) UnderlyingDataStore.SetDirty(c.Name);
+			}
+			if (retainState) IsLoaded = from.IsLoaded;
+			return Result.Success;
+		}
+
+		/// <summary>
+		/// Adds a copy of this component: the columns that the rule names by common ID take the rule's
+		/// values, a single integer key is assigned anew.
+		/// </summary>
+		public virtual Result Clone(CloningRule rule, out IComponent clone)
+		{
+			clone = null;
+			Component copy = ServerApplication.NewComponent(GetType().FullName, Parent, UserInfo) as Component;
+			if (copy == null) return new Result((long)Error.Component_Add, ResultSeverity.Error, "No component " + GetType().FullName);
+			Result r = copy.CopyFrom(this, false);
+			if (!r.IsSuccess) return r;
+			if (rule != null)
+				foreach (KeyValuePair<string, object> p in rule.m_oReplacementRules)
+				{
+					string property = p.Key.Split('.')[0];
+					foreach (SchemaColumn c in Schema.Columns.Values)
+						if (string.Equals(c.CommonID, property, StringComparison.OrdinalIgnoreCase)) r += copy.SetDataValue(c.Name, p.Value);
+				}
+			IList<string> keys = KeyColumnNames();
+			if (keys.Count == 1 && DataProvider.SqlType(Schema.Columns[keys[0]].DataType) == "INTEGER")
+				copy.SetInternal(keys[0], NullDefault.IntDefault);
+			if (r.IsSuccess) r += copy.Add();
+			if (r.IsSuccess) clone = copy;
+			return r;
+		}
+
+		/// <summary>Loads by key, or, when byKey is false, by the values that are set.</summary>
+		public virtual Result Inquire(bool byKey)
+		{
+			if (byKey) return LoadByKey();
+			List<string> columns = new List<string>();
+			foreach (SchemaColumn c in Schema.Columns.Values)
+				if (!UnderlyingDataStore.IsNull(c.Name) && !IsEmptyValue(GetInternal(c.Name))) columns.Add(c.Name);
+			return LoadWhere(columns);
+		}
+
+		/// <summary>Loads the row whose identifying columns (IDColumns) hold the values set; by key when the component has none.</summary>
+		public virtual Result LoadByID()
+		{
+			if (m_IDColumns.Count == 0) return LoadByKey();
+			List<string> columns = new List<string>();
+			foreach (DBRef r in m_IDColumns)
+			{
+				if (IsEmptyValue(GetInternal(r.ColumnName))) return Result.NoDataFound;
+				columns.Add(r.ColumnName);
+			}
+			return LoadWhere(columns);
+		}
+
+		/// <summary>Loads the first row (in key order) whose columns equal this component's values.</summary>
+		private Result LoadWhere(List<string> columns)
+		{
+			if (columns.Count == 0) return Result.NoDataFound;
+			SchemaTable t = Schema;
+			List<string> parts = new List<string>();
+			Dictionary<string, object> p = new Dictionary<string, object>();
+			foreach (string c in columns)
+			{
+				parts.Add(c + " = @" + c);
+				p["@" + c] = DataProvider.ToDb(GetInternal(c));
+			}
+			string sql = "SELECT * FROM " + QualifiedTable(t) + " WHERE " + string.Join(" AND ", parts);
+			if (t.PrimaryKeyColl.Count > 0) sql += " ORDER BY " + string.Join(", ", t.PrimaryKeyColl);
+			DataTable rows = DataProvider.ExecuteTable(sql, p);
+			m_bLoadTried = true;
+			if (rows.Rows.Count == 0) return Result.NoDataFound;
+			LoadFromRow(rows.Rows[0]);
+			return Result.Success;
+		}
+
+		/// <summary>Checks that the component may be added, before the required values are checked.</summary>
+		protected virtual Result CheckBeforeAdd() { return Result.Success; }
+
+		/// <summary>Checks that the component may be updated, before the required values are checked.</summary>
+		protected virtual Result CheckBeforeUpdate() { return Result.Success; }
 
 		public bool IsDirty(string name) { return UnderlyingDataStore.IsDirty(name); }
 		public bool IsNull(string name) { return UnderlyingDataStore.IsNull(name); }
@@ -142,6 +325,8 @@ namespace Welririx.Core.Business
 			return keys;
 		}
 
+		internal IList<string> KeyColumnNamesOf() { return KeyColumnNames(); }
+
 		private string QualifiedTable(SchemaTable t)
 		{
 			DataProvider.AttachOwner(t.Owner);
@@ -156,7 +341,7 @@ namespace Welririx.Core.Business
 		}
 
 		/// <summary>Sets a field from a database value, converted to the field's own type.</summary>
-		protected void SetFromDb(string column, object dbValue)
+		protected internal void SetFromDb(string column, object dbValue)
 		{
 			object current = GetInternal(column);
 			Type type = current == null ? typeof(string) : current.GetType();
@@ -233,6 +418,18 @@ namespace Welririx.Core.Business
 		#region Validation
 
 		protected virtual Result CheckAllRequired() { return Result.Success; }
+
+		/// <summary>The row is identified: every key column, or else every identifying column (IDColumns), holds a value.</summary>
+		public virtual Result CheckRequiredIDs()
+		{
+			Result r = Result.Success;
+			foreach (string key in KeyColumnNames())
+				if (IsEmptyValue(GetInternal(key))) r += RequiredResult(key);
+			if (r.IsSuccess || m_IDColumns.Count == 0) return r;
+			foreach (DBRef id in m_IDColumns)
+				if (IsEmptyValue(GetInternal(id.ColumnName))) return r;
+			return Result.Success;
+		}
 		protected virtual Result CheckChildrenInDatabase() { return Result.Success; }
 
 		/// <summary>The required-value result that the framework gives for an empty column.</summary>
@@ -272,7 +469,16 @@ namespace Welririx.Core.Business
 
 		protected virtual Result AddInternal()
 		{
-			Result r = CheckAllRequired();
+			Result r = EnsureInitialized();
+			if (r.IsSuccess) r += CheckBeforeAdd();
+			if (!r.IsSuccess) return r;
+			ComponentStatus = ComponentProcessStatus.Adding;
+			try { return AddRow(r); } finally { ComponentStatus = ComponentProcessStatus.Idle; }
+		}
+
+		private Result AddRow(Result r)
+		{
+			r += CheckAllRequired();
 			if (r.IsSuccess) r += CheckChildrenInDatabase();
 			if (!r.IsSuccess) return r;
 			SchemaTable t = Schema;
@@ -302,7 +508,16 @@ namespace Welririx.Core.Business
 
 		protected virtual Result UpdateInternal()
 		{
-			Result r = CheckAllRequired();
+			Result r = EnsureInitialized();
+			if (r.IsSuccess) r += CheckBeforeUpdate();
+			if (!r.IsSuccess) return r;
+			ComponentStatus = ComponentProcessStatus.Updating;
+			try { return UpdateRow(r); } finally { ComponentStatus = ComponentProcessStatus.Idle; }
+		}
+
+		private Result UpdateRow(Result r)
+		{
+			r += CheckAllRequired();
 			if (r.IsSuccess) r += CheckChildrenInDatabase();
 			if (!r.IsSuccess) return r;
 			SchemaTable t = Schema;
@@ -324,6 +539,14 @@ namespace Welririx.Core.Business
 		}
 
 		protected virtual Result DeleteInternal()
+		{
+			Result init = EnsureInitialized();
+			if (!init.IsSuccess) return init;
+			ComponentStatus = ComponentProcessStatus.Deleting;
+			try { return DeleteRow(); } finally { ComponentStatus = ComponentProcessStatus.Idle; }
+		}
+
+		private Result DeleteRow()
 		{
 			string where;
 			Dictionary<string, object> p = KeyParameters(out where);
@@ -368,6 +591,11 @@ namespace Welririx.Core.Business
 			return r;
 		}
 
+		protected Result GetChild(string moniker, string commonID, out IComponent child)
+		{
+			return GetChild(moniker, commonID, out child, true);
+		}
+
 		protected Result SetChild(string moniker, string commonID, object value)
 		{
 			m_Children[commonID] = value;
@@ -384,12 +612,50 @@ namespace Welririx.Core.Business
 
 		#region Localization
 
-		public string LoadLocalString(string key, string[] args)
+		public string LoadLocalString(string key, params string[] args)
 		{
 			return Localization.LocalStrings.Get(GetType().Assembly, key, args);
 		}
 
-		public string LoadLocalString(string key) { return LoadLocalString(key, null); }
+		/// <summary>Gives the local string in text; fails when the resource has no such key.</summary>
+		public Result LoadLocalString(ref string text, string key, params string[] args)
+		{
+			text = LoadLocalString(key, args);
+			return text == key ? new Result((long)Error.NoDataFound, ResultSeverity.Warning, "No local string " + key) : Result.Success;
+		}
+
+		#endregion
+
+		#region Disposing and XML
+
+		public virtual void Dispose() { }
+
+		public virtual XmlSchema GetSchema() { return null; }
+
+		/// <summary>Reads the columns written by WriteXml.</summary>
+		public virtual void ReadXml(XmlReader reader)
+		{
+			if (reader.IsEmptyElement) { reader.Read(); return; }
+			reader.ReadStartElement();
+			while (reader.NodeType == XmlNodeType.Element)
+			{
+				string name = reader.LocalName;
+				string text = reader.ReadElementContentAsString();
+				if (Schema.Columns.ContainsKey(name)) SetFromDb(name, text.Length == 0 ? null : text);
+			}
+			if (reader.NodeType == XmlNodeType.EndElement) reader.ReadEndElement();
+		}
+
+		/// <summary>Writes each column that is not null as an element.</summary>
+		public virtual void WriteXml(XmlWriter writer)
+		{
+			foreach (SchemaColumn c in Schema.Columns.Values)
+			{
+				object v = DbValue(c.Name);
+				if (v == null) continue;
+				writer.WriteElementString(c.Name, Convert.ToString(DataProvider.ToDb(v), CultureInfo.InvariantCulture));
+			}
+		}
 
 		#endregion
 	}

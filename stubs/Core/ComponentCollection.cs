@@ -3,9 +3,11 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.ComponentModel;
 using System.Data;
 using System.Runtime.Serialization;
 using Welririx.Core.Data;
+using Welririx.Core.Data.Paging;
 
 namespace Welririx.Core.Business
 {
@@ -19,7 +21,7 @@ namespace Welririx.Core.Business
 	}
 
 	[Serializable]
-	public abstract class ComponentCollection : Component, IComponentCollection
+	public abstract class ComponentCollection : Component, IComponentCollection, ICollection, IListSource, IPager
 	{
 		private readonly List<IComponent> m_Items = new List<IComponent>();
 
@@ -31,6 +33,19 @@ namespace Welririx.Core.Business
 		public int Count { get { return m_Items.Count; } }
 		public IComponent this[int index] { get { return m_Items[index]; } }
 		public IEnumerator GetEnumerator() { return m_Items.GetEnumerator(); }
+
+		public bool IsSynchronized { get { return false; } }
+		public object SyncRoot { get { return m_Items; } }
+		public void CopyTo(Array array, int index) { ((ICollection)m_Items).CopyTo(array, index); }
+		public bool ContainsListCollection { get { return false; } }
+		public IList GetList() { return m_Items; }
+
+		/// <summary>The most rows that one load brings; 0 for no limit.</summary>
+		public int MaxRecords { get; set; }
+		public bool AutoPage { get; private set; }
+		public void EnableAutoPage() { AutoPage = true; }
+		public void DisableAutoPage() { AutoPage = false; }
+		public int GetTotalCount() { return m_Items.Count; }
 
 		public Result Add(IComponent item)
 		{
@@ -44,7 +59,7 @@ namespace Welririx.Core.Business
 			return m_Items.Remove(item) ? Result.Success : Result.NoDataFound;
 		}
 
-		public virtual Result Clear()
+		public override Result Clear()
 		{
 			m_Items.Clear();
 			return Result.Success;
@@ -69,6 +84,44 @@ namespace Welririx.Core.Business
 				sql += (where.Count > 0 ? " AND " : " WHERE ") + t.PrimaryKeyColl[0] + (DataProvider.SqlType(t.Columns[t.PrimaryKeyColl[0]].DataType) == "INTEGER" ? " <> 1" : " <> ''");
 			if (t.PrimaryKeyColl.Count > 0) sql += " ORDER BY " + string.Join(", ", t.PrimaryKeyColl);
 			return LoadRows(DataProvider.ExecuteTable(sql, p));
+		}
+
+		/// <summary>Loads the rows that the where operatives select; the first selected columns are the keys of the items.</summary>
+		public virtual Result Load(DBOperativeCollection select, DBOperativeCollection where)
+		{
+			return Load(select, where, null, false, true);
+		}
+
+		public virtual Result Load(DBOperativeCollection select, DBOperativeCollection where, DBOperativeCollection order, bool distinct, bool makeItems)
+		{
+			DataSource ds = new DataSource();
+			CDBSchema schema = null;
+			SchemaTable t = Schema;
+			Result r = ServerApplication.GetSchemaLoader(null).GenerateSchemaByCommonID(t.ProductFamily, t.CommonID, ref schema);
+			if (r.IsSuccess) r = ds.Init(schema, null);
+			DataSetPager pager = null;
+			if (r.IsSuccess) r = ds.Select_AsSingleTable(select, where, order, ref pager);
+			if (r.IsSuccess && makeItems) r = MakeItemList(pager.Tables[0]);
+			return r;
+		}
+
+		/// <summary>Makes one item per row: the leading columns of the row are the item's key, the item loads itself by it.</summary>
+		public Result MakeItemList(DataTablePager table)
+		{
+			m_Items.Clear();
+			Result r = Result.Success;
+			foreach (DataRow row in table.Rows)
+			{
+				Component child = ServerApplication.NewComponent(ChildMoniker, this, UserInfo) as Component;
+				if (child == null) return new Result((long)Error.Component_Load, ResultSeverity.Error, "No component " + ChildMoniker);
+				IList<string> keys = child.KeyColumnNamesOf();
+				for (int i = 0; i < keys.Count && i < row.Table.Columns.Count; i++) child.SetFromDb(keys[i], row[i]);
+				Result one = child.LoadByKey();
+				if (!one.IsSuccess) { r += one; continue; }
+				m_Items.Add(child);
+			}
+			IsLoaded = true;
+			return r;
 		}
 
 		protected Result LoadRows(DataTable rows)

@@ -9,7 +9,10 @@ namespace Welririx.Core
 	public enum ResultSeverity
 	{
 		Success = 0, Information = 1, Warning = 2, ErrorContinue = 3, Error = 4, Severe = 5, Critical = 6, Fatal = 7, Unexpected = 8,
-		ERR = Error, ERROR = Error, SEVERITY_ERRORWITHPRCDNOTSUCCESFUL = Error, ValidationError = Error
+		ERR = Error, ERROR = Error, SEVERITY_ERRORWITHPRCDNOTSUCCESFUL = Error, ValidationError = Error,
+		SEVERITY_ERROR = Error, Invalid = Error, SevereError = Severe, ErrorMustAbort = Critical,
+		Stop = Fatal, bphSeverityHALT = Fatal, bphSeverityFATAL = Fatal, Exception = Unexpected,
+		Inform = Information, Event = Information, Debug = Information, Ignore = Success
 	}
 
 	/// <summary>The framework's own result codes.</summary>
@@ -17,13 +20,22 @@ namespace Welririx.Core
 	{
 		Component_Add = 2001, Component_Update = 2002, Component_Delete = 2003, Component_Load = 2004,
 		Component_ErrorRequired = 2010, Component_ErrorInvalidValue = 28011, Component_ErrorNotEffective = 2029,
-		Component_ErrorInvalidRecord = 2030, Component_ObjectCreated = 30, NoDataFound = 100
+		Component_ErrorInvalidRecord = 2030, Component_ObjectCreated = 30, NoDataFound = 100,
+		Component_NullRecord = 2032, Component_SecurityReadOnly = 2033, Component_NotLoaded = 2034,
+		Component_ErrorChild = 2035, Component_WarningComponentDoesNotExist = 2036, Component_DependencyChainBroken = 2037
 	}
 
 	public static class ResultCode
 	{
+		public const long SUCCESS = 0;
 		public const long Component_ObjectCreated = 30;
 		public const long NoDataFound = 100;
+		public const long DATANOTFOUND = NoDataFound;
+		public const long Component_ErrorInvalidValue = (long)Error.Component_ErrorInvalidValue;
+		public const long COMPONENT_INVALIDVALUE = Component_ErrorInvalidValue;
+		public const long Component_ErrorNotEffective = (long)Error.Component_ErrorNotEffective;
+		public const long Component_ErrorChild = (long)Error.Component_ErrorChild;
+		public const long Component_WarningComponentDoesNotExist = (long)Error.Component_WarningComponentDoesNotExist;
 	}
 
 	[Serializable]
@@ -100,5 +112,14 @@ namespace Welririx.Core
 			foreach (Result r in Entries) if (r.Code != 0 || r.Message != null) parts.Add(r.Severity + " " + r.Code + ": " + r.Message);
 			return parts.Count == 0 ? "Success" : string.Join("; ", parts);
 		}
+	}
+
+	/// <summary>A failing result thrown as an exception.</summary>
+	[Serializable]
+	public class ResultException : Exception
+	{
+		public ResultException(Result result) : this(result == null ? null : result.ToString(), result) { }
+		public ResultException(string message, Result result) : base(message) { Result = result; }
+		public Result Result { get; private set; }
 	}
 }

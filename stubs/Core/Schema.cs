@@ -5,12 +5,6 @@ using System.Collections.Generic;
 
 namespace Welririx.Core.Data
 {
-	[Flags]
-	public enum TableType
-	{
-		None = 0, MasterTable = 1, Table = 2, Link = 4, LinkTable = 4, Component = 8, Transaction = 16
-	}
-
 	[Serializable]
 	public class SchemaColumn
 	{

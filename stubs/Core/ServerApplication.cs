@@ -2,6 +2,7 @@
 // that the components' schemas describe when the file is new), makes components by moniker or by
 // interface through reflection, and gives the server's date and time.
 using System;
+using System.Collections;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
@@ -111,5 +112,78 @@ namespace Welririx.Core
 		}
 
 		public static DateTime GetDateNow() { return DateTime.Now; }
+		public static DateTime GetDateToday() { return GetDateNow().Date; }
+
+		public static SchemaLoader GetSchemaLoader(CDBProvider provider) { return new SchemaLoader(provider); }
+
+		#region Events
+
+		/// <summary>
+		/// Runs the formula of an event handler row: the class that the row names is created and its
+		/// IFormula.Execute is called with the arguments. A key of 1 or less names no handler.
+		/// </summary>
+		public static Result InvokeSpecificEvent(int handlerKey, IAccessUser user, out object returnValue, params object[] args)
+		{
+			returnValue = null;
+			if (handlerKey <= 1) return Result.Success;
+			EventHandler handler = new EventHandler { UserInfo = user ?? CurrentUser, HandlerKey = handlerKey };
+			Result r = handler.LoadByKey();
+			if (!r.IsSuccess || r.IsNoDataFound)
+				return new Result((long)Error.Component_ErrorInvalidRecord, ResultSeverity.Error, "No event handler " + handlerKey + ".");
+			Type type = Resolve(handler.ClassName);
+			IFormula formula = type == null ? null : Activator.CreateInstance(type) as IFormula;
+			if (formula == null)
+				return new Result((long)Error.Component_ErrorInvalidValue, ResultSeverity.Error, "The class " + handler.ClassName + " of event handler " + handlerKey + " is no formula.");
+			return formula.Execute(handler.MethodName, user ?? CurrentUser, out returnValue, args);
+		}
+
+		/// <summary>Runs the handlers that the agency registered for an event of a class; none are registered here, so the event succeeds.</summary>
+		public static Result InvokeAllAgencyEvents(string className, string eventName, IAccessUser user, ref object returnValue, params object[] args)
+		{
+			return Result.Success;
+		}
+
+		#endregion
+
+		#region Page extensions
+
+		/// <summary>The page extensions that the agency registered for the given classes; none are registered here.</summary>
+		public static Result GetPageExtensionCollection(ArrayList classNames, ref AgencyPageExtensionColl extensions)
+		{
+			extensions = new AgencyPageExtensionColl();
+			return Result.Success;
+		}
+
+		/// <summary>The form that passes the collection out.</summary>
+		public static Result GetPageExtensionCollection(IEnumerable classNames, out AgencyPageExtensionColl extensions)
+		{
+			extensions = new AgencyPageExtensionColl();
+			return Result.Success;
+		}
+
+		#endregion
+	}
+
+	/// <summary>A class that an event handler row names: Execute runs the formula (method names which, when the class has several).</summary>
+	public interface IFormula
+	{
+		Result Execute(string method, IAccessUser user, out object returnValue, params object[] args);
+	}
+
+	/// <summary>A page extension: a component that extends a page of a parent class, linked through a property pair.</summary>
+	[Serializable]
+	public class AgencyPageExtension
+	{
+		public string ClassName { get; set; } = "";
+		public string ChildMoniker { get; set; } = "";
+		public string ChildProperty { get; set; } = "";
+		public string ParentProperty { get; set; } = "";
+	}
+
+	[Serializable]
+	public class AgencyPageExtensionColl
+	{
+		public List<AgencyPageExtension> List { get; } = new List<AgencyPageExtension>();
+		public AgencyPageExtension this[int index] { get { return List[index]; } }
 	}
 }
