@@ -163,23 +163,23 @@ namespace Welririx.SELTAVO.TradeLicense
 				if( result[0].Code == 30)
 				{
 				//Detail key was not set. Probably due to Secure Access check.  Key should be set by caller.
-				((TradeLicense.IFilterGroupBase)(TradeLicense.IFilterGroup)component).FilterGroupKey = _inspectionTypeGroupLinkBaseData.FILTERGRP;
+				((IFilterGroupBase)(IFilterGroup)component).FilterGroupKey = _inspectionTypeGroupLinkBaseData.FILTERGRP;
 
 				}
 				else if ( component != null )
 				{
-					_inspectionTypeGroupLinkBaseData.FILTERGRP = ((TradeLicense.IFilterGroupBase)(TradeLicense.IFilterGroup)component).FilterGroupKey;
+					_inspectionTypeGroupLinkBaseData.FILTERGRP = ((IFilterGroupBase)(IFilterGroup)component).FilterGroupKey;
 					InternalOnPropertyChanged("FILTERGRP", _inspectionTypeGroupLinkBaseData.FILTERGRP);
 				}
 	
-				return (TradeLicense.IFilterGroup)component;
+				return (IFilterGroup)component;
 	
 			}
 			set 
 			{
 				bool notifyparent = false;
 				bool propertyChanged = false;
-				if ( value == null && _inspectionTypeGroupLinkBaseData.FILTERGRP != NullDefault.IntDefault || ( value != null && _inspectionTypeGroupLinkBaseData.FILTERGRP != ((TradeLicense.IFilterGroupBase)value).FilterGroupKey ) )
+				if ( value == null && _inspectionTypeGroupLinkBaseData.FILTERGRP != NullDefault.IntDefault || ( value != null && _inspectionTypeGroupLinkBaseData.FILTERGRP != ((IFilterGroupBase)value).FilterGroupKey ) )
 				{
 					_inspectionTypeGroupLinkBaseData.SetDirty("FILTERGRP");
 					propertyChanged = true;
@@ -189,7 +189,7 @@ namespace Welririx.SELTAVO.TradeLicense
 					notifyparent = true;
 				}
 				
-				if ( value == null || ((TradeLicense.IFilterGroupBase)value).FilterGroupKey == 0 )
+				if ( value == null || ((IFilterGroupBase)value).FilterGroupKey == 0 )
 				{
 					RemoveChild("Welririx.SELTAVO.TradeLicense.FilterGroup", "FilterGroup");
 					_inspectionTypeGroupLinkBaseData.FILTERGRP = 1;
@@ -197,7 +197,7 @@ namespace Welririx.SELTAVO.TradeLicense
 				else
 				{
 					SetChild("Welririx.SELTAVO.TradeLicense.FilterGroup", "FilterGroup", value);
-					_inspectionTypeGroupLinkBaseData.FILTERGRP = ((TradeLicense.IFilterGroupBase)value).FilterGroupKey;
+					_inspectionTypeGroupLinkBaseData.FILTERGRP = ((IFilterGroupBase)value).FilterGroupKey;
 				}
 				_inspectionTypeGroupLinkBaseData.SetNotNull("FILTERGRP");
 				
@@ -233,23 +233,23 @@ namespace Welririx.SELTAVO.TradeLicense
 				if( result[0].Code == 30)
 				{
 				//Detail key was not set. Probably due to Secure Access check.  Key should be set by caller.
-				((TradeLicense.IInspectionTypeBase)(TradeLicense.IInspectionType)component).InspectionTypeKey = _inspectionTypeGroupLinkBaseData.INSPTYPE;
+				((IInspectionTypeBase)(IInspectionType)component).InspectionTypeKey = _inspectionTypeGroupLinkBaseData.INSPTYPE;
 
 				}
 				else if ( component != null )
 				{
-					_inspectionTypeGroupLinkBaseData.INSPTYPE = ((TradeLicense.IInspectionTypeBase)(TradeLicense.IInspectionType)component).InspectionTypeKey;
+					_inspectionTypeGroupLinkBaseData.INSPTYPE = ((IInspectionTypeBase)(IInspectionType)component).InspectionTypeKey;
 					InternalOnPropertyChanged("INSPTYPE", _inspectionTypeGroupLinkBaseData.INSPTYPE);
 				}
 	
-				return (TradeLicense.IInspectionType)component;
+				return (IInspectionType)component;
 	
 			}
 			set 
 			{
 				bool notifyparent = false;
 				bool propertyChanged = false;
-				if ( value == null && _inspectionTypeGroupLinkBaseData.INSPTYPE != NullDefault.IntDefault || ( value != null && _inspectionTypeGroupLinkBaseData.INSPTYPE != ((TradeLicense.IInspectionTypeBase)value).InspectionTypeKey ) )
+				if ( value == null && _inspectionTypeGroupLinkBaseData.INSPTYPE != NullDefault.IntDefault || ( value != null && _inspectionTypeGroupLinkBaseData.INSPTYPE != ((IInspectionTypeBase)value).InspectionTypeKey ) )
 				{
 					_inspectionTypeGroupLinkBaseData.SetDirty("INSPTYPE");
 					propertyChanged = true;
@@ -259,7 +259,7 @@ namespace Welririx.SELTAVO.TradeLicense
 					notifyparent = true;
 				}
 				
-				if ( value == null || ((TradeLicense.IInspectionTypeBase)value).InspectionTypeKey == 0 )
+				if ( value == null || ((IInspectionTypeBase)value).InspectionTypeKey == 0 )
 				{
 					RemoveChild("Welririx.SELTAVO.TradeLicense.InspectionType", "InspectionType");
 					_inspectionTypeGroupLinkBaseData.INSPTYPE = 1;
@@ -267,7 +267,7 @@ namespace Welririx.SELTAVO.TradeLicense
 				else
 				{
 					SetChild("Welririx.SELTAVO.TradeLicense.InspectionType", "InspectionType", value);
-					_inspectionTypeGroupLinkBaseData.INSPTYPE = ((TradeLicense.IInspectionTypeBase)value).InspectionTypeKey;
+					_inspectionTypeGroupLinkBaseData.INSPTYPE = ((IInspectionTypeBase)value).InspectionTypeKey;
 				}
 				_inspectionTypeGroupLinkBaseData.SetNotNull("INSPTYPE");
 				

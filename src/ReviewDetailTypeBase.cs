@@ -376,7 +376,7 @@ namespace Welririx.SELTAVO.TradeLicense {
         IComponent oChild;
         Result arrChildResult = GetChild("Welririx.SELTAVO.TradeLicense.ReviewDetailCollection", "ReviewDetailType", out oChild);
         if ((arrChildResult[0].Code == 30)) { // child does not exist, but is needed by Properties, initialize a new child
-          ((TradeLicense.IReviewDetailCollectionBase)((IReviewDetailCollection)oChild)).ReviewDetailType = _reviewDetailTypeBaseData.APTRADEREVDTLTYPEKEY;
+          ((IReviewDetailCollectionBase)((IReviewDetailCollection)oChild)).ReviewDetailType = _reviewDetailTypeBaseData.APTRADEREVDTLTYPEKEY;
         }
         return (IReviewDetailCollection)oChild;
       }
@@ -422,28 +422,28 @@ namespace Welririx.SELTAVO.TradeLicense {
 
         arrChildResult = GetChild("Welririx.SELTAVO.TradeLicense.ReviewType", "ReviewType" , out oChild);
         if ((arrChildResult[0].Code == 30)) { // child does not exist, but is needed by Properties, initialize a new child
-          ((TradeLicense.IReviewTypeBase)((TradeLicense.IReviewType)oChild)).ReviewTypeKey = _reviewDetailTypeBaseData.APTRADEREVIEWTYPEKEY;
+          ((IReviewTypeBase)((IReviewType)oChild)).ReviewTypeKey = _reviewDetailTypeBaseData.APTRADEREVIEWTYPEKEY;
         }
         else if (oChild != null) {
-          _reviewDetailTypeBaseData.APTRADEREVIEWTYPEKEY = ((TradeLicense.IReviewTypeBase)((TradeLicense.IReviewType)oChild)).ReviewTypeKey;
+          _reviewDetailTypeBaseData.APTRADEREVIEWTYPEKEY = ((IReviewTypeBase)((IReviewType)oChild)).ReviewTypeKey;
           InternalOnPropertyChanged("APTRADEREVIEWTYPEKEY", _reviewDetailTypeBaseData.APTRADEREVIEWTYPEKEY);
         }
-        return (TradeLicense.IReviewType)oChild;
+        return (IReviewType)oChild;
       }
       set {
         if (CanAutoLoad("APTRADEREVIEWTYPEKEY")) LoadByKey();
         bool bNotify = false;
-        if ((value == null && _reviewDetailTypeBaseData.APTRADEREVIEWTYPEKEY != NullDefault.IntDefault) || (value != null && _reviewDetailTypeBaseData.APTRADEREVIEWTYPEKEY != ((TradeLicense.IReviewTypeBase)value).ReviewTypeKey)) {
+        if ((value == null && _reviewDetailTypeBaseData.APTRADEREVIEWTYPEKEY != NullDefault.IntDefault) || (value != null && _reviewDetailTypeBaseData.APTRADEREVIEWTYPEKEY != ((IReviewTypeBase)value).ReviewTypeKey)) {
           _reviewDetailTypeBaseData.SetDirty("APTRADEREVIEWTYPEKEY");
           bNotify = true;
         }
-        if (value == null || ((TradeLicense.IReviewTypeBase)value).ReviewTypeKey == 0) { 
+        if (value == null || ((IReviewTypeBase)value).ReviewTypeKey == 0) { 
           RemoveChild("Welririx.SELTAVO.TradeLicense.ReviewType", "ReviewType");
           _reviewDetailTypeBaseData.APTRADEREVIEWTYPEKEY = 1;
         }
         else { 
           SetChild("Welririx.SELTAVO.TradeLicense.ReviewType", "ReviewType", (IComponent)value);
-          _reviewDetailTypeBaseData.APTRADEREVIEWTYPEKEY = ((TradeLicense.IReviewTypeBase)value).ReviewTypeKey;
+          _reviewDetailTypeBaseData.APTRADEREVIEWTYPEKEY = ((IReviewTypeBase)value).ReviewTypeKey;
         }
         _reviewDetailTypeBaseData.SetNotNull("APTRADEREVIEWTYPEKEY");
 
