@@ -208,7 +208,7 @@ namespace Welririx.SELTAVO.TradeLicense
 					_constraintBaseData.SetNotNull("LICTYPEKEY");
 				}
 				loadError = GetChild("Welririx.SELTAVO.TradeLicense.LicenseType", "LicenseTypeKey", out child, true);
-				if (loadError[0].Code == (long)-30 )
+				if (loadError[0].Code == (long)30 )
 				{
 					((ILicenseType)child).LicenseTypeKey = _constraintBaseData.LICTYPEKEY;
 				}
@@ -270,7 +270,7 @@ public virtual ILicenseProcessState Milestone
 					_constraintBaseData.SetNotNull("MILESTONE");
 				}
 				loadError = GetChild("Welririx.SELTAVO.TradeLicense.LicenseProcessState", "Milestone", out child, true);
-				if (loadError[0].Code == (long)-30 )
+				if (loadError[0].Code == (long)30 )
 				{
 					((ILicenseProcessState)child).ProcessStateKey = _constraintBaseData.MILESTONE;
 				}

@@ -7,6 +7,7 @@ namespace Welririx.SELTAVO.TradeLicense
     using System.ComponentModel;
     
     using ComponentCollection = Welririx.Core.Business.ComponentCollection;
+    using Component = Welririx.Core.Business.Component;
     using Welririx.Core;
     using Welririx.Core.Business;
     using Welririx.Core.Data;

@@ -67,12 +67,12 @@ namespace Welririx.SELTAVO.TradeLicense
 			DBOperativeCollection list1 = new DBOperativeCollection();
 			list1.Add(new IDOperativeByCommonID("SELTAVO.TradeLicense", "InspectionType.EffectiveDate", ComparisonOperator.Is, "null"));
 			list1.Add(new IDOperativeByCommonID("SELTAVO.TradeLicense", "InspectionType.EffectiveDate", ComparisonOperator.LessThan, Welririx.Core.ServerApplication.GetDateNow()));
-			list.Add(new IDOpNestCollection(list1, Concatinator.Or, Concatinator.And));
+			list.Add(new IDOpNestCollection(list1, Concatinator.And, Concatinator.Or));
 
 			DBOperativeCollection list2 = new DBOperativeCollection();
 			list2.Add(new IDOperativeByCommonID("SELTAVO.TradeLicense", "InspectionType.ExpireDate", ComparisonOperator.Is, "null"));
 			list2.Add(new IDOperativeByCommonID("SELTAVO.TradeLicense", "InspectionType.ExpireDate", ComparisonOperator.GreaterThan, Welririx.Core.ServerApplication.GetDateNow()));
-			list.Add(new IDOpNestCollection(list2, Concatinator.Or, Concatinator.And));
+			list.Add(new IDOpNestCollection(list2, Concatinator.And, Concatinator.Or));
 
 			DBOperativeCollection orderBy = new DBOperativeCollection();
 			orderBy.Add(new IDOperativeByCommonID("SELTAVO.TradeLicense", "InspectionType.InspectionTypeKey"));
@@ -190,9 +190,8 @@ namespace Welririx.SELTAVO.TradeLicense
 				strError = "Unable to delete Inspection Type. Must first delete associated Inspection " + alStatusCheck[0].ToString();
 				if (alStatusCheck.Count > 2)
 				{
-					strError = strError + ", ";
 					for (int i = 1; i < alStatusCheck.Count - 1; i++)
-						strError = strError + alStatusCheck[i].ToString() + ", ";
+						strError = strError + ", " + alStatusCheck[i].ToString();
 				}
 				if (alStatusCheck.Count > 1)
 					strError = strError + " and " + alStatusCheck[alStatusCheck.Count - 1].ToString();

@@ -84,7 +84,7 @@ namespace Welririx.SELTAVO.TradeLicense
 					bParentNotify = true;
 				}
 
-				if (Component.IsEmptyValue(value))
+				if (Welririx.Core.Business.Component.IsEmptyValue(value))
 				{
 				    _licenseCategoryBaseData.SetNull("CODE");
 					_licenseCategoryBaseData.CODE = NullDefault.StringDefault;
@@ -191,7 +191,7 @@ namespace Welririx.SELTAVO.TradeLicense
                             NotifyParent();
                             this.InternalOnPropertyChanged("CODE", _licenseCategoryBaseData.CODE);
                         }
-                        if (Component.IsEmptyValue(value))
+                        if (Welririx.Core.Business.Component.IsEmptyValue(value))
                         {
                             _licenseCategoryBaseData.SetNull("CODE");
                         }

@@ -226,10 +226,10 @@ namespace Welririx.SELTAVO.TradeLicense
 			string[] sConstraints = {"Priority","Comments","LicenseCategory", "AdditionalApplicants"};
 			// The four lookups are summed, so a failure in any one of them skips every constraint
 			// below.
-			result += LoadLocalString( out sConstraints[0], "Priority" );
-			result += LoadLocalString( out sConstraints[1], "Comments" );
-			result += LoadLocalString( out sConstraints[2], "LicenseCategory" );
-			result += LoadLocalString( out sConstraints[3], "AdditionalApplicants" );
+			result += LoadLocalString( ref sConstraints[0], "Priority" );
+			result += LoadLocalString( ref sConstraints[1], "Comments" );
+			result += LoadLocalString( ref sConstraints[2], "LicenseCategory" );
+			result += LoadLocalString( ref sConstraints[3], "AdditionalApplicants" );
 			
 			if(result.IsSuccess)
 			{
@@ -291,7 +291,7 @@ namespace Welririx.SELTAVO.TradeLicense
 						tradeStatusCode.Code = sStatusCode;
 						// A load failure stops the loop and is returned. A code that is not found
 						// is skipped, and the loop moves on.
-						result = tradeStatusCode.Load();
+						result = tradeStatusCode.LoadByKey();
 
 						if(!result.IsSuccess)
 						{

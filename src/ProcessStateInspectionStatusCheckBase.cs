@@ -9,6 +9,7 @@ namespace Welririx.SELTAVO.TradeLicense {
     using System;
     using System.ComponentModel;
     using Component = Welririx.Core.Business.Component;
+    using IComponent = Welririx.Core.Business.IComponent;
     using System.Runtime.Serialization;
     using System.CodeDom.Compiler;
 

@@ -1099,12 +1099,12 @@ namespace Welririx.SELTAVO.TradeLicense
 
 			// Writes only this column and the modification stamp, outside any transaction, and
 			// does not go through ValidateFlags.
-			string sql = "UPDATE [DBTOWNER].APTRADEACT SET ASSIGNED = @ASSIGNED, MODBY = @MODBY , MODDTTM = @MODDTTM WHERE APTRADEACTKEY = @APTRADEACTKEY";
+			string sql = "UPDATE [DBTOWNER].TRADEREVIEW SET ASSIGNED = @ASSIGNED, MODBY = @MODBY , MODDTTM = @MODDTTM WHERE APTRADEREVIEWKEY = @APTRADEREVIEWKEY";
 			DBParameterCollection parameters = new DBParameterCollection();
 			parameters.Add(new DBParameter("@ASSIGNED", assigned));
 			parameters.Add(new DBParameter("@MODBY", Convert.ToString(LastModifiedBy)));
 			parameters.Add(new DBParameter("@MODDTTM", LastModifiedDateTime));
-			parameters.Add(new DBParameter("@APTRADEACTKEY", ReviewKey));
+			parameters.Add(new DBParameter("@APTRADEREVIEWKEY", ReviewKey));
 			result = DataServices.ExecSQLNonSelect(DataSrc.Provider, sql, parameters);
 
 			return result;
@@ -1127,12 +1127,12 @@ namespace Welririx.SELTAVO.TradeLicense
 				started = "N";
 			}
 
-			string sql = "UPDATE [DBTOWNER].APTRADEACT SET STARTED = @STARTED, MODBY = @MODBY , MODDTTM = @MODDTTM WHERE APTRADEACTKEY = @APTRADEACTKEY";
+			string sql = "UPDATE [DBTOWNER].TRADEREVIEW SET STARTED = @STARTED, MODBY = @MODBY , MODDTTM = @MODDTTM WHERE APTRADEREVIEWKEY = @APTRADEREVIEWKEY";
 			DBParameterCollection parameters = new DBParameterCollection();
 			parameters.Add(new DBParameter("@STARTED", started));
 			parameters.Add(new DBParameter("@MODBY", Convert.ToString(LastModifiedBy)));
 			parameters.Add(new DBParameter("@MODDTTM", LastModifiedDateTime));
-			parameters.Add(new DBParameter("@APTRADEACTKEY", ReviewKey));
+			parameters.Add(new DBParameter("@APTRADEREVIEWKEY", ReviewKey));
 			result = DataServices.ExecSQLNonSelect(DataSrc.Provider, sql, parameters);
 
 			return result;
@@ -1145,15 +1145,13 @@ namespace Welririx.SELTAVO.TradeLicense
 		{
 			Result result = Result.Success;
 
-			string sql = "UPDATE [DBTOWNER].APTRADEACT SET RESULTBY = @RESULTBY , RESULTDTTM = @RESULTDTTM, MODBY = @MODBY , MODDTTM = @MODDTTM WHERE APTRADEACTKEY = @APTRADEACTKEY";
+			string sql = "UPDATE [DBTOWNER].TRADEREVIEW SET RESULTBY = @RESULTBY , RESULTDTTM = @RESULTDTTM, MODBY = @MODBY , MODDTTM = @MODDTTM WHERE APTRADEREVIEWKEY = @APTRADEREVIEWKEY";
 			DBParameterCollection parameters = new DBParameterCollection();
-			// ResultBy goes through Convert.ToString, so the stored value is whatever the employee
-			// object's string form is.
-			parameters.Add(new DBParameter("@RESULTBY", Convert.ToString(ResultBy)));
+			parameters.Add(new DBParameter("@RESULTBY", Convert.ToString(ResultBy.EmployeeID)));
 			parameters.Add(new DBParameter("@RESULTDTTM", ResultDateTime));
 			parameters.Add(new DBParameter("@MODBY", Convert.ToString(LastModifiedBy)));
 			parameters.Add(new DBParameter("@MODDTTM", LastModifiedDateTime));
-			parameters.Add(new DBParameter("@APTRADEACTKEY", ReviewKey));
+			parameters.Add(new DBParameter("@APTRADEREVIEWKEY", ReviewKey));
 			result = DataServices.ExecSQLNonSelect(DataSrc.Provider, sql, parameters);
 
 			return result;

@@ -4,6 +4,7 @@ namespace Welririx.SELTAVO.TradeLicense
     using System.Runtime.Serialization;
     using System.ComponentModel;
     using ComponentCollection = Welririx.Core.Business.ComponentCollection;
+    using Component = Welririx.Core.Business.Component;
     using System.Xml.Schema;
     using System.Xml.Serialization;
     using Welririx.Core;

@@ -6,6 +6,7 @@ namespace Welririx.SELTAVO.TradeLicense
 	using System.CodeDom.Compiler;
 	using System.ComponentModel;
 	using ComponentCollection = Welririx.Core.Business.ComponentCollection;
+	using Component = Welririx.Core.Business.Component;
 	using Welririx.Core;
 	using Welririx.Core.Attributes;
 	using Welririx.Core.Collections;

@@ -4,6 +4,7 @@ namespace Welririx.SELTAVO.TradeLicense
     using System.Runtime.Serialization;
     using System.Xml.Serialization;
     using System.ComponentModel;
+    using Component = Welririx.Core.Business.Component;
     
     using Welririx.Core;
     using Welririx.Core.Attributes;

@@ -223,11 +223,9 @@ namespace Welririx.SELTAVO.TradeLicense
 				// middle items, so the first and last never get a comma of their own.
 				if(al.Count > 2)
 				{
-					str += ", ";
-
 					for(int i = 1;i < al.Count - 1;i++)
 					{
-						str += al[i].ToString() + ", ";
+						str += ", " + al[i].ToString();
 					}
 				}
 

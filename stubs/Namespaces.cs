@@ -80,7 +80,6 @@ namespace Welririx.Core.ExceptionTypes.Data.Advanced { }
 namespace Welririx.Core.ExceptionTypes.Exceptions { }
 namespace Welririx.Core.Exceptions { }
 namespace Welririx.Core.ExpressionParser { }
-namespace Welririx.Core.Extensions { }
 namespace Welririx.Core.Factory { }
 namespace Welririx.Core.Formats { }
 namespace Welririx.Core.Formats.Implementations { }

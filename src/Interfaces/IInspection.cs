@@ -58,6 +58,7 @@ namespace Welririx.SELTAVO.TradeLicense
 	public partial interface IInspection : IInspectionBase
 	{
 		bool OverrideInspectionDetailFlag { get; set; }
+		object GetProperty(string path);
 		bool CheckForUniqueLocationAndCode(IInspectionCodeViolation oCodeVio);
 		Result AddInspectionCodeViolation(IInspectionCodeViolation oCodeVio);
 		Result UpdateInspectionCodeViolation(IInspectionCodeViolation oCodeVio);

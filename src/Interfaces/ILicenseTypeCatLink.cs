@@ -14,6 +14,7 @@ namespace Welririx.SELTAVO.TradeLicense
 	/// </summary>
 	public partial interface ILicenseTypeCatLink : ILicenseTypeCatLinkBase
 	{
+		Welririx.Core.Result Clear();
 	}
 
 	/// <summary>

@@ -7,6 +7,7 @@ namespace Welririx.SELTAVO.TradeLicense
 	/// </summary>
 	public partial interface IPeriodicInspectionScheduleBase : Welririx.Core.Business.IComponent
 	{
+		System.DateTime AddedDateTime { get; }
 		IEmployee AssignTo { get; set; }
 		string Comments { get; set; }
 		System.DateTime EffectiveDate { get; set; }

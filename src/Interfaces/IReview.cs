@@ -68,6 +68,7 @@ namespace Welririx.SELTAVO.TradeLicense
 		Result UpdateStart();
 		Result UpdateResult();
 		Result CheckAddAtCostFees();
+		bool ProcessCollectionsRecursively { get; set; }
 	}
 
 	/// <summary>

@@ -14,7 +14,15 @@ namespace Welririx.Core.BatchManager.BatchTasks
 {
 	using Welririx.Core.BatchProcessing;
 
-	public enum BatchTaskStatus { Waiting = 0, Running = 1, RunningSoftHalt = 2, Halting = 3, StopRequested = 4, Completed = 5, Failed = 6 }
+	/// <summary>
+	/// The state of a task run: running, or asked to stop. The files name the stop request several
+	/// ways (StopRequested, Waiting "to stop", Halting, RunningSoftHalt); each is that one state.
+	/// </summary>
+	public enum BatchTaskStatus
+	{
+		Running = 0,
+		StopRequested = 1, Waiting = StopRequested, Halting = StopRequested, RunningSoftHalt = StopRequested
+	}
 
 	/// <summary>When a task runs: the schedule's key and its task.</summary>
 	public interface ISchedule
@@ -46,6 +54,37 @@ namespace Welririx.Core.BatchManager.BatchTasks
 		public ISchedule Schedule { get; private set; }
 		public BatchTaskStatus Status { get; set; }
 		public IAccessUser User { get; private set; }
+	}
+}
+
+namespace Welririx.Core.BatchManager
+{
+	using Welririx.Core.BatchProcessing;
+
+	/// <summary>The batch manager's part: stores a task, makes its run (one schedule per task, keyed by the task's key) and hands it to a batch process.</summary>
+	public static class TaskRunner
+	{
+		/// <summary>Stores a task of the given type and configuration XML and makes its run for the user.</summary>
+		public static Result NewTaskRun(string taskType, string condition, IAccessUser user, out IWelririxBatchTask run)
+		{
+			run = null;
+			Task task = (Task)ServerApplication.NewComponent(typeof(Task).FullName, null, user);
+			task.TaskType = taskType;
+			task.Condition = condition;
+			Result r = task.Add();
+			if (r.IsSuccess) run = new WelririxBatchTask(new Schedule(task.TaskKey, task), user);
+			return r;
+		}
+
+		/// <summary>Runs the task in the process made by moniker; Complete follows a run that succeeded.</summary>
+		public static Result Run(string processMoniker, IWelririxBatchTask run)
+		{
+			IBatchProcess process = ServerApplication.NewComponent(processMoniker, null, run.User) as IBatchProcess;
+			if (process == null) return new Result((long)Error.Component_WarningComponentDoesNotExist, ResultSeverity.Error, "No batch process " + processMoniker + ".");
+			Result r = process.Run(run);
+			if (r.IsSuccess) r += process.Complete(run);
+			return r;
+		}
 	}
 }
 

@@ -6,23 +6,37 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
 using System.Globalization;
+using System.Reflection;
 using System.Runtime.Serialization;
 using System.Xml;
 using System.Xml.Schema;
 using System.Xml.Serialization;
 using Welririx.Core.AccessControl;
 using Welririx.Core.Data;
+using Welririx.Core.Data.Paging;
 
 namespace Welririx.Core.Business
 {
-	public interface IComponent
+	/// <summary>What a parent asks of the component that a reference of it holds.</summary>
+	public interface IRelations
+	{
+		/// <summary>True when the component holds its table's null record (key 1: "no value").</summary>
+		bool IsNullRec { get; }
+		Result CheckRequiredIDs();
+	}
+
+	public interface IComponent : IRelations
 	{
 		Result Add();
 		Result Update();
 		Result Delete();
+		Result Load();
+		Result Load(DBOperativeCollection where);
 		Result LoadByKey();
 		Result LoadByID();
+		Result Clear();
 		Result CheckInDatabase();
+		Result CopyFrom(IComponent source, bool retainState = false);
 		bool IsEffective { get; }
 		bool IsLoaded { get; set; }
 		bool IsValid { get; set; }
@@ -30,13 +44,18 @@ namespace Welririx.Core.Business
 		IComponentData UnderlyingDataStore { get; }
 		object GetDataValue(string name);
 		Result SetDataValue(string name, object value);
+		object GetProperty(string path);
+		bool IsDirty();
 		bool IsDirty(string name);
 		bool IsNull(string name);
 		IAccessUser UserInfo { get; set; }
 		object Parent { get; set; }
-		/// <summary>True when the component holds its table's null record (key 1: "no value").</summary>
-		bool IsNullRec { get; }
-		Result CheckRequiredIDs();
+		ComponentProcessStatus ComponentStatus { get; }
+		ComponentBatchFlags BatchFlags { get; set; }
+		bool ProcessCollectionsRecursively { get; set; }
+		Result BeginTransaction(string name);
+		Result CommitTransaction(string name);
+		Result RollBackTransaction(string name);
 		Result Clone(CloningRule rule, out IComponent clone);
 	}
 
@@ -62,8 +81,11 @@ namespace Welririx.Core.Business
 	/// <summary>Marks a component that takes part in named transactions.</summary>
 	public interface ITransactable { }
 
-	/// <summary>Marks a component whose state the framework keeps between calls.</summary>
-	public interface IStateManager { }
+	/// <summary>A component whose state the framework keeps between calls: it loads itself once when a property is read.</summary>
+	public interface IStateManager
+	{
+		bool CanAutoLoad(string name);
+	}
 
 	/// <summary>A page extension component: a record linked to its parent through a property pair.</summary>
 	public interface IEnhancedComponent : IComponent
@@ -77,12 +99,15 @@ namespace Welririx.Core.Business
 	public abstract class Component : IComponent, IReadOnlyComponent, INonValidateComponent, ITransactable, IStateManager, INotifyPropertyChanged, IDisposable, IXmlSerializable
 	{
 		public const string RESOURCE_STRING_ID_PREFIX = "Component_";
+		/// <summary>The local string of a value that a column does not take.</summary>
+		public const string ERROR_INVALIDVALUESET = "Component_ErrorInvalidValue";
 
 		protected string m_sTableName;
 		private List<DBRef> m_KeyColumns = new List<DBRef>();
 		private List<DBRef> m_IDColumns = new List<DBRef>();
 		private List<DBParentLinkage> m_ParentLinkages = new List<DBParentLinkage>();
 		[NonSerialized] private Dictionary<string, object> m_Children = new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase);
+		[NonSerialized] private Dictionary<string, object> m_Original;
 		private bool m_bInternal;
 		private bool m_bLoadTried;
 		private bool m_bLoaded;
@@ -103,7 +128,23 @@ namespace Welririx.Core.Business
 		public object Parent { get; set; }
 		public bool IsValid { get; set; }
 		public bool AutoLoad { get; set; } = true;
+		/// <summary>When set, Add and Update also save the child collections (their new and changed items).</summary>
 		public bool ProcessCollectionsRecursively { get; set; }
+		public ComponentBatchFlags BatchFlags { get; set; }
+
+		/// <summary>The business rules that the agency registered for the component; none are registered here.</summary>
+		protected readonly BusinessRules m_BusinessRules = new BusinessRules();
+
+		/// <summary>A data source on this component's table, for the user's provider.</summary>
+		public DataSource DataSrc
+		{
+			get
+			{
+				DataSource ds = new DataSource();
+				ds.Init(new CDBSchema(Schema), GetProvider());
+				return ds;
+			}
+		}
 
 		public bool IsLoaded
 		{
@@ -123,13 +164,19 @@ namespace Welririx.Core.Business
 				IList<string> keys = KeyColumnNames();
 				if (!Schema.HasNullRec || keys.Count != 1) return false;
 				object key = GetInternal(keys[0]);
-				return key is int i ? i == 1 : key is string s && s.Length == 0 && !UnderlyingDataStore.IsNull(keys[0]);
+				return Equals(DataProvider.ToDb(key), DataProvider.NullKey(Schema.Columns[keys[0]].DataType));
 			}
 		}
 
 		/// <summary>The provider of the user's database.</summary>
 		public CDBProvider GetProvider() { return UserInfo != null ? UserInfo.UsersDefaultProvider : CDBProvider.Default; }
 		public virtual string SystemLicense { get { return null; } }
+
+		/// <summary>The audit columns of the row: who added and last changed it, and when.</summary>
+		public string AddedBy { get { return Convert.ToString(GetDataValue("ADDBY")); } }
+		public DateTime AddedDateTime { get { return GetDataValue("ADDDTTM") is DateTime d ? d : NullDefault.DateTimeDefault; } }
+		public string LastModifiedBy { get { return Convert.ToString(GetDataValue("MODBY")); } }
+		public DateTime LastModifiedDateTime { get { return GetDataValue("MODDTTM") is DateTime d ? d : NullDefault.DateTimeDefault; } }
 		public abstract IComponentData UnderlyingDataStore { get; }
 
 		#endregion
@@ -179,7 +226,7 @@ namespace Welririx.Core.Business
 		}
 
 		/// <summary>Copies the column values of another component of the same kind; retainState keeps the dirty and loaded state of the source.</summary>
-		public virtual Result CopyFrom(IComponent source, bool retainState)
+		public virtual Result CopyFrom(IComponent source, bool retainState = false)
 		{
 			if (source == null || source.GetType() != GetType())
 				return new Result((long)Error.Component_ErrorInvalidValue, ResultSeverity.Error, "CopyFrom needs a " + GetType().Name + ".");
@@ -230,6 +277,36 @@ namespace Welririx.Core.Business
 			return LoadWhere(columns);
 		}
 
+		/// <summary>Loads by key when every key column is set, otherwise by the identifying columns.</summary>
+		public virtual Result Load()
+		{
+			foreach (string key in KeyColumnNames())
+				if (IsEmptyValue(GetInternal(key))) return LoadByID();
+			return LoadByKey();
+		}
+
+		/// <summary>Loads the first row (in key order) that the where operatives select.</summary>
+		public virtual Result Load(DBOperativeCollection where)
+		{
+			DataSetPager pager = null;
+			DataSource ds = DataSrc;
+			ds.MaxRecords = 1;
+			Result r = ds.Select_AsSingleTable(null, where, KeyOrder(), ref pager);
+			m_bLoadTried = true;
+			if (!r.IsSuccess || r.IsNoDataFound) return r;
+			LoadFromRow(pager.Tables[0].DataTable.Rows[0]);
+			return r;
+		}
+
+		/// <summary>The key columns as order operatives.</summary>
+		private DBOperativeCollection KeyOrder()
+		{
+			SchemaTable t = Schema;
+			DBOperativeCollection order = new DBOperativeCollection();
+			foreach (string key in KeyColumnNames()) order.Add(new IDOperativeByCommonID(t.ProductFamily, t.CommonID + "." + key));
+			return order;
+		}
+
 		/// <summary>Loads the row whose identifying columns (IDColumns) hold the values set; by key when the component has none.</summary>
 		public virtual Result LoadByID()
 		{
@@ -271,6 +348,86 @@ namespace Welririx.Core.Business
 		protected virtual Result CheckBeforeUpdate() { return Result.Success; }
 
 		public bool IsDirty(string name) { return UnderlyingDataStore.IsDirty(name); }
+		/// <summary>True when any column was changed since the component was loaded or saved.</summary>
+		public virtual bool IsDirty() { return UnderlyingDataStore.IsAnyDirty; }
+
+		/// <summary>True when the value of a property (by common ID) differs from the value it was loaded or saved with.</summary>
+		public bool IsDataChanged(string property)
+		{
+			SchemaColumn c = ColumnByCommonID(property);
+			if (c == null) return false;
+			object now = GetInternal(c.Name), before;
+			if (m_Original == null || !m_Original.TryGetValue(c.Name, out before)) return !IsEmptyValue(now);
+			return !Equals(now, before);
+		}
+
+		private void KeepOriginal()
+		{
+			m_Original = new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase);
+			foreach (SchemaColumn c in Schema.Columns.Values) m_Original[c.Name] = GetInternal(c.Name);
+		}
+
+		private SchemaColumn ColumnByCommonID(string property)
+		{
+			foreach (SchemaColumn c in Schema.Columns.Values)
+				if (string.Equals(c.CommonID, property, StringComparison.OrdinalIgnoreCase)) return c;
+			SchemaColumn byName;
+			return Schema.Columns.TryGetValue(property, out byName) ? byName : null;
+		}
+
+		/// <summary>
+		/// The value of a property path ("Property[.Property]", optionally led by the component's
+		/// common ID). A reference comes back as the text that identifies its record: the values of
+		/// its unique columns, those that link it to its parents first.
+		/// </summary>
+		public virtual object GetProperty(string path)
+		{
+			object current = this;
+			string[] parts = path.Split('.');
+			for (int i = 0; i < parts.Length; i++)
+			{
+				if (current == null) return null;
+				PropertyInfo p = current.GetType().GetProperty(parts[i], BindingFlags.Public | BindingFlags.Instance | BindingFlags.IgnoreCase);
+				if (p == null && i == 0 && current is Component own && string.Equals(own.Schema.CommonID, parts[0], StringComparison.OrdinalIgnoreCase)) continue;
+				if (p == null) return null;
+				current = p.GetValue(current);
+			}
+			Component reference = current as Component;
+			return reference == null || reference == this ? current : reference.IdentityText();
+		}
+
+		private string IdentityText()
+		{
+			SchemaTable t = Schema;
+			List<SchemaColumn> unique = new List<SchemaColumn>();
+			foreach (string id in t.UniqueConstraintColl)
+			{
+				SchemaColumn c = ColumnByCommonID(id);
+				if (c != null && !unique.Contains(c)) unique.Add(c);
+			}
+			if (unique.Count == 0)
+				foreach (string key in KeyColumnNames()) unique.Add(t.Columns[key]);
+			unique.Sort((a, b) => IsParentLink(b.Name).CompareTo(IsParentLink(a.Name)));
+			List<string> values = new List<string>();
+			foreach (SchemaColumn c in unique) values.Add(Convert.ToString(GetDataValue(c.Name), CultureInfo.InvariantCulture));
+			return string.Join(" ", values);
+		}
+
+		private bool IsParentLink(string column)
+		{
+			foreach (DBParentLinkage l in m_ParentLinkages) if (string.Equals(l.ColumnName, column, StringComparison.OrdinalIgnoreCase)) return true;
+			return false;
+		}
+
+		/// <summary>Sets a public property by name.</summary>
+		protected Result SetProperty(string property, object value)
+		{
+			PropertyInfo p = GetType().GetProperty(property, BindingFlags.Public | BindingFlags.Instance);
+			if (p == null || !p.CanWrite)
+				return new Result((long)Error.Component_ErrorInvalidValue, ResultSeverity.Error, GetType().Name + " has no property " + property + " to set.");
+			p.SetValue(this, value);
+			return Result.Success;
+		}
 		public bool IsNull(string name) { return UnderlyingDataStore.IsNull(name); }
 
 		protected void InternalOnPropertyChanged(string name, object value)
@@ -278,9 +435,34 @@ namespace Welririx.Core.Business
 			PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(name));
 		}
 
-		protected void NotifyParent() { }
+		/// <summary>
+		/// Called when the component's key changed: the component that holds it as a child takes the
+		/// new key into the column of the child's common ID.
+		/// </summary>
+		protected void NotifyParent()
+		{
+			Component holder = Parent as Component;
+			if (holder != null) holder.ChildKeyChanged(this);
+		}
+
+		private void ChildKeyChanged(Component child)
+		{
+			foreach (KeyValuePair<string, object> held in m_Children)
+			{
+				if (!ReferenceEquals(held.Value, child)) continue;
+				SchemaColumn column = ColumnByCommonID(held.Key);
+				IList<string> childKeys = child.KeyColumnNames();
+				string childKey = column == null ? null : !string.IsNullOrEmpty(column.FKeyColName) ? column.FKeyColName : childKeys.Count == 1 ? childKeys[0] : null;
+				if (childKey == null || column.Name == null) return;
+				object key = child.GetInternal(childKey);
+				if (!Equals(GetInternal(column.Name), key)) SetInternal(column.Name, key);
+				return;
+			}
+		}
 
 		/// <summary>A property getter loads the row once, when the key is set and nothing is loaded.</summary>
+		bool IStateManager.CanAutoLoad(string name) { return CanAutoLoad(name); }
+
 		protected bool CanAutoLoad(string name)
 		{
 			if (m_bInternal || m_bLoaded || m_bLoadTried || !AutoLoad || !DataProvider.IsOpen) return false;
@@ -326,6 +508,26 @@ namespace Welririx.Core.Business
 		}
 
 		internal IList<string> KeyColumnNamesOf() { return KeyColumnNames(); }
+
+		/// <summary>
+		/// The columns of this table that hold the key of the holder's row (column, holder's column):
+		/// the parent linkages to the holder's table, or else the holder's key columns that this table has too.
+		/// </summary>
+		internal List<KeyValuePair<string, string>> LinksTo(Component holder)
+		{
+			List<KeyValuePair<string, string>> links = new List<KeyValuePair<string, string>>();
+			foreach (DBParentLinkage l in m_ParentLinkages)
+				if (string.Equals(l.ParentTableName, holder.TableName, StringComparison.OrdinalIgnoreCase) && holder.Schema.Columns.ContainsKey(l.ParentColumnName) && Schema.Columns.ContainsKey(l.ColumnName))
+					links.Add(new KeyValuePair<string, string>(l.ColumnName, l.ParentColumnName));
+			if (links.Count == 0)
+				foreach (string key in holder.KeyColumnNames())
+					if (Schema.Columns.ContainsKey(key)) links.Add(new KeyValuePair<string, string>(key, key));
+			return links;
+		}
+		/// <summary>A column's value, read without loading.</summary>
+		internal object ValueOf(string column) { return GetInternal(column); }
+		/// <summary>False while a single integer key is empty or names the null record.</summary>
+		internal bool IsStoredRow { get { return IsStored(); } }
 
 		private string QualifiedTable(SchemaTable t)
 		{
@@ -399,6 +601,8 @@ namespace Welririx.Core.Business
 			}
 			finally { m_bInternal = was; }
 			UnderlyingDataStore.ClearDirty();
+			KeepOriginal();
+			m_Children.Clear();
 			IsLoaded = true;
 			IsValid = true;
 		}
@@ -466,8 +670,30 @@ namespace Welririx.Core.Business
 		public Result BeginTransaction(string name) { return DataProvider.BeginTransaction(name); }
 		public Result CommitTransaction(string name) { return DataProvider.CommitTransaction(name); }
 		public Result RollBackTransaction(string name) { return DataProvider.RollBackTransaction(name); }
+		/// <summary>The transaction named after the component's class.</summary>
+		public Result BeginTransaction() { return BeginTransaction(GetType().FullName); }
+		public Result CommitTransaction() { return CommitTransaction(GetType().FullName); }
+		public Result RollBackTransaction() { return RollBackTransaction(GetType().FullName); }
 
-		protected virtual Result AddInternal()
+		/// <summary>
+		/// Runs CheckAllRequired, then (unless BatchFlags skip it) CheckChildrenInDatabase. An entry
+		/// with a code of its own (other than created-new 30 and no-data 100) refuses the save,
+		/// whatever severity the generated check gave it.
+		/// </summary>
+		private Result Validate(Result r, Error operation)
+		{
+			Result v = CheckAllRequired();
+			if (v.IsSuccess && (BatchFlags & ComponentBatchFlags.SkipCheckChildren) == 0) v += CheckChildrenInDatabase();
+			r += v;
+			if (!r.IsSuccess) return r;
+			foreach (Result e in v)
+				if (e.Code != 0 && e.Code != ResultCode.Component_ObjectCreated && e.Code != ResultCode.NoDataFound)
+					return r + new Result((long)operation, ResultSeverity.Error, "The " + GetType().Name + " is not stored: " + v.Description);
+			return r;
+		}
+
+		/// <summary>Adds the row without a transaction of its own (the caller holds one).</summary>
+		public virtual Result AddInternal()
 		{
 			Result r = EnsureInitialized();
 			if (r.IsSuccess) r += CheckBeforeAdd();
@@ -476,19 +702,32 @@ namespace Welririx.Core.Business
 			try { return AddRow(r); } finally { ComponentStatus = ComponentProcessStatus.Idle; }
 		}
 
+		/// <summary>
+		/// A single integer key that is empty, or that names the null record (1), is assigned the
+		/// next key before the checks; it goes back to empty when the add fails.
+		/// </summary>
 		private Result AddRow(Result r)
 		{
-			r += CheckAllRequired();
-			if (r.IsSuccess) r += CheckChildrenInDatabase();
-			if (!r.IsSuccess) return r;
 			SchemaTable t = Schema;
 			IList<string> keys = KeyColumnNames();
-			if (keys.Count == 1 && DataProvider.SqlType(t.Columns[keys[0]].DataType) == "INTEGER" && IsEmptyValue(GetInternal(keys[0])))
+			bool assigned = false;
+			if (keys.Count == 1 && DataProvider.SqlType(t.Columns[keys[0]].DataType) == "INTEGER")
 			{
-				object max = DataProvider.ExecuteScalar("SELECT MAX(" + keys[0] + ") FROM " + QualifiedTable(t));
-				int next = (max == null || max is DBNull) ? 1 : Convert.ToInt32(max) + 1;
-				if (t.HasNullRec && next < 2) next = 2;
-				SetInternal(keys[0], next);
+				object key = GetInternal(keys[0]);
+				if (IsEmptyValue(key) || (t.HasNullRec && Convert.ToInt64(key) == 1))
+				{
+					object max = DataProvider.ExecuteScalar("SELECT MAX(" + keys[0] + ") FROM " + QualifiedTable(t));
+					int next = (max == null || max is DBNull) ? 1 : Convert.ToInt32(max) + 1;
+					if (t.HasNullRec && next < 2) next = 2;
+					SetInternal(keys[0], next);
+					assigned = true;
+				}
+			}
+			r = Validate(r, Error.Component_Add);
+			if (!r.IsSuccess)
+			{
+				if (assigned) { SetInternal(keys[0], NullDefault.IntDefault); UnderlyingDataStore.SetNull(keys[0]); }
+				return r;
 			}
 			Stamp(t, "ADDBY", "ADDDTTM");
 			List<string> cols = new List<string>(), vals = new List<string>();
@@ -501,12 +740,14 @@ namespace Welririx.Core.Business
 			}
 			DataProvider.ExecuteNonQuery("INSERT INTO " + QualifiedTable(t) + " (" + string.Join(", ", cols) + ") VALUES (" + string.Join(", ", vals) + ")", p);
 			UnderlyingDataStore.ClearDirty();
+			KeepOriginal();
 			IsLoaded = true;
 			IsValid = true;
-			return r;
+			return r + SaveCollections();
 		}
 
-		protected virtual Result UpdateInternal()
+		/// <summary>Updates the row without a transaction of its own (the caller holds one).</summary>
+		public virtual Result UpdateInternal()
 		{
 			Result r = EnsureInitialized();
 			if (r.IsSuccess) r += CheckBeforeUpdate();
@@ -517,8 +758,7 @@ namespace Welririx.Core.Business
 
 		private Result UpdateRow(Result r)
 		{
-			r += CheckAllRequired();
-			if (r.IsSuccess) r += CheckChildrenInDatabase();
+			r = Validate(r, Error.Component_Update);
 			if (!r.IsSuccess) return r;
 			SchemaTable t = Schema;
 			Stamp(t, "MODBY", "MODDTTM");
@@ -528,17 +768,65 @@ namespace Welririx.Core.Business
 			Dictionary<string, object> p = KeyParameters(out where);
 			foreach (SchemaColumn c in t.Columns.Values)
 			{
-				if (keys.Contains(c.Name) || !UnderlyingDataStore.IsDirty(c.Name)) continue;
+				object before;
+				bool changed = m_Original != null && m_Original.TryGetValue(c.Name, out before) && !Equals(before, GetInternal(c.Name));
+				if (keys.Contains(c.Name) || !(UnderlyingDataStore.IsDirty(c.Name) || changed)) continue;
 				sets.Add(c.Name + " = @" + c.Name);
 				p["@" + c.Name] = DbValue(c.Name);
 			}
 			if (sets.Count > 0 && DataProvider.ExecuteNonQuery("UPDATE " + QualifiedTable(t) + " SET " + string.Join(", ", sets) + " WHERE " + where, p) == 0)
 				return new Result((long)Error.Component_Update, ResultSeverity.Error, "No " + GetType().Name + " with this key is stored.");
 			UnderlyingDataStore.ClearDirty();
+			KeepOriginal();
+			return r + SaveCollections();
+		}
+
+		/// <summary>
+		/// With ProcessCollectionsRecursively, saves the items of the child collections: each takes
+		/// this component's key in the columns that link it to this table; an item that is not
+		/// stored (empty key, or the null record's) is added, a changed one updated.
+		/// </summary>
+		private Result SaveCollections()
+		{
+			Result r = Result.Success;
+			if (!ProcessCollectionsRecursively) return r;
+			foreach (object o in new List<object>(m_Children.Values))
+			{
+				ComponentCollection collection = o as ComponentCollection;
+				Component held = o as Component;
+				if (collection == null && held != null && held.ProcessCollectionsRecursively && held.IsStored()) r += held.Update();
+				if (!r.IsSuccess) return r;
+				if (collection == null) continue;
+				foreach (IComponent item in collection)
+				{
+					Component child = item as Component;
+					if (child == null) continue;
+					foreach (KeyValuePair<string, string> l in child.LinksTo(this))
+					{
+						object key = GetInternal(l.Value);
+						if (!Equals(child.GetInternal(l.Key), key)) child.SetInternal(l.Key, key);
+						if (collection.Schema.Columns.ContainsKey(l.Key)) collection.SetInternal(l.Key, key);
+					}
+					child.ProcessCollectionsRecursively = true;
+					if (child.IsStored()) { if (child.IsDirty()) r += child.Update(); }
+					else r += child.Add();
+					if (!r.IsSuccess) return r;
+				}
+			}
 			return r;
 		}
 
-		protected virtual Result DeleteInternal()
+		/// <summary>A single integer key is stored when it is set and names no null record; other keys when the row was loaded.</summary>
+		private bool IsStored()
+		{
+			IList<string> keys = KeyColumnNames();
+			if (keys.Count != 1 || DataProvider.SqlType(Schema.Columns[keys[0]].DataType) != "INTEGER") return IsLoaded;
+			object key = GetInternal(keys[0]);
+			return !IsEmptyValue(key) && !(Schema.HasNullRec && Convert.ToInt64(key) == 1);
+		}
+
+		/// <summary>Deletes the row without a transaction of its own (the caller holds one).</summary>
+		public virtual Result DeleteInternal()
 		{
 			Result init = EnsureInitialized();
 			if (!init.IsSuccess) return init;
@@ -596,6 +884,12 @@ namespace Welririx.Core.Business
 			return GetChild(moniker, commonID, out child, true);
 		}
 
+		/// <summary>The form that passes the child by reference; it creates the child too.</summary>
+		protected Result GetChild<T>(string moniker, string commonID, ref T child) where T : class
+		{
+			return GetChild(moniker, commonID, ref child, true);
+		}
+
 		protected Result SetChild(string moniker, string commonID, object value)
 		{
 			m_Children[commonID] = value;
@@ -615,6 +909,13 @@ namespace Welririx.Core.Business
 		public string LoadLocalString(string key, params string[] args)
 		{
 			return Localization.LocalStrings.Get(GetType().Assembly, key, args);
+		}
+
+		/// <summary>The string of the key, or of the fallback key when the resource has no such key.</summary>
+		public string LoadLocalString(string key, string fallbackKey, string[] args)
+		{
+			string text = LoadLocalString(key, args);
+			return text == key ? LoadLocalString(fallbackKey, args) : text;
 		}
 
 		/// <summary>Gives the local string in text; fails when the resource has no such key.</summary>
@@ -658,5 +959,13 @@ namespace Welririx.Core.Business
 		}
 
 		#endregion
+	}
+
+	/// <summary>The business rules that the agency registers for a component.</summary>
+	[Serializable]
+	public class BusinessRules
+	{
+		/// <summary>Adds the results of the registered rules; the stand-in registers none, so the result stays as it is.</summary>
+		public void CheckComponent(ref Result result) { }
 	}
 }

@@ -66,11 +66,6 @@ namespace Welririx.Core.ComponentCode
 			set { SetDataValue(m_ExpDateColumn, value); }
 		}
 
-		public DateTime AddedDateTime { get { return (DateTime)GetDataValue("ADDDTTM"); } }
-		public string AddedBy { get { return (string)GetDataValue("ADDBY"); } }
-		public DateTime LastModifiedDateTime { get { return (DateTime)GetDataValue("MODDTTM"); } }
-		public string LastModifiedBy { get { return (string)GetDataValue("MODBY"); } }
-
 		public override bool IsEffective
 		{
 			get

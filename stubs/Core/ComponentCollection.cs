@@ -15,7 +15,8 @@ namespace Welririx.Core.Business
 	{
 		int Count { get; }
 		IComponent this[int index] { get; }
-		Result Load();
+		/// <summary>When set, enumerating brings the rows page by page; the stand-in brings them all at once either way.</summary>
+		bool AutoPage { get; set; }
 		Result Add(IComponent item);
 		Result Remove(IComponent item);
 	}
@@ -30,9 +31,31 @@ namespace Welririx.Core.Business
 
 		protected abstract string ChildMoniker { get; }
 
-		public int Count { get { return m_Items.Count; } }
-		public IComponent this[int index] { get { return m_Items[index]; } }
-		public IEnumerator GetEnumerator() { return m_Items.GetEnumerator(); }
+		public int Count { get { LoadOnUse(); return m_Items.Count; } }
+		public IComponent this[int index] { get { LoadOnUse(); return m_Items[index]; } }
+		public IEnumerator GetEnumerator() { LoadOnUse(); return m_Items.GetEnumerator(); }
+
+		private bool m_bLoadedOnUse;
+
+		/// <summary>
+		/// A collection that a stored component holds as a child loads its rows on first use: its
+		/// filter takes the holder's key in the columns that link the items to the holder. The items
+		/// added before that, and not stored yet, stay in it.
+		/// </summary>
+		private void LoadOnUse()
+		{
+			if (IsLoaded || m_bLoadedOnUse || !AutoLoad || !DataProvider.IsOpen) return;
+			Component holder = Parent as Component;
+			if (holder == null || !holder.IsStoredRow) return;
+			List<KeyValuePair<string, string>> links = LinksTo(holder);
+			if (links.Count == 0) return;
+			m_bLoadedOnUse = true;
+			foreach (KeyValuePair<string, string> l in links) SetDataValue(l.Key, holder.ValueOf(l.Value));
+			List<IComponent> added = new List<IComponent>(m_Items);
+			Load();
+			foreach (IComponent item in added)
+				if (item is Component c && !c.IsStoredRow) m_Items.Add(item);
+		}
 
 		public bool IsSynchronized { get { return false; } }
 		public object SyncRoot { get { return m_Items; } }
@@ -42,13 +65,16 @@ namespace Welririx.Core.Business
 
 		/// <summary>The most rows that one load brings; 0 for no limit.</summary>
 		public int MaxRecords { get; set; }
-		public bool AutoPage { get; private set; }
+		public bool AutoPage { get; set; }
+		/// <summary>When set, the items are loaded along the parents' lineage; the stand-in filters by the properties set either way.</summary>
+		public bool UseParentLineage { get; set; }
 		public void EnableAutoPage() { AutoPage = true; }
 		public void DisableAutoPage() { AutoPage = false; }
 		public int GetTotalCount() { return m_Items.Count; }
 
 		public Result Add(IComponent item)
 		{
+			LoadOnUse();
 			if (item.Parent == null) item.Parent = this;
 			m_Items.Add(item);
 			return Result.Success;
@@ -65,8 +91,21 @@ namespace Welririx.Core.Business
 			return Result.Success;
 		}
 
+		/// <summary>True when an item was changed.</summary>
+		public override bool IsDirty()
+		{
+			foreach (IComponent item in m_Items) if (item.IsDirty()) return true;
+			return false;
+		}
+
+		/// <summary>Loads the items that the where operatives select.</summary>
+		public override Result Load(DBOperativeCollection where)
+		{
+			return Load(null, where);
+		}
+
 		/// <summary>Selects the rows that match the filter and makes a child for each.</summary>
-		public virtual Result Load()
+		public override Result Load()
 		{
 			SchemaTable t = Schema;
 			DataProvider.AttachOwner(t.Owner);
@@ -81,7 +120,10 @@ namespace Welririx.Core.Business
 			}
 			string sql = "SELECT * FROM " + t.Owner + "." + t.Name + (where.Count > 0 ? " WHERE " + string.Join(" AND ", where) : "");
 			if (t.HasNullRec && t.PrimaryKeyColl.Count == 1)
-				sql += (where.Count > 0 ? " AND " : " WHERE ") + t.PrimaryKeyColl[0] + (DataProvider.SqlType(t.Columns[t.PrimaryKeyColl[0]].DataType) == "INTEGER" ? " <> 1" : " <> ''");
+			{
+				sql += (where.Count > 0 ? " AND " : " WHERE ") + t.PrimaryKeyColl[0] + " <> @nullkey";
+				p["@nullkey"] = DataProvider.NullKey(t.Columns[t.PrimaryKeyColl[0]].DataType);
+			}
 			if (t.PrimaryKeyColl.Count > 0) sql += " ORDER BY " + string.Join(", ", t.PrimaryKeyColl);
 			return LoadRows(DataProvider.ExecuteTable(sql, p));
 		}
@@ -101,7 +143,7 @@ namespace Welririx.Core.Business
 			if (r.IsSuccess) r = ds.Init(schema, null);
 			DataSetPager pager = null;
 			if (r.IsSuccess) r = ds.Select_AsSingleTable(select, where, order, ref pager);
-			if (r.IsSuccess && makeItems) r = MakeItemList(pager.Tables[0]);
+			if (r.IsSuccess && makeItems) r += MakeItemList(pager.Tables[0]);
 			return r;
 		}
 
@@ -115,7 +157,8 @@ namespace Welririx.Core.Business
 				Component child = ServerApplication.NewComponent(ChildMoniker, this, UserInfo) as Component;
 				if (child == null) return new Result((long)Error.Component_Load, ResultSeverity.Error, "No component " + ChildMoniker);
 				IList<string> keys = child.KeyColumnNamesOf();
-				for (int i = 0; i < keys.Count && i < row.Table.Columns.Count; i++) child.SetFromDb(keys[i], row[i]);
+				for (int i = 0; i < keys.Count && i < row.Table.Columns.Count; i++)
+					child.SetFromDb(keys[i], row.Table.Columns.Contains(keys[i]) ? row[keys[i]] : row[i]);
 				Result one = child.LoadByKey();
 				if (!one.IsSuccess) { r += one; continue; }
 				m_Items.Add(child);

@@ -67,9 +67,22 @@ namespace Welririx.Core.Data
 			return Convert.ToInt64(o) > 0;
 		}
 
+		private static readonly Dictionary<string, string> s_TableOwners = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
+
+		/// <summary>Records the owner of a table, for the [DBTOWNER] token of SQL that names it.</summary>
+		public static void SetTableOwner(string table, string owner) { s_TableOwners[table] = owner; }
+
+		/// <summary>[DBTOWNER] becomes the owner given, or else the owner of the table that follows the token.</summary>
 		private static string Prepare(string sql, string owner)
 		{
 			if (owner != null) sql = sql.Replace("[DBTOWNER]", owner);
+			sql = Regex.Replace(sql, @"\[DBTOWNER\]\.\[?(\w+)", m =>
+			{
+				string found;
+				if (!s_TableOwners.TryGetValue(m.Groups[1].Value, out found)) return m.Value;
+				AttachOwner(found);
+				return found + "." + m.Value.Substring("[DBTOWNER].".Length);
+			});
 			// T-SQL forms that SQLite writes otherwise
 			sql = Regex.Replace(sql, @"\bISNULL\s*\(", "IFNULL(", RegexOptions.IgnoreCase);
 			sql = sql.Replace("[", "\"").Replace("]", "\"");
@@ -185,15 +198,19 @@ namespace Welririx.Core.Data
 		{
 			switch ((dataType ?? "V").ToUpperInvariant())
 			{
-				case "I": case "L": case "S": case "B": return "INTEGER";
+				case "I": case "S": case "B": return "INTEGER";
 				case "F": case "N": case "D": case "M": return "REAL";
 				default: return "TEXT";
 			}
 		}
 
+		/// <summary>The key of a table's null record: 1, or a single space for a text key.</summary>
+		public static object NullKey(string dataType) { return SqlType(dataType) == "INTEGER" ? (object)1 : " "; }
+
 		/// <summary>Creates the table of a schema when it is not there, with its null record.</summary>
 		public static bool CreateTable(SchemaTable table)
 		{
+			SetTableOwner(table.Name, table.Owner);
 			if (TableExists(table.Owner, table.Name)) return false;
 			List<string> cols = new List<string>();
 			foreach (SchemaColumn c in table.Columns.Values)
@@ -204,7 +221,7 @@ namespace Welririx.Core.Data
 			if (table.HasNullRec && table.PrimaryKeyColl.Count == 1)
 			{
 				SchemaColumn key = table.Columns[table.PrimaryKeyColl[0]];
-				object nullKey = SqlType(key.DataType) == "INTEGER" ? (object)1 : "";
+				object nullKey = NullKey(key.DataType);
 				ExecuteNonQuery("INSERT INTO " + table.Owner + "." + table.Name + " (" + key.Name + ") VALUES (@k)",
 					new Dictionary<string, object> { { "@k", nullKey } });
 			}

@@ -89,10 +89,19 @@ namespace Welririx.Core.Data
 		Admin = 0x20000, Nu = 0x40000, PK = 0x80000
 	}
 
+	/// <summary>Options of a component's add or update in a batch: SkipCheckChildren leaves out CheckChildrenInDatabase.</summary>
+	[Flags]
+	public enum ComponentBatchFlags
+	{
+		None = 0,
+		SkipCheckChildren = 1, SkipCheckChildrenFlag = SkipCheckChildren
+	}
+
 	/// <summary>Result codes of the data layer.</summary>
 	public enum DataErrors : long
 	{
-		NOT_FOUND = ResultCode.NoDataFound,
+		/// <summary>The code of a child that GetChild created (it was not found among the children).</summary>
+		NOT_FOUND = ResultCode.Component_ObjectCreated,
 		INVALID_VALUE = (long)Error.Component_ErrorInvalidValue,
 		NOT_EFFECTIVE = (long)Error.Component_ErrorNotEffective
 	}
@@ -117,6 +126,74 @@ namespace Welririx.Core
 		public const ResultSeverity Fatal = ResultSeverity.Fatal;
 	}
 
+	/// <summary>The severities under another name.</summary>
+	public static class Severity
+	{
+		public const ResultSeverity Error = ResultSeverity.Error;
+	}
+
+	/// <summary>
+	/// Framework result codes under the names that the files use. The code that GetChild gives
+	/// for a child it created (30) goes by several names too.
+	/// </summary>
+	public static class DataResultCode
+	{
+		public const long eDBCanNotAutoLoadObject = ResultCode.Component_ObjectCreated;
+		public const long eDBReqFieldsMissing = (long)Error.Component_ErrorRequired;
+		public const long eDBNotEffectiveDated = (long)Error.Component_ErrorNotEffective;
+		public const long eDBRecordNotFoundSC = (long)Error.Component_ErrorInvalidRecord;
+		public const long eObjectInvalidValue = (long)Error.Component_ErrorInvalidValue;
+	}
+
+	public static class ErrorCodes
+	{
+		public const long PARENT_COMPONENT_NOT_FOUND = ResultCode.Component_ObjectCreated;
+		public const long COMPONENT_INVALID_VALUE = (long)Error.Component_ErrorInvalidValue;
+		public const long COMPONENT_ErrorOnSetDataValue = COMPONENT_INVALID_VALUE;
+	}
+
+	public static class StandardCodes
+	{
+		public const long PARENT_RECORD_NOT_EFFECTIVE = (long)Error.Component_ErrorNotEffective;
+	}
+
+	public enum ResultStatus : long { NOACTION = ResultCode.Component_ObjectCreated }
+
+	public enum Errors : long { ERRORS_SELTAVO_INVALID_VALUE = (long)Error.Component_ErrorInvalidValue }
+
+	public enum DataResultValue : long { DATA_COMPONENT_ERROR_INVALID_VALUE = (long)Error.Component_ErrorInvalidValue }
+
+	public enum DatabaseResultValue : long { DATABASE_COMPONENT_ERROR_NOT_EFFECTIVE = (long)Error.Component_ErrorNotEffective }
+
+	public enum ComponentErrors : long { COMPONENT_EFFECTIVE_DATE_ERROR = (long)Error.Component_ErrorNotEffective }
+
+	public enum ErrorNumber : long { mmSysComponentBaseErrorInvalidValue = (long)Error.Component_ErrorInvalidValue }
+
+	public enum GlobalErrors : long { InvalidPropertyData = (long)Error.Component_ErrorInvalidValue }
+
+	public enum ResultItem : long
+	{
+		ADD_OPERATION_FAILED = (long)Error.Component_Add,
+		UPDATE_OPERATION_FAILED = (long)Error.Component_Update,
+		DELETE_OPERATION_FAILED = (long)Error.Component_Delete,
+		ERROR_SETTING_DATA_VALUE = (long)Error.Component_ErrorInvalidValue
+	}
+
+	public static class MessageCode
+	{
+		public enum Code : long { COMPONENT_ErrorInvalidValue = (long)Error.Component_ErrorInvalidValue }
+	}
+
+	/// <summary>Values that the framework writes for "no value".</summary>
+	public static class Constants
+	{
+		/// <summary>The single space that an employee reference holds when it names no employee.</summary>
+		public const string SpaceString = " ";
+	}
+
+	/// <summary>The product families of the framework; the licensing and permits family is the trade license's.</summary>
+	public enum ProductFamily { LicensingAndPermits = 5 }
+
 	/// <summary>Framework result codes, as constants.</summary>
 	public static class SystemResultCode
 	{
@@ -130,7 +207,8 @@ namespace Welririx.Core
 		COMPONENT_REQUIRED = (long)Error.Component_ErrorRequired,
 		COMPONENT_ERROR_ISEFFECTIVE = (long)Error.Component_ErrorNotEffective,
 		COMPONENT_ERROR_INDB_ELSE = (long)Error.Component_ErrorInvalidRecord,
-		COMPONENT_NULLRECORD = (long)Error.Component_NullRecord,
+		/// <summary>The code of a child that GetChild created (it holds no record yet).</summary>
+		COMPONENT_NULLRECORD = ResultCode.Component_ObjectCreated,
 		COMPONENT_SECURITY_RO = (long)Error.Component_SecurityReadOnly
 	}
 
@@ -141,7 +219,8 @@ namespace Welririx.Core
 		COMPONENT_REQUIRED = (long)Error.Component_ErrorRequired,
 		COMPONENT_ERROR_NOT_EFFECTIVE = (long)Error.Component_ErrorNotEffective,
 		COMPONENT_ERROR_INVALID_RECORD = (long)Error.Component_ErrorInvalidRecord,
-		NOT_LOADED = (long)Error.Component_NotLoaded
+		/// <summary>The code of a child that GetChild created (it is not loaded yet).</summary>
+		NOT_LOADED = ResultCode.Component_ObjectCreated
 	}
 }
 
@@ -150,7 +229,8 @@ namespace Welririx.Core.Resource
 	/// <summary>Framework result codes of the resource layer.</summary>
 	public static class ResultCode
 	{
-		public const long ComponentDependancyChainBroken = (long)Error.Component_DependencyChainBroken;
+		/// <summary>The code of a child that GetChild created.</summary>
+		public const long ComponentDependancyChainBroken = Welririx.Core.ResultCode.Component_ObjectCreated;
 	}
 }
 

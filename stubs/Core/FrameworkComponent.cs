@@ -95,12 +95,12 @@ namespace Welririx.Core.Business
 
 		protected void Set(string name, object value) { SetDataValue(name, value); }
 
-		/// <summary>Describes a framework table: columns are "NAME:TYPE:CommonID", the first is the key.</summary>
+		/// <summary>Describes a framework table: columns are "NAME:TYPE:CommonID", the first is the key; the owner is the product family with underscores (Core.AccessControl: CORE_ACCESSCONTROL).</summary>
 		protected static SchemaTable MakeSchema(string productFamily, string commonID, string table, string moniker, bool hasNullRec, params string[] columns)
 		{
 			SchemaTable t = new SchemaTable
 			{
-				Name = table, Owner = "Core", CommonID = commonID, ProductFamily = productFamily,
+				Name = table, Owner = productFamily.Replace('.', '_').ToUpperInvariant(), CommonID = commonID, ProductFamily = productFamily,
 				HasNullRec = hasNullRec, Moniker = moniker, TableType = TableType.System
 			};
 			for (int i = 0; i < columns.Length; i++)

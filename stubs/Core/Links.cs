@@ -49,6 +49,14 @@ namespace Welririx.Core.Business
 			return Result.Success;
 		}
 
+		/// <summary>Adds an item under the next free number.</summary>
+		public Result Add(IComponent item)
+		{
+			int n = m_Items.Count;
+			while (m_Items.Contains(n.ToString())) n++;
+			return Add(item, n.ToString());
+		}
+
 		public IComponent GetByID(string id) { return m_Items.Contains(id) ? (IComponent)m_Items[id] : null; }
 		public bool Contains(string id) { return m_Items.Contains(id); }
 		public void Remove(string id) { m_Items.Remove(id); }

@@ -175,6 +175,12 @@ namespace Welririx.Core.Data
 			return Result.Success;
 		}
 
+		/// <summary>The form without an order.</summary>
+		public Result Select_AsSingleTable(DBOperativeCollection select, DBOperativeCollection where, ref DataSetPager pager)
+		{
+			return Select_AsSingleTable(select, where, null, ref pager);
+		}
+
 		/// <summary>Runs the select as one table; an empty result is NoDataFound.</summary>
 		public Result Select_AsSingleTable(DBOperativeCollection select, DBOperativeCollection where, DBOperativeCollection order, ref DataSetPager pager)
 		{

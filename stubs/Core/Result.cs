@@ -21,12 +21,15 @@ namespace Welririx.Core
 		Component_Add = 2001, Component_Update = 2002, Component_Delete = 2003, Component_Load = 2004,
 		Component_ErrorRequired = 2010, Component_ErrorInvalidValue = 28011, Component_ErrorNotEffective = 2029,
 		Component_ErrorInvalidRecord = 2030, Component_ObjectCreated = 30, NoDataFound = 100,
-		Component_NullRecord = 2032, Component_SecurityReadOnly = 2033, Component_NotLoaded = 2034,
-		Component_ErrorChild = 2035, Component_WarningComponentDoesNotExist = 2036, Component_DependencyChainBroken = 2037
+		Component_SecurityReadOnly = 2033,
+		Component_ErrorChild = 2035, Component_WarningComponentDoesNotExist = 2036
 	}
 
-	public static class ResultCode
+	/// <summary>The framework's result codes; a module's own ResultCode class derives from it and keeps them.</summary>
+	public class ResultCode
 	{
+		protected ResultCode() { }
+
 		public const long SUCCESS = 0;
 		public const long Component_ObjectCreated = 30;
 		public const long NoDataFound = 100;
@@ -53,6 +56,16 @@ namespace Welririx.Core
 		public Result(long code, ResultSeverity severity, string message) { Code = code; Severity = severity; Message = message; }
 		public Result(long code, ResultSeverity severity, Exception x) : this(code, severity, x?.Message) { Exception = x; }
 		public Result(long code, string message) : this(code, ResultSeverity.Error, message) { }
+		public Result(long code, ResultSeverity severity, string message, Exception x) : this(code, severity, message) { Exception = x; }
+		/// <summary>A result with a technical text besides the message for the user; the stand-in keeps the message.</summary>
+		public Result(long code, string technicalText, ResultSeverity severity, string message) : this(code, severity, message) { }
+		/// <summary>A result whose message was read from the given resources.</summary>
+		public Result(long code, System.Resources.ResourceManager resources, ResultSeverity severity, string message) : this(code, severity, message) { }
+
+		/// <summary>The code of a value whose type the component does not take.</summary>
+		public const long DATATYPENOTSUPPORTED = (long)Error.Component_ErrorInvalidValue;
+		/// <summary>The severity of a result made from an exception.</summary>
+		public const ResultSeverity STANDARD_EXCEPTION_SEVERITY = ResultSeverity.Error;
 
 		public static Result Success { get { return new Result(0, ResultSeverity.Success); } }
 		public static Result NoDataFound { get { return new Result(ResultCode.NoDataFound, ResultSeverity.Warning, "No data found"); } }
@@ -101,7 +114,20 @@ namespace Welririx.Core
 			return sum;
 		}
 
+		public Result Add(long code, ResultSeverity severity, string message) { return Add(new Result(code, severity, message)); }
+
 		public static Result operator +(Result a, Result b) { return a == null ? b : a.Add(b); }
+
+		/// <summary>The messages of the entries, failures first, for a log line.</summary>
+		public string Description
+		{
+			get
+			{
+				List<string> parts = new List<string>();
+				for (int i = 0; i < Count; i++) if (!string.IsNullOrEmpty(this[i].Message)) parts.Add(this[i].Message);
+				return string.Join("; ", parts);
+			}
+		}
 
 		public IEnumerator<Result> GetEnumerator() { return Entries.GetEnumerator(); }
 		IEnumerator IEnumerable.GetEnumerator() { return GetEnumerator(); }

@@ -73,9 +73,14 @@ namespace Welririx.Core.Data
 		public string CommonID;
 	}
 
+	/// <summary>A pool of named resources of the schema: the relations by name.</summary>
 	[Serializable]
-	public class RelationPool : Dictionary<string, CRelation>
+	public class ResourcePool : Dictionary<string, CRelation>
 	{
-		public RelationPool() : base(StringComparer.OrdinalIgnoreCase) { }
+		public ResourcePool() : base(StringComparer.OrdinalIgnoreCase) { }
 	}
+
+	/// <summary>The foreign-key relations of a table, by name.</summary>
+	[Serializable]
+	public class RelationPool : ResourcePool { }
 }

@@ -1,5 +1,5 @@
 // Stand-in for the framework's access items: a secured path (row of Core.AccessControl.ACCESSITEMS)
-// that a component refers to by its AccessId.
+// that a component refers to by its AccessId; a virtual item names the item it derives from in SOURCEID.
 using System;
 using System.Runtime.Serialization;
 using Welririx.Core.Business;
@@ -27,7 +27,7 @@ namespace Welririx.Core.AccessControl
 		public static Result GetSchemaTable(out SchemaTable oTable)
 		{
 			oTable = s_Schema ?? (s_Schema = MakeSchema("Core.AccessControl", "AccessItem", "ACCESSITEMS", "Welririx.Core.AccessControl.AccessItem", true,
-				"ACCESSID:I:AccessId", "PATH:V:Path", "DESCRIPT:V:Description"));
+				"ACCESSID:I:AccessId", "PATH:V:Path", "DESCRIPT:V:Description", "SOURCEID:I:SourceId"));
 			return Result.Success;
 		}
 

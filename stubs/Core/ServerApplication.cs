@@ -16,7 +16,7 @@ namespace Welririx.Core
 	{
 		public static IAccessUser CurrentUser { get; set; }
 
-		/// <summary>Starts on a database file; returns the tables that it created.</summary>
+		/// <summary>Starts on a database file and signs the user in (storing it when new); returns the tables that it created.</summary>
 		public static List<string> Start(string databaseFile, IAccessUser user = null)
 		{
 			DataProvider.Open(databaseFile);
@@ -27,6 +27,11 @@ namespace Welririx.Core
 			{
 				if (!seen.Add(t.Owner + "." + t.Name)) continue;
 				if (DataProvider.CreateTable(t)) created.Add(t.Owner + "." + t.Name);
+			}
+			if (CurrentUser is AccessUser signedIn)
+			{
+				Result r = signedIn.Register();
+				if (!r.IsSuccess) throw new ResultException("The user " + signedIn.UserName + " cannot be signed in.", r);
 			}
 			return created;
 		}
@@ -116,6 +121,33 @@ namespace Welririx.Core
 
 		public static SchemaLoader GetSchemaLoader(CDBProvider provider) { return new SchemaLoader(provider); }
 
+		#region Configuration and monikers
+
+		/// <summary>The configurations of the installed modules.</summary>
+		public static ConfigContext ConfigContext { get; } = new ConfigContext();
+
+		/// <summary>The display texts of enumerations.</summary>
+		public static EnumerationsConfig EnumerationsConfig { get; } = new EnumerationsConfig();
+
+		/// <summary>The moniker of a component class ("Namespace.ClassName"); fails when no installed module has it.</summary>
+		public static Result GetMoniker(string name, bool create, ref Moniker moniker)
+		{
+			Type type = string.IsNullOrEmpty(name) ? null : Resolve(name);
+			if (type == null) return new Result((long)Error.Component_WarningComponentDoesNotExist, ResultSeverity.Error, "No installed module has the component " + name + ".");
+			moniker = new Moniker(type.Namespace, type.Name, type.Assembly.GetName().Name);
+			return Result.Success;
+		}
+
+		/// <summary>Loads the assembly that a moniker names.</summary>
+		public static Result LoadMonikerAssembly(Moniker moniker)
+		{
+			try { moniker.Assembly = Assembly.Load(new AssemblyName(moniker.AssemblyName)); }
+			catch (Exception x) { return new Result((long)Error.Component_WarningComponentDoesNotExist, ResultSeverity.Error, x); }
+			return Result.Success;
+		}
+
+		#endregion
+
 		#region Events
 
 		/// <summary>
@@ -162,6 +194,58 @@ namespace Welririx.Core
 		}
 
 		#endregion
+	}
+
+	/// <summary>A component class named by namespace, class and assembly.</summary>
+	[Serializable]
+	public class Moniker
+	{
+		public Moniker(string ns, string className, string assemblyName) { Namespace = ns; ClassName = className; AssemblyName = assemblyName; }
+		public string Namespace { get; private set; }
+		public string ClassName { get; private set; }
+		public string AssemblyName { get; private set; }
+		/// <summary>Set by ServerApplication.LoadMonikerAssembly.</summary>
+		[field: NonSerialized] public Assembly Assembly { get; set; }
+	}
+
+	/// <summary>The configuration sections of the modules, by name, as the host registers them.</summary>
+	public class ConfigContext
+	{
+		private readonly Dictionary<string, object> m_Configs = new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase);
+
+		public void SetConfig(string name, object section) { lock (m_Configs) m_Configs[name] = section; }
+
+		/// <summary>The section registered under the name, or null when none is.</summary>
+		public object GetConfig(string name)
+		{
+			lock (m_Configs)
+			{
+				object config;
+				return m_Configs.TryGetValue(name, out config) ? config : null;
+			}
+		}
+	}
+
+	/// <summary>Gives the display texts of an enumeration's values.</summary>
+	public class EnumerationsConfig
+	{
+		public EnumerationUtil GetEnumerationUtil(Type enumType) { return new EnumerationUtil(enumType); }
+	}
+
+	/// <summary>The display text of an enumeration's values: the [Description] of the value, or its name with spaces between its words.</summary>
+	public class EnumerationUtil
+	{
+		private readonly Type m_Type;
+		public EnumerationUtil(Type enumType) { m_Type = enumType; }
+
+		public string GetDisplayText(object value)
+		{
+			string name = Enum.GetName(m_Type, value);
+			if (name == null) return Convert.ToString(value);
+			System.ComponentModel.DescriptionAttribute d = (System.ComponentModel.DescriptionAttribute)System.Attribute.GetCustomAttribute(
+				m_Type.GetField(name), typeof(System.ComponentModel.DescriptionAttribute));
+			return d != null ? d.Description : System.Text.RegularExpressions.Regex.Replace(name, "(?<=[a-z])(?=[A-Z])", " ");
+		}
 	}
 
 	/// <summary>A class that an event handler row names: Execute runs the formula (method names which, when the class has several).</summary>

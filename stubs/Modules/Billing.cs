@@ -57,7 +57,6 @@ namespace Welririx.Billing
 		IPenaltyCode PenaltyCode { get; set; }
 		BillingFamily BillingFamily { get; set; }
 		LineItemSetupTypeIndicator TypeIndicator { get; set; }
-		Result Load();
 	}
 
 	/// <summary>A type of bill.</summary>
