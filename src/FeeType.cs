@@ -832,7 +832,7 @@ namespace Welririx.SELTAVO.TradeLicense
             //fee group
 			if (this.FeeGroup != null && ((IComponentCode)(this.FeeGroup)).Code.Length > 0 && !((IComponentCode)(this.FeeGroup)).Code.Equals(" "))
 			{                
-				dbOps.Add(new IDOperativeByCommonID("SELTAVO.TradeLicense", "FeeType.FeeLibraryType.FeeGroup", ComparisonOperator.Like, this.FeeGroup + "%"));
+				dbOps.Add(new IDOperativeByCommonID("SELTAVO.TradeLicense", "FeeType.FeeLibraryType.FeeGroup", ComparisonOperator.Like, ((IComponentCode)(this.FeeGroup)).Code + "%"));
 			}
             //fee desc
             if (this.FeeDescription != null && this.FeeDescription.Length > 0 && !this.FeeDescription.Equals(" "))

@@ -36,6 +36,18 @@ namespace Welririx.SELTAVO.TradeLicense
 		public PeriodicInspectionSchedule(SerializationInfo info, StreamingContext context) : base(info, context)
 		{
 		}
+		/// <summary>
+		/// The date and time the schedule was added.
+		/// </summary>
+		public DateTime AddedDateTime
+		{
+			get
+			{
+				if (CanAutoLoad("ADDDTTM"))
+					LoadByKey();
+				return (DateTime)GetDataValue("ADDDTTM");
+			}
+		}
 		#region Add
 		/// <summary>
 		/// PeriodicInspectionSchedule.Add

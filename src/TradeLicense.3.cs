@@ -198,7 +198,7 @@ namespace Welririx.SELTAVO.TradeLicense
 
         public Result UpdateContactLink(ICommonApplicant applicant)
         {
-            return UpdateLicenseContact(applicant as ILicenseContact);
+            return (applicant as ILicenseContact).UpdateLicenseContact();
         }
 
         #endregion

@@ -123,8 +123,7 @@ namespace Welririx.SELTAVO.TradeLicense
 
             if (ct != null)
             {
-                // Only LicenseType is set before LoadByID; sConditionType itself is never assigned
-                // to the condition type.
+                ct.Code = sConditionType;
                 ct.LicenseType = this.LicenseType;
                 result = ct.LoadByID();
             }

@@ -21,13 +21,14 @@ namespace Welririx.SELTAVO.TradeLicense
         public Result AddInspection(string sInspectionType)
         {
             Result success = Result.Success;
-            // The type is looked up by the licence's own licence type, and sInspectionType is
-            // never used. A component that cannot be created leaves success unchanged, so the
-            // method returns success without adding anything.
+            // The type is looked up by its code within the licence's own licence type. A component
+            // that cannot be created leaves success unchanged, so the method returns success
+            // without adding anything.
             IInspectionType type = (IInspectionType)ServerApplication.NewComponent("Welririx.SELTAVO.TradeLicense.InspectionType", null, base.UserInfo);
             if (type != null)
             {
                 type.LicenseType = base.LicenseType;
+                type.Code = sInspectionType;
                 success = type.LoadByID();
             }
             if (success.IsSuccess && (type != null))

@@ -123,14 +123,14 @@ namespace Welririx.SELTAVO.TradeLicense
 
             //Build the where clause based parameters passed 
             DBOperativeCollection dbwhere = new DBOperativeCollection();
-            // Unless bGetAll is set, only schedules whose IsHold is "Y" are returned.
+            // Unless bGetAll is set, only schedules that are not on hold (IsHold "N") are returned.
             if (!bGetAll)
             {
                 dbwhere.Add(new IDOperativeByCommonID(
                           sID,
                           sPSched + ".IsHold",
                           ComparisonOperator.Equal,
-                          "Y"));
+                          "N"));
             }
 
             // A null, empty or single-space license type means no filter on license type.
@@ -353,7 +353,7 @@ namespace Welririx.SELTAVO.TradeLicense
             dtEndRange = dtStart.AddDays(PLBC.nNumOfDays);
 
             // false for bStart means exact Like matches; false for bGetAll means only schedules
-            // with IsHold "Y".
+            // with IsHold "N".
             oRes = GetPeriodicInspSchedules(bStart, out ds, PLBC, false);
 
             //if the result is success and the dataset is not null and has atleast one record

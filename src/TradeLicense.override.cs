@@ -247,5 +247,268 @@ namespace Welririx.SELTAVO.TradeLicense
             }
             return Value;
         }
+
+        #region Framework overridden methods
+
+        /// <summary>
+        /// The licence's child collections (status log, conditions, inspections, reviews,
+        /// details) are saved with the licence, so items added to them are stored by its next
+        /// Add or Update.
+        /// </summary>
+        protected override Result InitComponent()
+        {
+            ProcessCollectionsRecursively = true;
+            return base.InitComponent();
+        }
+
+        /// <summary>
+        /// Adds this licence. A licence added through AddWithoutInitialProcessing
+        /// (StartLicenseDetailsFlag set) gets the details of its type's start licence and no other
+        /// processing. Any other licence without a process state starts at the initial process
+        /// state of its type: it takes that state's items, fees and status, with a status log, and
+        /// after the insert its number gets the type's prefix.
+        /// </summary>
+        public override Result Add()
+        {
+            Result oResult = Result.Success;
+
+            oResult = BeginTransaction("A_1023_2406");
+
+            if (oResult.IsSuccess == true)
+            {
+                try
+                {
+                    if (StartLicenseDetailsFlag)
+                    {
+                        oResult = AddStartLicenseDetails();
+                    }
+                    else
+                    {
+                        oResult = AddInitialProcessState();
+                    }
+
+                    if (oResult.IsSuccess == true)
+                    {
+                        oResult = AddInternal();
+                    }
+
+                    // The fees added to the application are saved with it.
+                    if (oResult.IsSuccess == true && Application.ProcessCollectionsRecursively)
+                    {
+                        oResult = Application.Update();
+                    }
+
+                    if (oResult.IsSuccess == true && !StartLicenseDetailsFlag)
+                    {
+                        oResult = ApplyPrefix();
+                    }
+
+                    if (oResult.IsSuccess == true)
+                    {
+                        oResult = CommitTransaction("A_1023_2406");
+                    }
+                    else
+                    {
+                        oResult += RollBackTransaction("A_1023_2406");
+                    }
+                }
+                catch (Exception e)
+                {
+                    oResult += RollBackTransaction("A_1023_2406");
+                    oResult += new Result(2031, ResultSeverity.Error, e);
+                }
+            }
+
+            return oResult;
+        }
+
+        /// <summary>
+        /// Puts a licence that has no process state at the initial process state of its type, the
+        /// way ProcessNextState moves it to a next state. Without an initial state nothing changes.
+        /// </summary>
+        private Result AddInitialProcessState()
+        {
+            Result result = Result.Success;
+            int nInitialStateKey;
+
+            if (ProcessState.ProcessStateKey <= 1 && LicenseType.CheckInitialState(out nInitialStateKey))
+            {
+                ILicenseProcessState oInitialState = (ILicenseProcessState)ServerApplication.NewComponent("Welririx.SELTAVO.TradeLicense.LicenseProcessState", null, UserInfo);
+                oInitialState.ProcessStateKey = nInitialStateKey;
+                result = oInitialState.LoadByKey();
+
+                if (result.IsSuccess && !result.IsNoDataFound)
+                {
+                    result = AddProcessStateActivitiesAndFees(oInitialState, true);
+                }
+                if (result.IsSuccess && !result.IsNoDataFound)
+                {
+                    if (oInitialState.TradeStatus.Code.Trim().Length > 0)
+                    {
+                        result = UpdateLicenseStatusAndProcessState(oInitialState.TradeStatus.Code, oInitialState);
+                    }
+                    else
+                    {
+                        result = UpdateProcessState(oInitialState);
+                    }
+                }
+            }
+            return result;
+        }
+
+        /// <summary>
+        /// Adds the items that a process state brings to this licence: its conditions,
+        /// inspections, reviews, licence details and periodic inspection schedules, the licensed
+        /// professional's licence where the state asks for it, and, with bAddFees, its fees. The
+        /// items join the licence's collections and the fees the application's; they are saved by
+        /// the licence's next Add or Update.
+        /// </summary>
+        private Result AddProcessStateActivitiesAndFees(ILicenseProcessState oProcessState, bool bAddFees)
+        {
+            Result result = Result.Success;
+            string sProcessState = oProcessState.Code;
+
+            result = AddProcessStateConditions(sProcessState);
+            if (result.IsSuccess)
+            {
+                result = AddProcessStateInspections(sProcessState);
+            }
+            if (result.IsSuccess)
+            {
+                result = AddProcessStateReviews(sProcessState);
+            }
+            if (result.IsSuccess)
+            {
+                result = AddProcessStateLicenseDetails(sProcessState);
+            }
+            if (result.IsSuccess)
+            {
+                result = AddProcessStatePeriodicInspectionSchedules(sProcessState);
+            }
+            if (result.IsSuccess)
+            {
+                result = AddLicensedProfessionalLicenses(oProcessState);
+            }
+            if (result.IsSuccess && bAddFees)
+            {
+                Application.ProcessCollectionsRecursively = true;
+                result = AddProcessStateFees(sProcessState);
+            }
+            return result;
+        }
+
+        /// <summary>
+        /// Stores the changes of this licence; the fees added to its application are saved with
+        /// it when the application is set to process its collections.
+        /// </summary>
+        public override Result Update()
+        {
+            Result oResult = Result.Success;
+
+            oResult = BeginTransaction("U_1023_2406");
+
+            if (oResult.IsSuccess == true)
+            {
+                try
+                {
+                    oResult = UpdateInternal();
+
+                    if (oResult.IsSuccess == true && Application.ProcessCollectionsRecursively)
+                    {
+                        oResult = Application.Update();
+                    }
+
+                    if (oResult.IsSuccess == true)
+                    {
+                        oResult = CommitTransaction("U_1023_2406");
+                    }
+                    else
+                    {
+                        oResult += RollBackTransaction("U_1023_2406");
+                    }
+                }
+                catch (Exception e)
+                {
+                    oResult += RollBackTransaction("U_1023_2406");
+                    oResult += new Result(2032, ResultSeverity.Error, e);
+                }
+            }
+
+            return oResult;
+        }
+
+        /// <summary>
+        /// Deletes this licence with its children: status logs, event logs, details, employees,
+        /// supervisor approvals, inspections, reviews and parent-child links. A licence that an
+        /// applicant check still uses is not deleted.
+        /// </summary>
+        public override Result Delete()
+        {
+            Result oResult = Result.Success;
+
+            oResult = BeginTransaction("D_1023_2406");
+
+            if (oResult.IsSuccess == true)
+            {
+                try
+                {
+                    oResult = ApplicantLicenseCheckInUse();
+                    if (oResult.IsSuccess == true)
+                    {
+                        oResult = DeleteStatusLogs();
+                    }
+                    if (oResult.IsSuccess == true)
+                    {
+                        oResult = DeleteEventLogs();
+                    }
+                    if (oResult.IsSuccess == true)
+                    {
+                        oResult = DeleteLicenseDetails();
+                    }
+                    if (oResult.IsSuccess == true)
+                    {
+                        oResult = DeleteEmployees();
+                    }
+                    if (oResult.IsSuccess == true)
+                    {
+                        oResult = DeleteSupervisorApprovals();
+                    }
+                    if (oResult.IsSuccess == true)
+                    {
+                        oResult = DeleteInspections();
+                    }
+                    if (oResult.IsSuccess == true)
+                    {
+                        oResult = DeleteReviews();
+                    }
+                    if (oResult.IsSuccess == true)
+                    {
+                        oResult = DeleteParentChildRelationships();
+                    }
+                    if (oResult.IsSuccess == true)
+                    {
+                        oResult = DeleteInternal();
+                    }
+
+                    if (oResult.IsSuccess == true)
+                    {
+                        oResult = CommitTransaction("D_1023_2406");
+                    }
+                    else
+                    {
+                        oResult += RollBackTransaction("D_1023_2406");
+                    }
+                }
+                catch (Exception e)
+                {
+                    oResult += RollBackTransaction("D_1023_2406");
+                    oResult += new Result(2033, ResultSeverity.Error, e);
+                }
+            }
+
+            return oResult;
+        }
+
+        #endregion
     }
 }

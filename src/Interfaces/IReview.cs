@@ -68,7 +68,6 @@ namespace Welririx.SELTAVO.TradeLicense
 		Result UpdateStart();
 		Result UpdateResult();
 		Result CheckAddAtCostFees();
-		bool ProcessCollectionsRecursively { get; set; }
 	}
 
 	/// <summary>

@@ -221,6 +221,7 @@ namespace Welririx.Core.Business
 			}
 			UnderlyingDataStore.ClearDirty();
 			m_Children.Clear();
+			m_Original = null;
 			IsLoaded = false;
 			return Result.Success;
 		}
@@ -307,15 +308,15 @@ namespace Welririx.Core.Business
 			return order;
 		}
 
-		/// <summary>Loads the row whose identifying columns (IDColumns) hold the values set; by key when the component has none.</summary>
+		/// <summary>Loads the row whose identifying columns (IDColumns) hold the values set, by those that hold one; by key when the component has none.</summary>
 		public virtual Result LoadByID()
 		{
 			if (m_IDColumns.Count == 0) return LoadByKey();
 			List<string> columns = new List<string>();
 			foreach (DBRef r in m_IDColumns)
 			{
-				if (IsEmptyValue(GetInternal(r.ColumnName))) return Result.NoDataFound;
-				columns.Add(r.ColumnName);
+				TakeHeldChildKey(r.ColumnName);
+				if (!IsEmptyValue(GetInternal(r.ColumnName))) columns.Add(r.ColumnName);
 			}
 			return LoadWhere(columns);
 		}
@@ -445,6 +446,33 @@ namespace Welririx.Core.Business
 			if (holder != null) holder.ChildKeyChanged(this);
 		}
 
+		/// <summary>
+		/// An identifying column that refers to a held child takes the child's key; a child that
+		/// holds no key or the null record's is first looked for by its own identifying values.
+		/// </summary>
+		private void TakeHeldChildKey(string column)
+		{
+			SchemaColumn c;
+			object held;
+			if (!Schema.Columns.TryGetValue(column, out c) || string.IsNullOrEmpty(c.CommonID) || !m_Children.TryGetValue(c.CommonID, out held)) return;
+			Component child = held as Component;
+			if (child == null) return;
+			if (!child.IsStored())
+			{
+				Result r = child.LoadByID();
+				if (!r.IsSuccess || r.IsNoDataFound) return;
+			}
+			ChildKeyChanged(child);
+		}
+
+		/// <summary>Sets a column that refers to another row; the child held for it (now naming another row) is dropped.</summary>
+		private void SetReference(string column, object key)
+		{
+			SetInternal(column, key);
+			SchemaColumn c;
+			if (Schema.Columns.TryGetValue(column, out c) && !string.IsNullOrEmpty(c.CommonID)) m_Children.Remove(c.CommonID);
+		}
+
 		private void ChildKeyChanged(Component child)
 		{
 			foreach (KeyValuePair<string, object> held in m_Children)
@@ -524,6 +552,8 @@ namespace Welririx.Core.Business
 					if (Schema.Columns.ContainsKey(key)) links.Add(new KeyValuePair<string, string>(key, key));
 			return links;
 		}
+		/// <summary>True when the component keeps the object as a child (GetChild, SetChild).</summary>
+		internal bool Holds(object child) { return m_Children.ContainsValue(child); }
 		/// <summary>A column's value, read without loading.</summary>
 		internal object ValueOf(string column) { return GetInternal(column); }
 		/// <summary>False while a single integer key is empty or names the null record.</summary>
@@ -535,11 +565,11 @@ namespace Welririx.Core.Business
 			return t.Owner + "." + t.Name;
 		}
 
+		/// <summary>The value written for a column: null for an empty value (a default set without SetNotNull is written too).</summary>
 		private object DbValue(string column)
 		{
 			object v = GetInternal(column);
-			if (UnderlyingDataStore.IsNull(column) || IsEmptyValue(v)) return null;
-			return v;
+			return IsEmptyValue(v) ? null : v;
 		}
 
 		/// <summary>Sets a field from a database value, converted to the field's own type.</summary>
@@ -602,15 +632,23 @@ namespace Welririx.Core.Business
 			finally { m_bInternal = was; }
 			UnderlyingDataStore.ClearDirty();
 			KeepOriginal();
-			m_Children.Clear();
+			DropReferences();
 			IsLoaded = true;
 			IsValid = true;
 		}
 
+		/// <summary>Drops the referenced components held (they are made again from the loaded keys); child collections stay.</summary>
+		private void DropReferences()
+		{
+			foreach (string id in new List<string>(m_Children.Keys))
+				if (!(m_Children[id] is ComponentCollection)) m_Children.Remove(id);
+		}
+
+		/// <summary>Loads the row (by key, or by the identifying columns when a key column is empty and they are set) unless it is loaded; a missing row is an invalid record.</summary>
 		public virtual Result CheckInDatabase()
 		{
 			if (m_bLoaded) return Result.Success;
-			Result r = LoadByKey();
+			Result r = Load();
 			if (r.IsNoDataFound || !r.IsSuccess)
 				return r + new Result((long)Error.Component_ErrorInvalidRecord, ResultSeverity.Error,
 					LoadLocalString("Component_ErrorInvalidRecord", new string[] { GetType().Name }));
@@ -804,7 +842,7 @@ namespace Welririx.Core.Business
 					foreach (KeyValuePair<string, string> l in child.LinksTo(this))
 					{
 						object key = GetInternal(l.Value);
-						if (!Equals(child.GetInternal(l.Key), key)) child.SetInternal(l.Key, key);
+						if (!Equals(child.GetInternal(l.Key), key)) child.SetReference(l.Key, key);
 						if (collection.Schema.Columns.ContainsKey(l.Key)) collection.SetInternal(l.Key, key);
 					}
 					child.ProcessCollectionsRecursively = true;

@@ -38,23 +38,33 @@ namespace Welririx.Core.Business
 		private bool m_bLoadedOnUse;
 
 		/// <summary>
-		/// A collection that a stored component holds as a child loads its rows on first use: its
+		/// A collection that a stored component holds as a child (made by its GetChild) loads its rows on first use: its
 		/// filter takes the holder's key in the columns that link the items to the holder. The items
-		/// added before that, and not stored yet, stay in it.
+		/// added before that stay in it, unless the load brought their row.
 		/// </summary>
 		private void LoadOnUse()
 		{
 			if (IsLoaded || m_bLoadedOnUse || !AutoLoad || !DataProvider.IsOpen) return;
 			Component holder = Parent as Component;
-			if (holder == null || !holder.IsStoredRow) return;
+			if (holder == null || !holder.IsStoredRow || !holder.Holds(this)) return;
 			List<KeyValuePair<string, string>> links = LinksTo(holder);
 			if (links.Count == 0) return;
 			m_bLoadedOnUse = true;
 			foreach (KeyValuePair<string, string> l in links) SetDataValue(l.Key, holder.ValueOf(l.Value));
 			List<IComponent> added = new List<IComponent>(m_Items);
 			Load();
+			HashSet<string> loaded = new HashSet<string>();
+			foreach (IComponent item in m_Items) loaded.Add(KeyText(item));
 			foreach (IComponent item in added)
-				if (item is Component c && !c.IsStoredRow) m_Items.Add(item);
+				if (!(item is Component c && c.IsStoredRow && loaded.Contains(KeyText(item)))) m_Items.Add(item);
+		}
+
+		private static string KeyText(IComponent item)
+		{
+			Component c = (Component)item;
+			List<string> values = new List<string>();
+			foreach (string key in c.KeyColumnNamesOf()) values.Add(Convert.ToString(c.ValueOf(key)));
+			return string.Join("|", values);
 		}
 
 		public bool IsSynchronized { get { return false; } }

@@ -1,5 +1,6 @@
 // Stand-in for the vendor framework's component data store: the typed fields live in the
-// generated data classes; the base keeps the dirty and null flags by column name.
+// generated data classes; the base keeps the dirty and null flags by column name. Every column is
+// null until a value is set.
 using System;
 using System.Collections.Generic;
 
@@ -34,7 +35,7 @@ namespace Welririx.Core.Business
 	public abstract class ComponentData<T> : IComponentData, IOriginator<ComponentDataMemento> where T : ComponentData<T>, new()
 	{
 		private HashSet<string> m_Dirty = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
-		private HashSet<string> m_Null = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
+		private HashSet<string> m_NotNull = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
 
 		protected ComponentData() { }
 		protected ComponentData(int columnCount) { }
@@ -43,10 +44,10 @@ namespace Welririx.Core.Business
 		protected abstract void Copy(T from, T to);
 
 		public void SetDirty(string name) { m_Dirty.Add(name); }
-		public void SetNull(string name) { m_Null.Add(name); }
-		public void SetNotNull(string name) { m_Null.Remove(name); }
+		public void SetNull(string name) { m_NotNull.Remove(name); }
+		public void SetNotNull(string name) { m_NotNull.Add(name); }
 		public bool IsDirty(string name) { return m_Dirty.Contains(name); }
-		public bool IsNull(string name) { return m_Null.Contains(name); }
+		public bool IsNull(string name) { return !m_NotNull.Contains(name); }
 		public bool IsAnyDirty { get { return m_Dirty.Count > 0; } }
 		public void ClearDirty() { m_Dirty.Clear(); }
 
@@ -55,7 +56,7 @@ namespace Welririx.Core.Business
 			T copy = new T();
 			Copy((T)this, copy);
 			copy.m_Dirty = new HashSet<string>(m_Dirty, StringComparer.OrdinalIgnoreCase);
-			copy.m_Null = new HashSet<string>(m_Null, StringComparer.OrdinalIgnoreCase);
+			copy.m_NotNull = new HashSet<string>(m_NotNull, StringComparer.OrdinalIgnoreCase);
 			return new ComponentDataMemento(copy);
 		}
 
@@ -64,7 +65,7 @@ namespace Welririx.Core.Business
 			T state = (T)memento.State;
 			Copy(state, (T)this);
 			m_Dirty = new HashSet<string>(state.m_Dirty, StringComparer.OrdinalIgnoreCase);
-			m_Null = new HashSet<string>(state.m_Null, StringComparer.OrdinalIgnoreCase);
+			m_NotNull = new HashSet<string>(state.m_NotNull, StringComparer.OrdinalIgnoreCase);
 		}
 	}
 }

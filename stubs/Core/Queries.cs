@@ -115,22 +115,54 @@ namespace Welririx.Core.Data
 	public class SchemaLoader
 	{
 		private static Dictionary<string, SchemaTable> s_Tables;
+		private static RelationPool s_Relations;
 
 		public SchemaLoader(CDBProvider provider) { Provider = provider ?? CDBProvider.Default; }
 		public CDBProvider Provider { get; private set; }
 
+		/// <summary>The schema tables by "ProductFamily.CommonID", found once.</summary>
+		private static Dictionary<string, SchemaTable> Tables
+		{
+			get
+			{
+				if (s_Tables == null)
+				{
+					Dictionary<string, SchemaTable> tables = new Dictionary<string, SchemaTable>(StringComparer.OrdinalIgnoreCase);
+					foreach (SchemaTable t in ServerApplication.Schemas())
+						if (!tables.ContainsKey(t.ProductFamily + "." + t.CommonID)) tables[t.ProductFamily + "." + t.CommonID] = t;
+					s_Tables = tables;
+				}
+				return s_Tables;
+			}
+		}
+
 		/// <summary>The schema table of "ProductFamily.CommonID", or null.</summary>
 		public static SchemaTable Find(string productFamily, string commonID)
 		{
-			if (s_Tables == null)
-			{
-				Dictionary<string, SchemaTable> tables = new Dictionary<string, SchemaTable>(StringComparer.OrdinalIgnoreCase);
-				foreach (SchemaTable t in ServerApplication.Schemas())
-					if (!tables.ContainsKey(t.ProductFamily + "." + t.CommonID)) tables[t.ProductFamily + "." + t.CommonID] = t;
-				s_Tables = tables;
-			}
 			SchemaTable found;
-			return s_Tables.TryGetValue(productFamily + "." + commonID, out found) ? found : null;
+			return Tables.TryGetValue(productFamily + "." + commonID, out found) ? found : null;
+		}
+
+		/// <summary>The schema table of "ProductFamily.TABLE", or null.</summary>
+		public static SchemaTable FindByTable(string prodFamAndTable)
+		{
+			int dot = prodFamAndTable == null ? -1 : prodFamAndTable.LastIndexOf('.');
+			if (dot < 0) return null;
+			string family = prodFamAndTable.Substring(0, dot), table = prodFamAndTable.Substring(dot + 1);
+			foreach (SchemaTable t in Tables.Values)
+				if (string.Equals(t.ProductFamily, family, StringComparison.OrdinalIgnoreCase) && string.Equals(t.Name, table, StringComparison.OrdinalIgnoreCase)) return t;
+			return null;
+		}
+
+		/// <summary>The relation by which the rows of a child table refer to the given table under a collection's common ID, or null.</summary>
+		public static CRelation FindCollection(SchemaTable parent, string commonID)
+		{
+			if (s_Relations == null) s_Relations = ServerApplication.Relations();
+			foreach (CRelation r in s_Relations.Values)
+				if (string.Equals(r.CommonID, commonID, StringComparison.OrdinalIgnoreCase)
+					&& string.Equals(r.ToProdFamAndTable, parent.ProductFamily + "." + parent.Name, StringComparison.OrdinalIgnoreCase))
+					return r;
+			return null;
 		}
 
 		/// <summary>The schema table that a foreign-key common ID ("ProductFamily.CommonID") names.</summary>
@@ -140,12 +172,14 @@ namespace Welririx.Core.Data
 			return dot < 0 ? null : Find(fkeyAsCommonID.Substring(0, dot), fkeyAsCommonID.Substring(dot + 1));
 		}
 
+		/// <summary>The schema whose root is the component the path starts with; the rest of a dotted path is added to it.</summary>
 		public Result GenerateSchemaByCommonID(string productFamily, string commonID, ref CDBSchema schema)
 		{
-			SchemaTable t = Find(productFamily, commonID);
-			if (t == null) return new Result((long)Error.Component_ErrorInvalidRecord, ResultSeverity.Error, "No component " + productFamily + "." + commonID + " is installed.");
+			string root = commonID.Split('.')[0];
+			SchemaTable t = Find(productFamily, root);
+			if (t == null) return new Result((long)Error.Component_ErrorInvalidRecord, ResultSeverity.Error, "No component " + productFamily + "." + root + " is installed.");
 			schema = new CDBSchema(t);
-			return Result.Success;
+			return commonID == root ? Result.Success : AddToSchemaByCommonID(productFamily, commonID, ref schema);
 		}
 
 		/// <summary>Adds the tables on a common-ID path to the schema; fails when the path does not resolve.</summary>
@@ -284,7 +318,36 @@ namespace Welririx.Core.Data
 			try { Resolve(path); return null; } catch (ArgumentException x) { return x.Message; }
 		}
 
-		/// <summary>The qualified column that a path names; a path of the root alone names its key.</summary>
+		/// <summary>The column of a table that refers to the component it extends: one of the same common ID in another product family.</summary>
+		private static SchemaColumn ExtendedColumn(SchemaTable t)
+		{
+			foreach (SchemaColumn c in t.Columns.Values)
+			{
+				SchemaTable target = SchemaLoader.FindByForeignKey(c.FKeyAsCommonID);
+				if (target != null && target != t && string.Equals(target.CommonID, t.CommonID, StringComparison.OrdinalIgnoreCase)) return c;
+			}
+			return null;
+		}
+
+		/// <summary>The alias of a joined table, joining it once per path prefix.</summary>
+		private string Join(string prefix, SchemaTable next, string on)
+		{
+			string nextAlias;
+			if (!m_Aliases.TryGetValue(prefix, out nextAlias))
+			{
+				nextAlias = "a" + (m_Aliases.Count + 1);
+				m_Aliases[prefix] = nextAlias;
+				m_Joins.Add(" LEFT JOIN " + Table(next) + " " + nextAlias + " ON " + on.Replace("{next}", nextAlias));
+			}
+			return nextAlias;
+		}
+
+		/// <summary>
+		/// The qualified column that a path names; a path of the root alone names its key. A step is a
+		/// property (column) of the table reached so far, joined along its foreign key; or a child
+		/// collection (a relation of that common ID whose rows refer to the table), joined along the
+		/// relation; or a property of the component that the table extends.
+		/// </summary>
 		private string Resolve(string path)
 		{
 			string[] parts = path.Split('.');
@@ -296,21 +359,33 @@ namespace Welririx.Core.Data
 			for (int i = 1; i < parts.Length; i++)
 			{
 				SchemaColumn c = ColumnOf(t, parts[i]);
-				if (c == null) throw new ArgumentException("The component " + t.CommonID + " has no property " + parts[i] + " (path " + path + ").");
+				if (c == null)
+				{
+					CRelation r = SchemaLoader.FindCollection(t, parts[i]);
+					SchemaTable child = r == null ? null : SchemaLoader.FindByTable(r.FromProdFamAndTable);
+					if (child != null)
+					{
+						prefix += "." + parts[i];
+						alias = Join(prefix, child, alias + "." + r.ToKey + " = {next}." + r.FromKey);
+						t = child;
+						if (i == parts.Length - 1) return alias + "." + child.PrimaryKeyColl[0];
+						continue;
+					}
+					SchemaColumn extends = ExtendedColumn(t);
+					SchemaTable parent = extends == null ? null : SchemaLoader.FindByForeignKey(extends.FKeyAsCommonID);
+					if (parent == null || ColumnOf(parent, parts[i]) == null)
+						throw new ArgumentException("The component " + t.CommonID + " has no property " + parts[i] + " (path " + path + ").");
+					prefix += "." + extends.CommonID;
+					alias = Join(prefix, parent, alias + "." + extends.Name + " = {next}." + (string.IsNullOrEmpty(extends.FKeyColName) ? parent.PrimaryKeyColl[0] : extends.FKeyColName));
+					t = parent;
+					c = ColumnOf(t, parts[i]);
+				}
 				if (i == parts.Length - 1) return alias + "." + c.Name;
 				SchemaTable next = SchemaLoader.FindByForeignKey(c.FKeyAsCommonID);
 				if (next == null) throw new ArgumentException("The property " + parts[i] + " of " + t.CommonID + " refers to no installed component (path " + path + ").");
 				prefix += "." + parts[i];
-				string nextAlias;
-				if (!m_Aliases.TryGetValue(prefix, out nextAlias))
-				{
-					nextAlias = "a" + (m_Aliases.Count + 1);
-					m_Aliases[prefix] = nextAlias;
-					string key = string.IsNullOrEmpty(c.FKeyColName) ? next.PrimaryKeyColl[0] : c.FKeyColName;
-					m_Joins.Add(" LEFT JOIN " + Table(next) + " " + nextAlias + " ON " + alias + "." + c.Name + " = " + nextAlias + "." + key);
-				}
+				alias = Join(prefix, next, alias + "." + c.Name + " = {next}." + (string.IsNullOrEmpty(c.FKeyColName) ? next.PrimaryKeyColl[0] : c.FKeyColName));
 				t = next;
-				alias = nextAlias;
 			}
 			throw new ArgumentException("Empty path.");
 		}
@@ -367,8 +442,8 @@ namespace Welririx.Core.Data
 			string column = Resolve(op.CommonID);
 			if (!op.HasComparison) return "";
 			bool nullValue = op.Value == null || op.Value is DBNull || (op.Value is string s && string.Equals(s, "null", StringComparison.OrdinalIgnoreCase));
-			if (op.Operator == ComparisonOperator.Is || (nullValue && op.Operator == ComparisonOperator.Equal)) return column + " IS NULL";
-			if (nullValue && op.Operator == ComparisonOperator.NotEqual) return column + " IS NOT NULL";
+			if (nullValue) return column + (op.Operator == ComparisonOperator.NotEqual ? " IS NOT NULL" : " IS NULL");
+			if (op.Operator == ComparisonOperator.Is) return column + " IS NULL";
 			string name = "@p" + parameters.Count;
 			parameters[name] = op.Value;
 			switch (op.Operator)

@@ -132,10 +132,15 @@ namespace Welririx.Core
 		public IEnumerator<Result> GetEnumerator() { return Entries.GetEnumerator(); }
 		IEnumerator IEnumerable.GetEnumerator() { return GetEnumerator(); }
 
+		private static readonly string[] s_SeverityNames = { "Success", "Information", "Warning", "ErrorContinue", "Error", "Severe", "Critical", "Fatal", "Unexpected" };
+
+		/// <summary>The severity's own name (the enum has several names for each value).</summary>
+		private static string SeverityName(ResultSeverity s) { int i = (int)s; return i >= 0 && i < s_SeverityNames.Length ? s_SeverityNames[i] : i.ToString(); }
+
 		public override string ToString()
 		{
 			List<string> parts = new List<string>();
-			foreach (Result r in Entries) if (r.Code != 0 || r.Message != null) parts.Add(r.Severity + " " + r.Code + ": " + r.Message);
+			foreach (Result r in Entries) if (r.Code != 0 || r.Message != null) parts.Add(SeverityName(r.Severity) + " " + r.Code + ": " + r.Message);
 			return parts.Count == 0 ? "Success" : string.Join("; ", parts);
 		}
 	}

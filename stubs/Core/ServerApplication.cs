@@ -49,14 +49,18 @@ namespace Welririx.Core
 			return AppDomain.CurrentDomain.GetAssemblies().Where(a => a.GetName().Name == own || a.GetReferencedAssemblies().Any(r => r.Name == own));
 		}
 
+		private static List<Type> s_Types;
+
+		/// <summary>The types of the component assemblies, found once.</summary>
 		private static IEnumerable<Type> Types()
 		{
+			if (s_Types != null) return s_Types;
+			List<Type> all = new List<Type>();
 			foreach (Assembly a in ComponentAssemblies())
 			{
-				Type[] types;
-				try { types = a.GetTypes(); } catch (ReflectionTypeLoadException x) { types = x.Types.Where(t => t != null).ToArray(); }
-				foreach (Type t in types) yield return t;
+				try { all.AddRange(a.GetTypes()); } catch (ReflectionTypeLoadException x) { all.AddRange(x.Types.Where(t => t != null)); }
 			}
+			return s_Types = all;
 		}
 
 		/// <summary>The schema of every component class that supplies one.</summary>
@@ -71,6 +75,22 @@ namespace Welririx.Core
 				m.Invoke(null, args);
 				if (args[0] is SchemaTable table) yield return table;
 			}
+		}
+
+		/// <summary>The foreign-key relations that the component classes declare (GetFKRelationships), by name.</summary>
+		public static RelationPool Relations()
+		{
+			RelationPool pool = new RelationPool();
+			foreach (Type t in Types())
+			{
+				if (!typeof(Business.Component).IsAssignableFrom(t)) continue;
+				MethodInfo m = t.GetMethod("GetFKRelationships", BindingFlags.Public | BindingFlags.Static | BindingFlags.DeclaredOnly, null, new[] { typeof(RelationPool).MakeByRefType() }, null);
+				if (m == null) continue;
+				object[] args = { pool };
+				m.Invoke(null, args);
+				pool = (RelationPool)args[0];
+			}
+			return pool;
 		}
 
 		private static readonly Dictionary<string, Type> s_Monikers = new Dictionary<string, Type>(StringComparer.OrdinalIgnoreCase);

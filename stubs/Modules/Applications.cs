@@ -538,14 +538,20 @@ namespace Welririx.SELTAVO
 		/// <summary>
 		/// Pays the listed at-cost fees with the listed payments (taken from their deposit): each fee
 		/// is paid what it owes while the payments last, and the amount is drawn from the fee's
-		/// initial deposit; the payments may not take more than the deposit balance given.
+		/// initial deposit (recorded with the first payment); the payments may not take more than the
+		/// deposit balance given.
 		/// </summary>
 		public Result PostAtCostFeePayments(ref ComponentList fees, ref ComponentList payments, decimal depositBalance, SELTAVOProductFamily productFamily, IComponent application)
 		{
 			decimal total = 0m;
+			int paymentKey = 1;
 			if (payments != null)
 				foreach (DictionaryEntry de in payments)
-					if (de.Value is IFeePayment p) total += Math.Max(0m, p.PaymentAmount);
+					if (de.Value is IFeePayment p)
+					{
+						total += Math.Max(0m, p.PaymentAmount);
+						if (paymentKey == 1) paymentKey = p.PaymentKey;
+					}
 			if (total > depositBalance) return Failure("The deposit balance " + depositBalance + " does not cover the payment of " + total + ".");
 			ComponentList feeList = fees, paymentList = payments;
 			return InTransaction("PostAtCostFeePayments", () =>
@@ -554,7 +560,7 @@ namespace Welririx.SELTAVO
 				Result r = Post(feeList, paymentList, 0m, (fee, drawn) =>
 				{
 					if (drawn > 0m && fee.InitialDepositFee.ApplicationFeeKey > 1)
-						draws += FeeTransaction.Record(UserInfo, ApplicationKey, fee.InitialDepositFee.ApplicationFeeKey, 1, FeeTransactionType.DepositDraw, -drawn, "At-cost fee " + fee.FeeCode);
+						draws += FeeTransaction.Record(UserInfo, ApplicationKey, fee.InitialDepositFee.ApplicationFeeKey, paymentKey, FeeTransactionType.DepositDraw, -drawn, "At-cost fee " + fee.FeeCode);
 				});
 				return r + draws;
 			});

@@ -922,8 +922,8 @@ namespace Welririx.SELTAVO
 
 		/// <summary>
 		/// Takes the payment off the fees it paid (they owe again); what it had paid stays on the
-		/// application as credit (an overpayment) of the transaction's application. The payment is
-		/// Reversed.
+		/// application as credit (an overpayment) of the transaction's application, or goes back to
+		/// the deposit it was drawn from. The payment is Reversed.
 		/// </summary>
 		public Result ReversePayment(IFeeTransaction transaction, SELTAVOProductFamily productFamily)
 		{
@@ -964,22 +964,31 @@ namespace Welririx.SELTAVO
 			});
 		}
 
-		/// <summary>Records the taking back of what the payment still has on each fee.</summary>
+		/// <summary>
+		/// Records the taking back of what the payment still has on each fee; what it drew from a
+		/// deposit goes back to the deposit. taken is what went neither way back to a deposit.
+		/// </summary>
 		private Result TakeOffFees(FeeTransactionType type, string comments, out decimal taken)
 		{
 			Result r = Result.Success;
 			taken = 0m;
-			foreach (KeyValuePair<int, decimal> fee in FeeTransaction.NetByFee(PaymentKey))
+			foreach (KeyValuePair<int, decimal> fee in FeeTransaction.NetByFee(PaymentKey, FeeTransaction.MoneyOnFee))
 			{
 				if (!r.IsSuccess) break;
 				r += FeeTransaction.Record(UserInfo, Application.ApplicationKey, fee.Key, PaymentKey, type, -fee.Value, comments);
 				if (r.IsSuccess) r += SettleFee(fee.Key, -fee.Value);
 				taken += fee.Value;
 			}
+			foreach (KeyValuePair<int, decimal> deposit in FeeTransaction.NetByFee(PaymentKey, FeeTransactionType.DepositDraw))
+			{
+				if (!r.IsSuccess) break;
+				r += FeeTransaction.Record(UserInfo, Application.ApplicationKey, deposit.Key, PaymentKey, FeeTransactionType.DepositDraw, -deposit.Value, comments);
+				taken += deposit.Value;
+			}
 			return r;
 		}
 
-		private IEnumerable<int> FeesPaid() { return FeeTransaction.NetByFee(PaymentKey).Keys; }
+		private IEnumerable<int> FeesPaid() { return FeeTransaction.NetByFee(PaymentKey, FeeTransaction.MoneyOnFee).Keys; }
 
 		private Result SettleFee(int feeKey, decimal paid)
 		{
@@ -1098,19 +1107,27 @@ namespace Welririx.SELTAVO
 			return Sum(Table, "AMOUNT", "APFEEKEY = @f AND TRANTYPE <> @w", new Dictionary<string, object> { { "@f", feeKey }, { "@w", (int)FeeTransactionType.Waiver } });
 		}
 
-		/// <summary>What a payment still has on each fee (payments less reversals, voids and refunds).</summary>
-		internal static Dictionary<int, decimal> NetByFee(int paymentKey)
+		/// <summary>The transactions that pay a fee or take its payment back.</summary>
+		internal static readonly FeeTransactionType[] MoneyOnFee = { FeeTransactionType.Payment, FeeTransactionType.Reversal, FeeTransactionType.Void, FeeTransactionType.Refund };
+
+		/// <summary>The sums of a payment's transactions of the given types on each fee, those that are not zero.</summary>
+		internal static Dictionary<int, decimal> NetByFee(int paymentKey, params FeeTransactionType[] types)
 		{
 			DataProvider.AttachOwner("SELTAVO");
+			Dictionary<string, object> p = new Dictionary<string, object> { { "@p", paymentKey } };
+			List<string> names = new List<string>();
+			foreach (FeeTransactionType type in types)
+			{
+				names.Add("@t" + names.Count);
+				p[names[names.Count - 1]] = (int)type;
+			}
 			DataTable rows = DataProvider.ExecuteTable("SELECT APFEEKEY, SUM(AMOUNT) FROM SELTAVO.APFEETRAN WHERE PAYMENTKEY = @p AND APFEEKEY > 1 " +
-				"AND TRANTYPE IN (@pay, @rev, @void, @refund) GROUP BY APFEEKEY ORDER BY APFEEKEY",
-				new Dictionary<string, object> { { "@p", paymentKey }, { "@pay", (int)FeeTransactionType.Payment }, { "@rev", (int)FeeTransactionType.Reversal },
-					{ "@void", (int)FeeTransactionType.Void }, { "@refund", (int)FeeTransactionType.Refund } });
+				"AND TRANTYPE IN (" + string.Join(", ", names) + ") GROUP BY APFEEKEY ORDER BY APFEEKEY", p);
 			Dictionary<int, decimal> net = new Dictionary<int, decimal>();
 			foreach (DataRow row in rows.Rows)
 			{
 				decimal amount = Math.Round(Convert.ToDecimal(row[1]), 2);
-				if (amount > 0m) net[Convert.ToInt32(row[0])] = amount;
+				if (amount != 0m) net[Convert.ToInt32(row[0])] = amount;
 			}
 			return net;
 		}
