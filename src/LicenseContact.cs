@@ -9,7 +9,7 @@ using Welririx.SELTAVO;
 
 namespace Welririx.SELTAVO.TradeLicense {
 	[Serializable]
-	public class LicenseContact : LicenseContactBase, ILicenseContact {
+	public class LicenseContact : LicenseContactBase, ILicenseContact, ICommonApplicant {
 
 		#region ICommonApplicant Members
 
@@ -141,7 +141,7 @@ namespace Welririx.SELTAVO.TradeLicense {
 			dbs.Add(new IDOperativeByCommonID("SELTAVO.TradeLicense", "TradeLicense.InactiveDateTime"));
 			dbs.Add(new IDOperativeByCommonID("SELTAVO.TradeLicense", "TradeLicense.LastRenewalDateTime"));
 			dbs.Add(new IDOperativeByCommonID("SELTAVO.TradeLicense", "TradeLicense.ProcessState.Code"));
-			dbs.Add(new IDOperativeByCommonID("SELTAVO.TradeLicense", "TradeLicense.Status"));
+			dbs.Add(new IDOperativeByCommonID("SELTAVO.TradeLicense", "TradeLicense.TradeStatus"));
 			dbs.Add(new IDOperativeByCommonID("SELTAVO.TradeLicense", "TradeLicense.TradeLicenseKey"));
 
 
@@ -161,10 +161,10 @@ namespace Welririx.SELTAVO.TradeLicense {
 			// would otherwise exclude licenses with an empty status instead of the deleted or void
 			// ones.
 			if (deletedLicenses != "") {
-				dbc.Add(new IDOperativeByCommonID("SELTAVO.TradeLicense", "TradeLicense.Status", ComparisonOperator.NotEquals, deletedLicenses));                        
+				dbc.Add(new IDOperativeByCommonID("SELTAVO.TradeLicense", "TradeLicense.TradeStatus", ComparisonOperator.NotEquals, deletedLicenses));                        
 			}						
                         if (voidLicenses != "") {
-				dbc.Add(new IDOperativeByCommonID("SELTAVO.TradeLicense", "TradeLicense.Status", ComparisonOperator.NotEquals, voidLicenses));                        
+				dbc.Add(new IDOperativeByCommonID("SELTAVO.TradeLicense", "TradeLicense.TradeStatus", ComparisonOperator.NotEquals, voidLicenses));                        
 			}						
                         
 

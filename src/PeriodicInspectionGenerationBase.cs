@@ -103,7 +103,7 @@ namespace Welririx.SELTAVO.TradeLicense
 			{
 				IComponent oChildBase;
 				Result result = GetChild("Welririx.SELTAVO.TradeLicense.PeriodicInspectionGenerationDetailCollection", "GeneratedPeriodicDetails", out oChildBase);
-				if(result[0].Code == (int)ResultCode.Component_WarningComponentDoesNotExist)
+				if(result[0].Code == (int)ResultCode.Component_ObjectCreated)
 				{
 					((IPeriodicInspectionGenerationDetailCollectionBase)((IPeriodicInspectionGenerationDetailCollection)oChildBase)).PeriodicInspectionGeneration = m_PeriodicInspectionGenerationBaseData.APTRADEPERDGENKEY;
 				}
@@ -289,7 +289,7 @@ namespace Welririx.SELTAVO.TradeLicense
 					m_PeriodicInspectionGenerationBaseData.SetNotNull("TASKKEY");
 				}
 				result = GetChild("Welririx.Core.BatchProcessing.Task", "Task", ref oChildBase, true);
-				if(result[0].Code == (int)ResultCode.Component_WarningComponentDoesNotExist)
+				if(result[0].Code == (int)ResultCode.Component_ObjectCreated)
 				{
 					((Welririx.Core.BatchProcessing.ITaskBase)((ITask)oChildBase)).TaskKey = m_PeriodicInspectionGenerationBaseData.TASKKEY;
 				}else if(oChildBase != null)

@@ -130,13 +130,13 @@ namespace Welririx.SELTAVO.TradeLicense
 
             if (result.IsSuccess && ct != null)
             {
-                // Adds the condition when the type has no effective date (year below 1), or when
+                // Adds the condition when the type has no effective date (year 1), or when
                 // it is already effective and either has no expiry date or has not yet expired. A
                 // type whose effective date is in the future is skipped silently and the method
                 // still returns success.
-                if (ct.EffectiveDate.Year < 1 ||
+                if (ct.EffectiveDate.Year <= 1 ||
                         (ct.EffectiveDate < ServerApplication.GetDateNow() &&
-                        (ct.ExpireDate.Year < 1 || (ct.ExpireDate > ServerApplication.GetDateNow()))
+                        (ct.ExpireDate.Year <= 1 || (ct.ExpireDate > ServerApplication.GetDateNow()))
                         )
                     )
                 {

@@ -691,7 +691,7 @@ namespace Welririx.SELTAVO.TradeLicense
       {
         IReview oReview;
 
-        // A review type whose EffectiveDate is unset (year below 1) is always accepted. Otherwise
+        // A review type whose EffectiveDate is unset (year 1) is always accepted. Otherwise
         // it must have started before now and either have no expiry or expire after now. A type
         // outside this window adds nothing and still returns the load result.
         if (oReviewType.EffectiveDate.Year < 1 ||

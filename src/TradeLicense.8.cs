@@ -330,6 +330,8 @@ namespace Welririx.SELTAVO.TradeLicense
                         oFeeType.FeeLibraryType.FeeDescription = sFeeDescription;
                         oFeeType.FeeLibraryType.SELTAVOProductFamily = SELTAVOProductFamily.TradeLicense;
                         r += oFeeType.FeeLibraryType.LoadByID();
+                        oFeeType.LicenseType = this.LicenseType;
+                        r += oFeeType.LoadByID();
                     }
                 }
 

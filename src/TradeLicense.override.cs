@@ -239,8 +239,10 @@ namespace Welririx.SELTAVO.TradeLicense
             bContinue = true;
 
             ILicenseContact existing_APL;
-            Value += this.LicenseContacts.GetDuplicateApplicant(oAPL, out existing_APL);
-            if (Value.IsSuccess && existing_APL.ApplicantKey > 1)
+            // Finding no duplicate (NoDataFound) is the case that lets the add go on, so it is not
+            // kept in Value, where its severity would stop the commit.
+            Result found = this.LicenseContacts.GetDuplicateApplicant(oAPL, out existing_APL);
+            if (found.IsSuccess && !found.IsNoDataFound && existing_APL.ApplicantKey > 1)
             {
                 bContinue = false;
                 Value += new Result((long)0x24BA48L, ResultSeverity.Error, "Duplicate additional contact found");
@@ -340,16 +342,16 @@ namespace Welririx.SELTAVO.TradeLicense
                 if (result.IsSuccess && !result.IsNoDataFound)
                 {
                     result = AddProcessStateActivitiesAndFees(oInitialState, true);
-                }
-                if (result.IsSuccess && !result.IsNoDataFound)
-                {
-                    if (oInitialState.TradeStatus.Code.Trim().Length > 0)
+                    if (result.IsSuccess)
                     {
-                        result = UpdateLicenseStatusAndProcessState(oInitialState.TradeStatus.Code, oInitialState);
-                    }
-                    else
-                    {
-                        result = UpdateProcessState(oInitialState);
+                        if (oInitialState.TradeStatus.Code.Trim().Length > 0)
+                        {
+                            result = UpdateLicenseStatusAndProcessState(oInitialState.TradeStatus.Code, oInitialState);
+                        }
+                        else
+                        {
+                            result = UpdateProcessState(oInitialState);
+                        }
                     }
                 }
             }

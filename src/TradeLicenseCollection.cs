@@ -7,7 +7,7 @@ namespace Welririx.SELTAVO.TradeLicense {
     using Welririx.Core.Security;
 
     [Serializable()]
-    public class TradeLicenseCollection : TradeLicenseCollectionBase 
+    public class TradeLicenseCollection : TradeLicenseCollectionBase, ITradeLicenseCollection
     {
         #region Constructors
         

@@ -233,30 +233,67 @@ namespace Welririx.SELTAVO.TradeLicense.Tests
 		}
 
 		[Fact]
-		public void StatusCodesAreLinkedToLicenseTypesAndCloned()
+		public void StatusCodesAreLinkedToLicenseTypesClonedAndUnlinkedWhenUnused()
 		{
-			ILicenseType food = AddLicenseType("Food premises");
+			ILicenseType food = Fixtures.LicenseType(User);
+			Fixtures.AddLicense(User, food);
 			ILicenseType market = AddLicenseType("Market stall");
-			ITradeStatusCode open = AddCode<ITradeStatusCode>("TradeStatusCode", "OPEN", new DateTime(2099, 12, 31));
-			IStatusCodeLink link = New<IStatusCodeLink>("StatusCodeLink");
-			link.LicenseTypeKey = food;
-			link.TradeStatusCode = open;
-			Succeeds(link.AddStatusLink());
+			ITradeStatusCode closed = AddCode<ITradeStatusCode>("TradeStatusCode", "CLOSED", new DateTime(2099, 12, 31));
+			IStatusCodeLink closedLink = New<IStatusCodeLink>("StatusCodeLink");
+			closedLink.LicenseTypeKey = food;
+			closedLink.TradeStatusCode = closed;
+			Succeeds(closedLink.AddStatusLink());
 
 			IStatusCodeLinkCollection ofFood = New<IStatusCodeLinkCollection>("StatusCodeLinkCollection");
 			ofFood.LicenseTypeKey = food.LicenseTypeKey;
 			ofFood.Load();
-			Assert.Equal(1, ofFood.Count);
+			Assert.Equal(2, ofFood.Count);
 			Succeeds(ofFood.CloneLicenseTypeStatusCode(market.LicenseTypeKey));
 			IStatusCodeLinkCollection ofMarket = New<IStatusCodeLinkCollection>("StatusCodeLinkCollection");
 			ofMarket.LicenseTypeKey = market.LicenseTypeKey;
+			ofMarket.TradeStatusCode = Fixtures.Status;
 			ofMarket.Load();
 			Assert.Equal(1, ofMarket.Count);
-			Assert.Equal("OPEN", ((IStatusCodeLink)ofMarket[0]).TradeStatusCode.Code);
 
-			Succeeds(link.DeleteStatusLink());
+			Succeeds(closedLink.DeleteStatusLink());
 			ofFood.Load();
-			Assert.Equal(0, ofFood.Count);
+			Assert.Equal(1, ofFood.Count);
+			IStatusCodeLink inUse = (IStatusCodeLink)ofFood[0];
+			Assert.Equal(Fixtures.Status, inUse.TradeStatusCode.Code);
+			Assert.Equal(7186999L, inUse.DeleteStatusLink()[0].Code);
+			ofFood.Load();
+			Assert.Equal(1, ofFood.Count);
+		}
+
+		[Fact]
+		public void ParentAndChildLicensesAreLinked()
+		{
+			ILicenseType type = Fixtures.LicenseType(User);
+			ITradeLicense parent = Fixtures.AddLicense(User, type, "P-1");
+			ITradeLicense child = Fixtures.AddLicense(User, type, "C-1");
+			IParentChildRelationship link = New<IParentChildRelationship>("ParentChildRelationship");
+			link.ParentLicense = parent;
+			link.ChildLicense = child;
+			Succeeds(link.AddParentChildRelationship());
+
+			IParentChildRelationship loaded = New<IParentChildRelationship>("ParentChildRelationship");
+			loaded.ParentChildRelationshipKey = link.ParentChildRelationshipKey;
+			Assert.Equal(parent.TradeLicenseKey, loaded.ParentLicense.TradeLicenseKey);
+			Assert.Equal(child.TradeLicenseKey, loaded.ChildLicense.TradeLicenseKey);
+			loaded.Comments = "Branch of the main shop";
+			Succeeds(loaded.UpdateParentChildRelationship());
+
+			IParentChildRelationshipCollection children = New<IParentChildRelationshipCollection>("ParentChildRelationshipCollection");
+			children.ParentLicense = parent.TradeLicenseKey;
+			children.Load();
+			Assert.Equal(1, children.Count);
+			Assert.Equal("Branch of the main shop", ((IParentChildRelationship)children[0]).Comments);
+
+			IParentChildRelationship doomed = New<IParentChildRelationship>("ParentChildRelationship");
+			doomed.ParentChildRelationshipKey = link.ParentChildRelationshipKey;
+			Succeeds(doomed.DeleteParentChildRelationship());
+			children.Load();
+			Assert.Equal(0, children.Count);
 		}
 
 		[Fact]

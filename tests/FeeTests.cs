@@ -38,7 +38,7 @@ namespace Welririx.SELTAVO.TradeLicense.Tests
 
 		public FeeTests()
 		{
-			m_Lic = Fixtures.AddLicense(this);
+			m_Lic = Fixtures.AddLicense(User);
 			ITemplateSetup setup = M<ITemplateSetup>("Welririx.SELTAVO.TemplateSetup");
 			setup.PrimaryKey = SELTAVOProductFamily.TradeLicense;
 			setup.CashBudgetNumber.Code = "CASH";
@@ -314,9 +314,11 @@ namespace Welririx.SELTAVO.TradeLicense.Tests
 			Assert.Equal((15m, 0m), (refund.Amount, Credit(m_Lic)));
 
 			Pay(18m, Charge(FeeType("MORE", 10, 1)));
-			ITradeLicense other = Fixtures.AddLicense(this);
+			ITradeLicense other = Fixtures.AddLicense(User, m_Lic.LicenseType, "OTHER");
 			Ok(m_Lic.TransferOverPayments(other, M<IFeeTransaction>("Welririx.SELTAVO.FeeTransaction")));
 			Assert.Equal((0m, 8m), (Credit(m_Lic), Credit(other)));
+			Ok(other.RefundOverpayments(ref refund, New<ILicenseContact>("LicenseContact"), M<IFeeTransaction>("Welririx.SELTAVO.FeeTransaction"), null));
+			Assert.Equal((8m, 0m), (refund.Amount, Credit(other)));
 
 			IFee deposit = Charge(FeeType(Library("DEP", 100, 1, ApplicationFeeType.LicenseDeposit)));
 			Pay(100m, deposit);
@@ -343,6 +345,9 @@ namespace Welririx.SELTAVO.TradeLicense.Tests
 			Assert.Equal((FeeStatus.Paid, 350m), (Reload(selected).FeeStatus, Balance(deposit)));
 
 			IFee next = AtCost(depLib, deposit, 100, 1);
+			Ok(m_Lic.LoadByKey());
+			depType.PayFeeMilestone = m_Lic.ProcessState;
+			Ok(depType.Update());
 			Ok((Result)typeof(TradeLicense).GetMethod("PayAllAtCostFees", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(m_Lic, null));
 			Assert.Equal((FeeStatus.Paid, 250m), (Reload(next).FeeStatus, Balance(deposit)));
 
@@ -357,11 +362,12 @@ namespace Welririx.SELTAVO.TradeLicense.Tests
 		public void CheckFeeStatusAnswersFromTheLicenseFees()
 		{
 			IFeeType permitType = FeeType("PERMIT", 40, 1);
-			IFee permit = Charge(permitType);
+			Charge(permitType);
 			IFee paid = Charge(FeeType("PAID", 10, 1));
 			Pay(10m, paid);
 			DataTable status = StatusTable();
 			Assert.Equal((1, 1, 1, 0), (m_Lic.CheckFeeStatus(), m_Lic.CheckFeeStatus(permitType.FeeTypeKey, false), m_Lic.CheckFeeStatus(1, true), m_Lic.CheckFeeStatus(permitType.FeeTypeKey, true)));
+			Assert.Equal((1, 1, 0), (m_Lic.CheckFeeStatus("PERMIT", "", false), m_Lic.CheckFeeStatus("", "PERMIT fee", false), m_Lic.CheckFeeStatus("PERMIT", "", true)));
 			Assert.Equal(1, m_Lic.CheckFeeStatus(permitType.FeeTypeKey, FeeStatus.Billed, ref status));
 			Assert.Equal(("Failed", "PERMIT fee($40.00) - Unpaid Amount ($40.00)"), ((string)status.Rows[0][0], (string)status.Rows[0][2]));
 		}

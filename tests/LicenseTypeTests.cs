@@ -99,16 +99,28 @@ namespace Welririx.SELTAVO.TradeLicense.Tests
 			Ok(su.Add());
 		}
 
-		private delegate Result Lookup(int state, out ComponentList list);
-
-		/// <summary>The keys that a lookup returns, in order.</summary>
-		private static List<string> Keys(Lookup lookup, int state)
+		private IProcessStateStatusCheck NewCheck(ILicenseProcessState ps, TradeProcessStateCheckType type)
 		{
-			ComponentList list;
-			Ok(lookup(state, out list));
-			List<string> keys = new List<string>();
-			foreach (DictionaryEntry e in list) keys.Add((string)e.Key);
-			return keys;
+			IProcessStateStatusCheck sc = New<IProcessStateStatusCheck>("ProcessStateStatusCheck");
+			sc.ProcessState = ps;
+			sc.CheckType = type;
+			sc.CheckTitle = type.ToString();
+			return sc;
+		}
+
+		private IProcessStateStatusCheck AddCheck(ILicenseProcessState ps, TradeProcessStateCheckType type)
+		{
+			IProcessStateStatusCheck sc = NewCheck(ps, type);
+			Ok(sc.Add());
+			return sc;
+		}
+
+		private IProcessStateStatusCheck LoadCheck(IProcessStateStatusCheck check)
+		{
+			IProcessStateStatusCheck loaded = New<IProcessStateStatusCheck>("ProcessStateStatusCheck");
+			loaded.ProcessStateStatusCheckKey = check.ProcessStateStatusCheckKey;
+			Ok(loaded.LoadByKey());
+			return loaded;
 		}
 
 		private static List<string> Codes(ComponentList list, Func<IComponent, string> code)
@@ -116,6 +128,13 @@ namespace Welririx.SELTAVO.TradeLicense.Tests
 			List<string> codes = new List<string>();
 			foreach (DictionaryEntry e in list) codes.Add(code((IComponent)e.Value));
 			return codes;
+		}
+
+		private static List<string> Named(IConstraintCollection constraints)
+		{
+			List<string> names = new List<string>();
+			foreach (IConstraint c in constraints) names.Add(c.ConstraintControlType + "=" + c.ConstraintName);
+			return names;
 		}
 
 		#endregion
@@ -142,7 +161,8 @@ namespace Welririx.SELTAVO.TradeLicense.Tests
 			ILicenseType loaded = LoadType(lt.LicenseTypeKey);
 			Assert.Equal("PLUMB licence", loaded.Description);
 			Assert.Equal(2, loaded.StatusCodes.Count);
-			Assert.Equal(4, loaded.Constraints.Count);
+			string[] constraints = { "Priority=Priority", "ConstraintComments=Comments", "LicenseCategory=License Category", "AdditionalApplicants=Additional Applicants" };
+			Assert.Equal(constraints, Named(loaded.Constraints));
 			Assert.Equal(2, loaded.LicenseProcessStates.Count);
 			int key; string code;
 			Assert.True(loaded.CheckInitialState(out key));
@@ -159,7 +179,7 @@ namespace Welririx.SELTAVO.TradeLicense.Tests
 			ILicenseProcessState state = New<ILicenseProcessState>("LicenseProcessState");
 			state.ProcessStateKey = start.ProcessStateKey;
 			Assert.Equal("first state", state.Comments);
-			Assert.Equal(4, state.Constraints.Count);
+			Assert.Equal(constraints, Named(state.Constraints));
 			foreach (IConstraint c in state.Constraints) Assert.Equal(SELTAVOConstraintsEnum.NotConfigurable, c.Setting);
 
 			loaded.Description = "Plumbing";
@@ -217,26 +237,31 @@ namespace Welririx.SELTAVO.TradeLicense.Tests
 			lt.GetProcessStateFeeTypes(ps.ProcessStateKey, out l);
 			IFeeType fee = (IFeeType)l[0];
 
+			// Each check is added with its detail in its collection: the check saves it along with itself.
+			IProcessStateStatusCheck conditionCheck = NewCheck(ps, TradeProcessStateCheckType.ConditionGood);
 			IProcessStateConditionStatusCheck cc = New<IProcessStateConditionStatusCheck>("ProcessStateConditionStatusCheck");
-			cc.ProcessStateStatusCheck = AddCheck(ps, TradeProcessStateCheckType.ConditionGood);
 			cc.ConditionType = condition;
 			cc.ApprovalCode = AddCode<IConditionApproval>("ConditionApproval", "APR");
-			Ok(cc.Add());
+			Ok(conditionCheck.ProcessStateConditionStatusChecks.Add(cc));
+			Ok(conditionCheck.Add());
+			IProcessStateStatusCheck feeCheck = NewCheck(ps, TradeProcessStateCheckType.FeeStatus);
 			IProcessStateFeeStatusCheck fc = New<IProcessStateFeeStatusCheck>("ProcessStateFeeStatusCheck");
-			fc.ProcessStateStatusCheck = AddCheck(ps, TradeProcessStateCheckType.FeeStatus);
 			fc.FeeType = fee;
 			fc.FeeStatus = FeeStatus.Paid;
-			Ok(fc.Add());
+			Ok(feeCheck.ProcessStateFeeStatusChecks.Add(fc));
+			Ok(feeCheck.Add());
+			IProcessStateStatusCheck inspectionCheck = NewCheck(ps, TradeProcessStateCheckType.InspectionPassFail);
 			IProcessStateInspectionStatusCheck ic = New<IProcessStateInspectionStatusCheck>("ProcessStateInspectionStatusCheck");
-			ic.ProcessStateStatusCheck = AddCheck(ps, TradeProcessStateCheckType.InspectionPassFail);
 			ic.InspectionType = inspection;
 			ic.InspectionResult = AddCode<IInspectionResult>("InspectionResult", "PASS");
-			Ok(ic.Add());
+			Ok(inspectionCheck.ProcessStateInspectionStatusChecks.Add(ic));
+			Ok(inspectionCheck.Add());
+			IProcessStateStatusCheck reviewCheck = NewCheck(ps, TradeProcessStateCheckType.ReviewStatus);
 			IProcessStateReviewStatusCheck rc = New<IProcessStateReviewStatusCheck>("ProcessStateReviewStatusCheck");
-			rc.ProcessStateStatusCheck = AddCheck(ps, TradeProcessStateCheckType.ReviewStatus);
 			rc.ReviewType = review;
 			rc.ReviewResult = AddCode<IReviewResult>("ReviewResult", "OK");
-			Ok(rc.Add());
+			Ok(reviewCheck.ProcessStateReviewStatusChecks.Add(rc));
+			Ok(reviewCheck.Add());
 
 			ILicenseProcessState loaded = New<ILicenseProcessState>("LicenseProcessState");
 			loaded.ProcessStateKey = ps.ProcessStateKey;
@@ -246,7 +271,7 @@ namespace Welririx.SELTAVO.TradeLicense.Tests
 			Assert.Equal(new[] { "ConditionGood: ( C1 - APR )", "FeeStatus: ( F1 fee - Paid )", "InspectionPassFail: ( I1 - PASS )", "ReviewStatus: ( R1 - OK )" }, texts);
 
 			IProcessStateConditionStatusCheckCollection conditions = New<IProcessStateConditionStatusCheckCollection>("ProcessStateConditionStatusCheckCollection");
-			conditions.ProcessStateStatusCheck = cc.ProcessStateStatusCheck.ProcessStateStatusCheckKey;
+			conditions.ProcessStateStatusCheck = conditionCheck.ProcessStateStatusCheckKey;
 			Ok(conditions.Load());
 			Assert.Equal("APR", ((IProcessStateConditionStatusCheck)conditions[0]).ApprovalCode.Code);
 			IProcessStateFeeStatusCheckCollection fees = New<IProcessStateFeeStatusCheckCollection>("ProcessStateFeeStatusCheckCollection");
@@ -263,14 +288,31 @@ namespace Welririx.SELTAVO.TradeLicense.Tests
 			Assert.Equal("OK", ((IProcessStateReviewStatusCheck)reviews[0]).ReviewResult.Code);
 		}
 
-		private IProcessStateStatusCheck AddCheck(ILicenseProcessState ps, TradeProcessStateCheckType type)
+		[Fact]
+		public void CloneLicenseTypeCopiesTheTypeAndItsStatusCodesUnderANewKey()
 		{
-			IProcessStateStatusCheck sc = New<IProcessStateStatusCheck>("ProcessStateStatusCheck");
-			sc.ProcessState = ps;
-			sc.CheckType = type;
-			sc.CheckTitle = type.ToString();
-			Ok(sc.Add());
-			return sc;
+			AddCode<ITradeStatusCode>("TradeStatusCode", "A");
+			AddCode<ITradeStatusCode>("TradeStatusCode", "I");
+			ILicenseType lt = AddType("PLUMB");
+			lt.GracePeriodDays = 30;
+			Ok(lt.AddStatusCodes());
+			lt.ProcessCollectionsRecursively = true;
+			Ok(lt.Update());
+
+			CloningRule rule = new CloningRule("this");
+			rule.m_oReplacementRules.Add("LicenseType.LicenseType", "PLUMB2");
+			IComponent clone;
+			Ok(lt.CloneLicenseType(rule, out clone));
+
+			ILicenseType copy = LoadType(((ILicenseType)clone).LicenseTypeKey);
+			Assert.NotEqual(lt.LicenseTypeKey, copy.LicenseTypeKey);
+			Assert.Equal("PLUMB2", copy.LicenseType);
+			Assert.Equal("PLUMB licence", copy.Description);
+			Assert.Equal(30, copy.GracePeriodDays);
+			Assert.Equal(2, copy.StatusCodes.Count);
+			ILicenseType source = LoadType(lt.LicenseTypeKey);
+			Assert.Equal("PLUMB", source.LicenseType);
+			Assert.Equal(2, source.StatusCodes.Count);
 		}
 
 		[Fact]
@@ -444,6 +486,26 @@ namespace Welririx.SELTAVO.TradeLicense.Tests
 			Assert.True(New<IConstraintCollection>("ConstraintCollection").Load().IsNoDataFound);
 		}
 
+		[Fact]
+		public void ACloneThatCannotBeStoredLeavesNothingBehind()
+		{
+			AddCode<ITradeStatusCode>("TradeStatusCode", "A");
+			ILicenseType lt = AddType("PLUMB");
+			Ok(lt.AddStatusCodes());
+			lt.ProcessCollectionsRecursively = true;
+			Ok(lt.Update());
+
+			// The rule keeps the code, which another license type may not have.
+			IComponent clone;
+			Assert.False(lt.CloneLicenseType(new CloningRule("this"), out clone).IsSuccess);
+			ILicenseTypeCollection types = New<ILicenseTypeCollection>("LicenseTypeCollection");
+			Ok(types.Load());
+			Assert.Equal(1, types.Count);
+			IStatusCodeLinkCollection links = New<IStatusCodeLinkCollection>("StatusCodeLinkCollection");
+			Ok(links.Load());
+			Assert.Equal(1, links.Count);
+		}
+
 		#endregion
 
 		#region What a process state brings: the lookups
@@ -493,6 +555,22 @@ namespace Welririx.SELTAVO.TradeLicense.Tests
 			Assert.Equal(new[] { "FIRST fee", "LAST fee" }, Codes(l, c => ((IFeeType)c).FeeDescription));
 			Ok(lt.GetProcessStateLicenseDetails(ps.ProcessStateKey, true, out l));
 			Assert.Equal(new[] { "Address", "Zoning" }, Codes(l, c => ((ILicenseDetailType)c).Description));
+		}
+
+		[Fact]
+		public void FeeTypesSortIntoTheListsOfTheirClass()
+		{
+			ILicenseType lt = AddType("PLUMB");
+			ILicenseProcessState ps = AddState(lt, "NEW");
+			AddFee(lt, ps, "COST", ApplicationFeeType.AtCost);
+			AddFee(lt, ps, "REG", ApplicationFeeType.Regular);
+			AddFee(lt, ps, "START", ApplicationFeeType.Startup);
+			AddFee(lt, ps, "DEP", ApplicationFeeType.LicenseDeposit);
+			ILicenseType loaded = LoadType(lt.LicenseTypeKey);
+			Assert.Equal(1, loaded.AtCostFeeTypes.Count);
+			Assert.Equal(2, loaded.RegularFeeTypes.Count);
+			Assert.Equal(1, loaded.DepositFeeTypes.Count);
+			Assert.Equal(0, loaded.AdditionalDeposit.Count);
 		}
 
 		[Fact]
@@ -549,14 +627,6 @@ namespace Welririx.SELTAVO.TradeLicense.Tests
 			Assert.False(r.IsSuccess);
 			Assert.True(Has(r, 3882001), r.ToString());
 			Assert.Equal(1, LoadCheck(check).ProcessStateConditionStatusChecks.Count);
-		}
-
-		private IProcessStateStatusCheck LoadCheck(IProcessStateStatusCheck check)
-		{
-			IProcessStateStatusCheck loaded = New<IProcessStateStatusCheck>("ProcessStateStatusCheck");
-			loaded.ProcessStateStatusCheckKey = check.ProcessStateStatusCheckKey;
-			Ok(loaded.LoadByKey());
-			return loaded;
 		}
 
 		[Fact]

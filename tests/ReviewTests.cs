@@ -18,29 +18,33 @@ namespace Welririx.SELTAVO.TradeLicense.Tests
 		}
 	}
 
+	/// <summary>An add-on condition that does not hold.</summary>
+	public class NoFormula : IFormula
+	{
+		public Result Execute(string method, IAccessUser user, out object returnValue, params object[] args)
+		{
+			returnValue = false;
+			return Result.Success;
+		}
+	}
+
 	/// <summary>Issue 9: reviews on a license, their details and logs, problems and resolutions, results, attachments.</summary>
 	public class ReviewTests : ServerTest
 	{
-		private static readonly DateTime Past = new DateTime(2000, 1, 1), Future = new DateTime(2099, 12, 31);
+		private static readonly DateTime Past = new DateTime(2000, 1, 1);
 
 		private readonly ITradeLicense m_License;
 
 		public ReviewTests()
 		{
-			m_License = Fixtures.AddLicense(this);
-			AddEmployee("TESTER");
+			m_License = Fixtures.AddLicense(User);
 		}
 
 		private static void Ok(Result r) { Assert.True(r.IsSuccess, r.ToString()); }
 
-		private T Module<T>(string moniker) where T : class
-		{
-			return (T)ServerApplication.NewComponent(moniker, null, User);
-		}
-
 		private IEmployee AddEmployee(string id)
 		{
-			IEmployee e = Module<IEmployee>("Welririx.Resources.Employee");
+			IEmployee e = Fixtures.New<IEmployee>(User, "Welririx.Resources.Employee");
 			e.EmployeeID = id;
 			Ok(e.Add());
 			return e;
@@ -88,31 +92,44 @@ namespace Welririx.SELTAVO.TradeLicense.Tests
 			return r;
 		}
 
-		/// <summary>The reviewer ANN is assigned to reviews of the type through the group REVIEWERS, by review type.</summary>
-		private IEmployee AssignReviewer(IReviewType type)
+		private IEventHandler AddFormula(Type formula)
 		{
-			Welririx.Core.EventHandler formula = new Welririx.Core.EventHandler { UserInfo = User };
-			formula.ClassName = typeof(ReviewGroupFormula).FullName;
-			formula.MethodName = "Group";
-			Ok(formula.Add());
-			type.AssignmentGroupFormula = formula;
+			Welririx.Core.EventHandler h = new Welririx.Core.EventHandler { UserInfo = User };
+			h.ClassName = formula.FullName;
+			h.MethodName = "Run";
+			Ok(h.Add());
+			return h;
+		}
+
+		/// <summary>
+		/// The reviewer ANN is assigned to reviews of the type through the group REVIEWERS of the
+		/// license class, whose area is the review type's code.
+		/// </summary>
+		private ITradeLicenseReviewAssignmentGroup AssignReviewer(IReviewType type, string area)
+		{
+			type.AssignmentGroupFormula = AddFormula(typeof(ReviewGroupFormula));
 			Ok(type.Update());
 
 			ITradeLicenseReviewAssignmentGroup g = New<ITradeLicenseReviewAssignmentGroup>("TradeLicenseReviewAssignmentGroup");
 			g.AssignmentGroup = "REVIEWERS";
-			g.ObjectModel = typeof(TradeLicense).FullName;
-			g.Property = "Reviews.ReviewType";
-			Ok(g.Add());
+			if (g.LoadByID().IsNoDataFound)
+			{
+				g.ObjectModel = typeof(TradeLicense).FullName;
+				g.Property = "Reviews.ReviewType";
+				Ok(g.Add());
+			}
 
-			IEmployee ann = AddEmployee("ANN");
+			IEmployee ann = Fixtures.New<IEmployee>(User, "Welririx.Resources.Employee");
+			ann.EmployeeID = "ANN";
+			if (ann.LoadByKey().IsNoDataFound) Ok(ann.Add());
 			ITradeLicenseReviewAssignment a = New<ITradeLicenseReviewAssignment>("TradeLicenseReviewAssignment");
 			a.ReviewType = type;
 			a.TradeLicenseType = m_License.LicenseType;
 			a.AssignmentGroup = g;
 			a.Reviewer = ann;
-			a.AssignmentArea = type.Code;
+			a.AssignmentArea = area;
 			Ok(a.AddReviewAssignment());
-			return ann;
+			return g;
 		}
 
 		/// <summary>A review of the type, added to the license through AddReview(IReview).</summary>
@@ -180,7 +197,7 @@ namespace Welririx.SELTAVO.TradeLicense.Tests
 			IReviewType plan = AddReviewType("PLAN", dueByDays: 10);
 			AddDetailType(plan, "Site plan");
 			AddDetailType(plan, "Floor plan");
-			IEmployee ann = AssignReviewer(plan);
+			AssignReviewer(plan, "PLAN");
 
 			IReview first = AddReview(plan);
 			IReview second = AddReview(plan);
@@ -358,6 +375,167 @@ namespace Welririx.SELTAVO.TradeLicense.Tests
 
 			Ok(Reloaded().DeleteReviews());
 			Assert.Equal(0, Reloaded().Reviews.Count);
+		}
+
+		#endregion
+
+		#region Rules and error paths
+
+		[Fact]
+		public void AReviewerIsFoundOnlyForTheLicenseClassAndTheReviewTypesArea()
+		{
+			IReviewType plan = AddReviewType("PLAN"), fire = AddReviewType("FIRE");
+			AssignReviewer(fire, "PLAN");
+			Assert.False(Load(AddReview(fire).ReviewKey).IsAssigned);
+
+			ITradeLicenseReviewAssignmentGroup g = AssignReviewer(plan, "PLAN");
+			g.ObjectModel = typeof(Review).FullName;
+			Ok(g.Update());
+			IReview review = Load(AddReview(plan).ReviewKey);
+			Assert.False(review.IsAssigned);
+			Assert.Equal(" ", review.AssignedTo.EmployeeID);
+		}
+
+		[Fact]
+		public void TheDueDateCountsCalendarOrWorkDaysFromTheIssueDate()
+		{
+			DateTime friday = new DateTime(2024, 5, 10);
+			IReview calendar = New<IReview>("Review"), work = New<IReview>("Review"), none = New<IReview>("Review");
+			calendar.ReviewType = AddReviewType("CAL", dueByDays: 5);
+			work.ReviewType = AddReviewType("WORK", dueByDays: 5, workDays: true);
+			none.ReviewType = AddReviewType("NONE");
+			foreach (IReview r in new[] { calendar, work, none })
+			{
+				r.IssuedDateTime = friday;
+				Ok(r.CalculateDueDate());
+			}
+			Assert.Equal(new DateTime(2024, 5, 15), calendar.DueDate);
+			Assert.Equal(new DateTime(2024, 5, 17), work.DueDate);
+			Assert.Equal(DateTime.MinValue, none.DueDate);
+
+			// A due date given by the caller is kept when the review is added.
+			IReview given = New<IReview>("Review");
+			given.TradeLicense = m_License;
+			given.ReviewType = calendar.ReviewType;
+			given.DueDate = new DateTime(2030, 1, 1);
+			Ok(given.AddWithDtls());
+			Assert.Equal(new DateTime(2030, 1, 1), Load(given.ReviewKey).DueDate);
+		}
+
+		[Fact]
+		public void OnlyEffectiveDetailTypesWhoseConditionHoldsGiveDetails()
+		{
+			IReviewType plan = AddReviewType("PLAN");
+			AddDetailType(plan, "Site plan");
+			IReviewDetailType expired = AddDetailType(plan, "Old form");
+			expired.ExpireDate = new DateTime(2001, 1, 1);
+			Ok(expired.Update());
+			IReviewDetailType refused = AddDetailType(plan, "Fire plan");
+			refused.AddOnConditionFormula = AddFormula(typeof(NoFormula));
+			Ok(refused.Update());
+
+			IReview review = AddReview(plan);
+			IReviewDetailCollection details = Load(review.ReviewKey).ReviewDetails;
+			Assert.Equal(1, details.Count);
+			Assert.Equal("Site plan", ((IReviewDetail)details[0]).ReviewDetailType.Description);
+		}
+
+		[Fact]
+		public void NumbersAndRelevanceFollowTheReviewsOfTheType()
+		{
+			IReviewType plan = AddReviewType("PLAN"), fire = AddReviewType("FIRE");
+			IReview first = AddReview(plan);
+			IReview third = AddReview(plan);
+			third.ReviewTypeNumber = 3;
+			Ok(third.Update());
+
+			ITradeLicense license = Reloaded();
+			int next;
+			Ok(license.GetNextReviewTypeNumber(plan.ReviewTypeKey, out next));
+			Assert.Equal(4, next);
+			Ok(license.GetNextReviewTypeNumber(fire.ReviewTypeKey, out next));
+			Assert.Equal(1, next);
+			IReview relevant;
+			Assert.True(license.GetRelevantReview(fire.ReviewTypeKey, out relevant).IsNoDataFound);
+			Assert.Null(relevant);
+
+			// A type outside its effective dates adds no review.
+			IReviewType old = AddReviewType("OLD");
+			old.ExpireDate = new DateTime(2001, 1, 1);
+			Ok(old.Update());
+			int before = license.Reviews.Count;
+			Ok(license.AddReview("OLD"));
+			Assert.Equal(before, license.Reviews.Count);
+		}
+
+		[Fact]
+		public void SavingDerivesTheAssignedFlagAndWhoStartedOrCompleted()
+		{
+			IReview review = Load(AddReview(AddReviewType("PLAN")).ReviewKey);
+			review.IsAssigned = true;
+			review.StartDateTime = new DateTime(2024, 5, 6);
+			review.CompletedDateTime = new DateTime(2024, 5, 7);
+			Ok(review.Update());
+			IReview stored = Load(review.ReviewKey);
+			Assert.False(stored.IsAssigned);
+			Assert.Equal("TESTER", stored.StartedBy.EmployeeID);
+			Assert.Equal("TESTER", stored.CompletedBy.EmployeeID);
+
+			stored.StartDateTime = DateTime.MinValue;
+			Ok(stored.Update());
+			Assert.Equal(" ", Load(review.ReviewKey).StartedBy.EmployeeID);
+			Assert.Equal(3885997, Load(review.ReviewKey).DataValidation()[0].Code);
+			stored.StartDateTime = new DateTime(2024, 5, 8);
+			Assert.Equal(3885996, stored.DataValidation()[0].Code);
+		}
+
+		[Fact]
+		public void ATransferWithAnAutoResolveCodeClosesTheProblemsInsteadOfMovingThem()
+		{
+			IReviewType plan = AddReviewType("PLAN");
+			IReview review = AddReview(plan);
+			IReviewProblem open = AddProblem(review, "V1");
+			IReview r = Load(review.ReviewKey);
+			r.ReviewResult = AddResult("MOVE", ReviewResultAction.Transfer, "MOVED");
+			Ok(r.RecordReviewResult(New<IReview>("Review"), null));
+
+			Assert.Equal("MOVED", Load(open).Resolution.Code);
+			IReview reReview;
+			Ok(Reloaded().GetRelevantReview(plan.ReviewTypeKey, out reReview));
+			Assert.Equal(2, reReview.ReviewTypeNumber);
+			Assert.Equal(0, reReview.ReviewProblems.Count);
+		}
+
+		[Fact]
+		public void ResultsGivenOnAnotherReviewAreCopiedAndRecorded()
+		{
+			IReview review = AddReview(AddReviewType("PLAN"));
+			IReviewProblem open = AddProblem(review, "V1");
+			AddResult("CORR", ReviewResultAction.Correction);
+			IReview given = New<IReview>("Review");
+			given.ReviewResult.Code = "CORR";
+			given.ActualTime = 2.5;
+			IReviewProblem resolution = New<IReviewProblem>("ReviewProblem");
+			resolution.Resolution = AddCode<IProblemResolution>("ProblemResolution", "OK");
+
+			IReview r = Load(review.ReviewKey);
+			Ok(r.RecordReviewResult(given, resolution, null, true, false));
+
+			IReview stored = Load(review.ReviewKey);
+			Assert.Equal("CORR", stored.ReviewResult.Code);
+			Assert.Equal(2.5, stored.ActualTime);
+			Assert.Equal("OK", Load(open).Resolution.Code);
+		}
+
+		[Fact]
+		public void AResultThatIsNotStoredRecordsNothing()
+		{
+			IReview review = AddReview(AddReviewType("PLAN"));
+			IReview r = Load(review.ReviewKey);
+			r.ReviewResult.Code = "NONE";
+			r.Comments = "Not saved";
+			Assert.True(r.RecordReviewResult().IsNoDataFound);
+			Assert.Equal("", Load(review.ReviewKey).Comments);
 		}
 
 		#endregion

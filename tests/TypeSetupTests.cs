@@ -399,7 +399,7 @@ namespace Welririx.SELTAVO.TradeLicense.Tests
 		{
 			ILicenseType food = AddLicenseType("FOOD");
 			ILicenseProcessState review = AddProcessState(food, "REVIEW");
-			IInspectionType expired = AddInspectionType("FIRE", "Fire inspection", Past, Past.AddYears(1), food);
+			AddInspectionType("FIRE", "Old fire inspection", Past, Past.AddYears(1), food);
 			IInspectionType fire = AddInspectionType("FIRE", "Fire inspection", Past, Future, food);
 			AddInspectionType("FIREX", "Fire exits", ServerApplication.GetDateNow().AddDays(10), Future, food);
 			IInspectionType gas = AddInspectionType("GAS", "Gas lines", Past, Future, food);
@@ -415,18 +415,18 @@ namespace Welririx.SELTAVO.TradeLicense.Tests
 			IInspectionType byId = New<IInspectionType>("InspectionType");
 			byId.LicenseType = food;
 			byId.Code = "FIRE";
-			byId.Description = "Fire inspection";
 			Ok(byId.ValidateInspectionType());
 			Assert.Equal(fire.InspectionTypeKey, byId.InspectionTypeKey);
 
 			IInspectionType byCode = New<IInspectionType>("InspectionType");
+			byCode.Code = "fire";
+			Ok(byCode.ValidateInspectionType(0));
+			Assert.Equal(fire.InspectionTypeKey, byCode.InspectionTypeKey);
 			byCode.Code = "gas";
 			Ok(byCode.ValidateInspectionType(review.ProcessStateKey));
 			Assert.Equal(gas.InspectionTypeKey, byCode.InspectionTypeKey);
-			IInspectionType otherState = New<IInspectionType>("InspectionType");
-			otherState.Code = "FIRE";
-			Assert.True(otherState.ValidateInspectionType(review.ProcessStateKey).IsNoDataFound);
-			Assert.NotEqual(expired.InspectionTypeKey, otherState.InspectionTypeKey);
+			byCode.Code = "FIRE";
+			Assert.True(byCode.ValidateInspectionType(review.ProcessStateKey).IsNoDataFound);
 		}
 
 		[Fact]
@@ -434,7 +434,7 @@ namespace Welririx.SELTAVO.TradeLicense.Tests
 		{
 			ILicenseType food = AddLicenseType("FOOD");
 			ILicenseProcessState review = AddProcessState(food, "REVIEW");
-			IReviewType expired = AddReviewType("PLAN", "Plan review", Past, Past.AddYears(1), food);
+			AddReviewType("PLAN", "Old plan review", Past, Past.AddYears(1), food);
 			IReviewType plan = AddReviewType("PLAN", "Plan review", Past, Future, food);
 			IReviewType site = AddReviewType("SITEPLAN", "Site plan", Past, Future, food);
 			AddReviewType("PLANX", "Plan extra", Past, Future, food);
@@ -456,7 +456,6 @@ namespace Welririx.SELTAVO.TradeLicense.Tests
 			byCode.Code = "siteplan";
 			Ok(byCode.ValidateReviewType(review.ProcessStateKey));
 			Assert.Equal(site.ReviewTypeKey, byCode.ReviewTypeKey);
-			Assert.NotEqual(expired.ReviewTypeKey, byId.ReviewTypeKey);
 		}
 
 		[Fact]

@@ -40,6 +40,7 @@ namespace Welririx.SELTAVO.TradeLicense
 		{
 			m_sTableName = "TRADEINSPASSGNGROUP";
 			KeyColumns.Add(new DBRef(m_sTableName, "ASSGNGRPKEY"));
+			IDColumns.Add(new DBRef(m_sTableName, "ASSGNGROUP"));
 			SetDefaultValues();
 		}
 
@@ -48,6 +49,7 @@ namespace Welririx.SELTAVO.TradeLicense
 		{
 			m_sTableName = "TRADEINSPASSGNGROUP";
 			KeyColumns.Add(new DBRef(m_sTableName, "ASSGNGRPKEY"));
+			IDColumns.Add(new DBRef(m_sTableName, "ASSGNGROUP"));
 			SetDefaultValues();
 		}
 

@@ -6,6 +6,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
 using System.Globalization;
+using System.Linq;
 using System.Reflection;
 using System.Runtime.Serialization;
 using System.Xml;
@@ -408,7 +409,7 @@ namespace Welririx.Core.Business
 			}
 			if (unique.Count == 0)
 				foreach (string key in KeyColumnNames()) unique.Add(t.Columns[key]);
-			unique.Sort((a, b) => IsParentLink(b.Name).CompareTo(IsParentLink(a.Name)));
+			unique = unique.FindAll(c => IsParentLink(c.Name)).Concat(unique.FindAll(c => !IsParentLink(c.Name))).ToList();
 			List<string> values = new List<string>();
 			foreach (SchemaColumn c in unique) values.Add(Convert.ToString(GetDataValue(c.Name), CultureInfo.InvariantCulture));
 			return string.Join(" ", values);
@@ -776,7 +777,12 @@ namespace Welririx.Core.Business
 				vals.Add("@" + c.Name);
 				p["@" + c.Name] = DbValue(c.Name);
 			}
-			DataProvider.ExecuteNonQuery("INSERT INTO " + QualifiedTable(t) + " (" + string.Join(", ", cols) + ") VALUES (" + string.Join(", ", vals) + ")", p);
+			try { DataProvider.ExecuteNonQuery("INSERT INTO " + QualifiedTable(t) + " (" + string.Join(", ", cols) + ") VALUES (" + string.Join(", ", vals) + ")", p); }
+			catch (Microsoft.Data.Sqlite.SqliteException x)
+			{
+				if (assigned) { SetInternal(keys[0], NullDefault.IntDefault); UnderlyingDataStore.SetNull(keys[0]); }
+				return r + new Result((long)Error.Component_Add, ResultSeverity.Error, "The " + GetType().Name + " is not stored: " + x.Message);
+			}
 			UnderlyingDataStore.ClearDirty();
 			KeepOriginal();
 			IsLoaded = true;
@@ -812,7 +818,10 @@ namespace Welririx.Core.Business
 				sets.Add(c.Name + " = @" + c.Name);
 				p["@" + c.Name] = DbValue(c.Name);
 			}
-			if (sets.Count > 0 && DataProvider.ExecuteNonQuery("UPDATE " + QualifiedTable(t) + " SET " + string.Join(", ", sets) + " WHERE " + where, p) == 0)
+			int updated;
+			try { updated = sets.Count == 0 ? 1 : DataProvider.ExecuteNonQuery("UPDATE " + QualifiedTable(t) + " SET " + string.Join(", ", sets) + " WHERE " + where, p); }
+			catch (Microsoft.Data.Sqlite.SqliteException x) { return r + new Result((long)Error.Component_Update, ResultSeverity.Error, "The " + GetType().Name + " is not stored: " + x.Message); }
+			if (updated == 0)
 				return new Result((long)Error.Component_Update, ResultSeverity.Error, "No " + GetType().Name + " with this key is stored.");
 			UnderlyingDataStore.ClearDirty();
 			KeepOriginal();
@@ -869,7 +878,40 @@ namespace Welririx.Core.Business
 			Result init = EnsureInitialized();
 			if (!init.IsSuccess) return init;
 			ComponentStatus = ComponentProcessStatus.Deleting;
-			try { return DeleteRow(); } finally { ComponentStatus = ComponentProcessStatus.Idle; }
+			try
+			{
+				Result r = DeleteCollections();
+				return r.IsSuccess ? r + DeleteRow() : r;
+			}
+			finally { ComponentStatus = ComponentProcessStatus.Idle; }
+		}
+
+		/// <summary>
+		/// With ProcessCollectionsRecursively, deletes the stored items of the component's child
+		/// collections (its public collection properties linked to its table), each by its own
+		/// Delete, loading each collection afresh.
+		/// </summary>
+		private Result DeleteCollections()
+		{
+			Result r = Result.Success;
+			if (!ProcessCollectionsRecursively) return r;
+			foreach (PropertyInfo p in GetType().GetProperties(BindingFlags.Public | BindingFlags.Instance))
+			{
+				if (!typeof(IComponentCollection).IsAssignableFrom(p.PropertyType) || p.GetIndexParameters().Length > 0) continue;
+				ComponentCollection held = p.GetValue(this) as ComponentCollection;
+				ComponentCollection fresh = held == null ? null : ServerApplication.NewComponent(held.GetType().FullName, this, UserInfo) as ComponentCollection;
+				List<KeyValuePair<string, string>> links = fresh == null ? null : fresh.LinksTo(this);
+				if (links == null || links.Count == 0) continue;
+				foreach (KeyValuePair<string, string> l in links) fresh.SetInternal(l.Key, GetInternal(l.Value));
+				Result loaded = fresh.Load();
+				if (!loaded.IsSuccess) return loaded;
+				foreach (IComponent item in fresh)
+				{
+					r += item.Delete();
+					if (!r.IsSuccess) return r;
+				}
+			}
+			return r;
 		}
 
 		private Result DeleteRow()

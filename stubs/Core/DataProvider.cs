@@ -207,7 +207,7 @@ namespace Welririx.Core.Data
 		/// <summary>The key of a table's null record: 1, or a single space for a text key.</summary>
 		public static object NullKey(string dataType) { return SqlType(dataType) == "INTEGER" ? (object)1 : " "; }
 
-		/// <summary>Creates the table of a schema when it is not there, with its null record.</summary>
+		/// <summary>Creates the table of a schema when it is not there, with its null record; the unique constraint's columns (UniqueConstraintColl, together) get a unique index.</summary>
 		public static bool CreateTable(SchemaTable table)
 		{
 			SetTableOwner(table.Name, table.Owner);
@@ -218,6 +218,12 @@ namespace Welririx.Core.Data
 			string ddl = "CREATE TABLE " + table.Owner + "." + table.Name + " (" + string.Join(", ", cols);
 			if (table.PrimaryKeyColl.Count > 0) ddl += ", PRIMARY KEY (" + string.Join(", ", table.PrimaryKeyColl) + ")";
 			ExecuteNonQuery(ddl + ")");
+			List<string> unique = new List<string>();
+			foreach (string id in table.UniqueConstraintColl)
+				foreach (SchemaColumn c in table.Columns.Values)
+					if (string.Equals(c.CommonID, id, StringComparison.OrdinalIgnoreCase) && !unique.Contains(c.Name)) unique.Add(c.Name);
+			if (unique.Count > 0)
+				ExecuteNonQuery("CREATE UNIQUE INDEX " + table.Owner + ".UX_" + table.Name + " ON " + table.Name + " (" + string.Join(", ", unique) + ")");
 			if (table.HasNullRec && table.PrimaryKeyColl.Count == 1)
 			{
 				SchemaColumn key = table.Columns[table.PrimaryKeyColl[0]];

@@ -34,12 +34,6 @@ namespace Welririx.SELTAVO
 		TradeAdmin = 6
 	}
 
-	/// <summary>The product lines of the vendor; licensing and permits is the line of the trade license family.</summary>
-	public enum ProductFamily
-	{
-		LicensingAndPermits = SELTAVOProductFamily.TradeLicense
-	}
-
 	/// <summary>Who is the responsible account holder of an application. Not applicable is stored as null.</summary>
 	public enum SELTAVORespAccountHolder
 	{
