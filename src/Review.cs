@@ -1127,7 +1127,7 @@ namespace Welririx.SELTAVO.TradeLicense
 				started = "N";
 			}
 
-			string sql = "UPDATE [DBTOWNER].APTRADEACT SET STARTED = @STARTED, MODBY = @MODBY , MODDTTM = @MODDTTM WHERE APTRADEREVIEWKEY = @APTRADEREVIEWKEY";
+			string sql = "UPDATE [DBTOWNER].TRADEREVIEW SET STARTED = @STARTED, MODBY = @MODBY , MODDTTM = @MODDTTM WHERE APTRADEREVIEWKEY = @APTRADEREVIEWKEY";
 			DBParameterCollection parameters = new DBParameterCollection();
 			parameters.Add(new DBParameter("@STARTED", started));
 			parameters.Add(new DBParameter("@MODBY", Convert.ToString(LastModifiedBy)));

@@ -694,9 +694,9 @@ namespace Welririx.SELTAVO.TradeLicense
         // A review type whose EffectiveDate is unset (year 1) is always accepted. Otherwise
         // it must have started before now and either have no expiry or expire after now. A type
         // outside this window adds nothing and still returns the load result.
-        if (oReviewType.EffectiveDate.Year < 1 ||
+        if (oReviewType.EffectiveDate.Year <= 1 ||
             (oReviewType.EffectiveDate < ServerApplication.GetDateNow() &&
-            (oReviewType.ExpireDate.Year < 1 || oReviewType.ExpireDate > ServerApplication.GetDateNow())))
+            (oReviewType.ExpireDate.Year <= 1 || oReviewType.ExpireDate > ServerApplication.GetDateNow())))
         {
           oReview = (IReview)ServerApplication.NewComponent("Welririx.SELTAVO.TradeLicense.Review", null, this.UserInfo);
 

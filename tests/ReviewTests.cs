@@ -102,8 +102,8 @@ namespace Welririx.SELTAVO.TradeLicense.Tests
 		}
 
 		/// <summary>
-		/// The reviewer ANN is assigned to reviews of the type through the group REVIEWERS of the
-		/// license class, whose area is the review type's code.
+		/// The reviewer ANN is assigned to reviews of the type in the area through the group REVIEWERS
+		/// of the license class, whose area is the review's type code.
 		/// </summary>
 		private ITradeLicenseReviewAssignmentGroup AssignReviewer(IReviewType type, string area)
 		{
@@ -233,7 +233,7 @@ namespace Welririx.SELTAVO.TradeLicense.Tests
 		public void AReviewIsWorkedAndItsFlagsAreStoredOnItsOwnRow()
 		{
 			IReviewType plan = AddReviewType("PLAN");
-			IReview review = AddReview(plan), other = AddReview(plan);
+			IReview review = AddReview(plan), flagged = AddReview(plan), other = AddReview(plan);
 			IEmployee bob = AddEmployee("BOB");
 			IDepartment dept = AddCode<IDepartment>("Department", "BLDG");
 
@@ -243,6 +243,8 @@ namespace Welririx.SELTAVO.TradeLicense.Tests
 			Ok(review.StartReview());
 			review.ResultBy = bob;
 			Ok(review.CompleteReview());
+			flagged.AssignedTo = bob;
+			Ok(flagged.AssignReview());
 
 			IReview stored = Load(review.ReviewKey);
 			Assert.Equal("BLDG", stored.Department.Code);
@@ -251,6 +253,7 @@ namespace Welririx.SELTAVO.TradeLicense.Tests
 			Assert.True(stored.IsReviewStarted);
 			Assert.Equal("BOB", stored.ResultBy.EmployeeID);
 			Assert.NotEqual(DateTime.MinValue, stored.ResultDateTime);
+			Assert.True(Load(flagged.ReviewKey).IsAssigned);
 
 			IReview untouched = Load(other.ReviewKey);
 			Assert.False(untouched.IsAssigned);
@@ -340,7 +343,7 @@ namespace Welririx.SELTAVO.TradeLicense.Tests
 			Assert.Equal(detail.ReviewDetailKey, ((IReviewDetailLog)logs[1]).ReviewDetail.ReviewDetailKey);
 			Assert.Equal("Setbacks corrected", ((IReviewDetail)Load(review.ReviewKey).ReviewDetails[0]).Comments);
 
-			IReviewAttachment link = AddAttachment(review, "plan.pdf");
+			AddAttachment(review, "plan.pdf");
 			IReview stored = Load(review.ReviewKey);
 			Assert.Equal(1, stored.ReviewAttachments.Count);
 			Assert.Equal("plan.pdf", ((IReviewAttachment)stored.ReviewAttachments[0]).Attachment.FileName);
@@ -351,7 +354,7 @@ namespace Welririx.SELTAVO.TradeLicense.Tests
 		}
 
 		[Fact]
-		public void DeletingTheRelevantReviewMakesThePreviousOneRelevantAndRemovesItsAttachments()
+		public void DeletingTheRelevantReviewMakesThePreviousOneRelevantAndRemovesItsAttachmentsAndDetails()
 		{
 			IReviewType plan = AddReviewType("PLAN");
 			AddDetailType(plan, "Site plan");

@@ -240,17 +240,27 @@ namespace Welririx.SELTAVO.TradeLicense.Tests
 		}
 
 		[Fact]
-		public void TheLicenseeIsNotRemovedFromSeveralLicenses()
+		public void TheLicenseeAndTheAccountHolderAreNotRemovedFromSeveralLicenses()
 		{
-			ITradeLicense license = Fixtures.AddLicense(User);
+			ILicenseType type = Fixtures.LicenseType(User);
+			type.RespAccountHolder = SELTAVORespAccountHolder.RespAccountHolder_NA;
+			Fixtures.Ok(type.Update());
+			ITradeLicense license = Fixtures.AddLicense(User, type);
 			IContact owner = Fixtures.Contact(User, "Ona", "Owner");
+			IContact payer = Fixtures.Contact(User, "Pay", "Er");
 			ILicenseContact licensee = Contact(license, owner, OtherContactType.Additional);
 			licensee.IsLicensee = true;
 			Fixtures.Ok(license.AddLicenseContact(licensee, true));
+			ILicenseContact holder = Contact(license, payer, OtherContactType.Additional);
+			holder.IsRespAccountHolder = true;
+			Fixtures.Ok(license.AddLicenseContact(holder, true));
+			ArrayList keys = new ArrayList { license.TradeLicenseKey };
 
-			Result r = license.RemoveApplicantsForMultipleApplications(new ArrayList { license.TradeLicenseKey }, Contact(license, owner, OtherContactType.Additional));
-			Assert.Contains(r, e => e.Message == "Cannot remove the licensee");
-			Assert.Equal(1, Load(license.TradeLicenseKey).LicenseContacts.Count);
+			Result r = license.RemoveApplicantsForMultipleApplications(keys, Contact(license, owner, OtherContactType.Additional));
+			Assert.Equal(0x22F524L, r[0].Code);
+			r = license.RemoveApplicantsForMultipleApplications(keys, Contact(license, payer, OtherContactType.Additional));
+			Assert.Equal(0x22F523L, r[0].Code);
+			Assert.Equal(2, Load(license.TradeLicenseKey).LicenseContacts.Count);
 		}
 
 		[Fact]

@@ -623,6 +623,7 @@ namespace Welririx.Core.Business
 		/// <summary>Fills the component from a row of its table and marks it loaded and clean.</summary>
 		public void LoadFromRow(DataRow row)
 		{
+			string before = KeyText();
 			bool was = m_bInternal;
 			m_bInternal = true;
 			try
@@ -633,16 +634,27 @@ namespace Welririx.Core.Business
 			finally { m_bInternal = was; }
 			UnderlyingDataStore.ClearDirty();
 			KeepOriginal();
-			DropReferences();
+			DropChildren(before != KeyText());
 			IsLoaded = true;
 			IsValid = true;
 		}
 
-		/// <summary>Drops the referenced components held (they are made again from the loaded keys); child collections stay.</summary>
-		private void DropReferences()
+		/// <summary>The key values as one text.</summary>
+		internal string KeyText()
+		{
+			List<string> values = new List<string>();
+			foreach (string key in KeyColumnNames()) values.Add(Convert.ToString(GetInternal(key), CultureInfo.InvariantCulture));
+			return string.Join("|", values);
+		}
+
+		/// <summary>
+		/// Drops the referenced components held (they are made again from the loaded keys); the child
+		/// collections stay when the same row was loaded again, and go when another row was.
+		/// </summary>
+		private void DropChildren(bool otherRow)
 		{
 			foreach (string id in new List<string>(m_Children.Keys))
-				if (!(m_Children[id] is ComponentCollection)) m_Children.Remove(id);
+				if (otherRow || !(m_Children[id] is ComponentCollection)) m_Children.Remove(id);
 		}
 
 		/// <summary>Loads the row (by key, or by the identifying columns when a key column is empty and they are set) unless it is loaded; a missing row is an invalid record.</summary>
@@ -719,6 +731,12 @@ namespace Welririx.Core.Business
 		/// with a code of its own (other than created-new 30 and no-data 100) refuses the save,
 		/// whatever severity the generated check gave it.
 		/// </summary>
+		private void RestoreKey(string key, object previous)
+		{
+			SetInternal(key, previous);
+			if (IsEmptyValue(previous)) UnderlyingDataStore.SetNull(key); else UnderlyingDataStore.SetNotNull(key);
+		}
+
 		private Result Validate(Result r, Error operation)
 		{
 			Result v = CheckAllRequired();
@@ -742,30 +760,33 @@ namespace Welririx.Core.Business
 		}
 
 		/// <summary>
-		/// A single integer key that is empty, or that names the null record (1), is assigned the
-		/// next key before the checks; it goes back to empty when the add fails.
+		/// A single integer key that is empty, that names the null record (1), or that holds a stored
+		/// row (added or loaded: adding again adds a new row) is assigned the next key before the
+		/// checks; it goes back to what it was when the add fails.
 		/// </summary>
 		private Result AddRow(Result r)
 		{
 			SchemaTable t = Schema;
 			IList<string> keys = KeyColumnNames();
 			bool assigned = false;
+			object previous = null;
 			if (keys.Count == 1 && DataProvider.SqlType(t.Columns[keys[0]].DataType) == "INTEGER")
 			{
 				object key = GetInternal(keys[0]);
-				if (IsEmptyValue(key) || (t.HasNullRec && Convert.ToInt64(key) == 1))
+				if (IsEmptyValue(key) || (t.HasNullRec && Convert.ToInt64(key) == 1) || IsLoaded)
 				{
 					object max = DataProvider.ExecuteScalar("SELECT MAX(" + keys[0] + ") FROM " + QualifiedTable(t));
 					int next = (max == null || max is DBNull) ? 1 : Convert.ToInt32(max) + 1;
 					if (t.HasNullRec && next < 2) next = 2;
 					SetInternal(keys[0], next);
+					previous = key;
 					assigned = true;
 				}
 			}
 			r = Validate(r, Error.Component_Add);
 			if (!r.IsSuccess)
 			{
-				if (assigned) { SetInternal(keys[0], NullDefault.IntDefault); UnderlyingDataStore.SetNull(keys[0]); }
+				if (assigned) RestoreKey(keys[0], previous);
 				return r;
 			}
 			Stamp(t, "ADDBY", "ADDDTTM");
@@ -780,7 +801,7 @@ namespace Welririx.Core.Business
 			try { DataProvider.ExecuteNonQuery("INSERT INTO " + QualifiedTable(t) + " (" + string.Join(", ", cols) + ") VALUES (" + string.Join(", ", vals) + ")", p); }
 			catch (Microsoft.Data.Sqlite.SqliteException x)
 			{
-				if (assigned) { SetInternal(keys[0], NullDefault.IntDefault); UnderlyingDataStore.SetNull(keys[0]); }
+				if (assigned) RestoreKey(keys[0], previous);
 				return r + new Result((long)Error.Component_Add, ResultSeverity.Error, "The " + GetType().Name + " is not stored: " + x.Message);
 			}
 			UnderlyingDataStore.ClearDirty();

@@ -54,17 +54,9 @@ namespace Welririx.Core.Business
 			List<IComponent> added = new List<IComponent>(m_Items);
 			Load();
 			HashSet<string> loaded = new HashSet<string>();
-			foreach (IComponent item in m_Items) loaded.Add(KeyText(item));
+			foreach (IComponent item in m_Items) loaded.Add(((Component)item).KeyText());
 			foreach (IComponent item in added)
-				if (!(item is Component c && c.IsStoredRow && loaded.Contains(KeyText(item)))) m_Items.Add(item);
-		}
-
-		private static string KeyText(IComponent item)
-		{
-			Component c = (Component)item;
-			List<string> values = new List<string>();
-			foreach (string key in c.KeyColumnNamesOf()) values.Add(Convert.ToString(c.ValueOf(key)));
-			return string.Join("|", values);
+				if (!(item is Component c && c.IsStoredRow && loaded.Contains(c.KeyText()))) m_Items.Add(item);
 		}
 
 		public bool IsSynchronized { get { return false; } }
