@@ -188,6 +188,38 @@ namespace Welririx.SELTAVO.TradeLicense.Tests
 			return c;
 		}
 
+		/// <summary>A fee type of the license's type, 25 a unit, on a library fee type.</summary>
+		private IFeeType AddFeeType(string code)
+		{
+			Welririx.SELTAVO.IFeeType lib = Module<Welririx.SELTAVO.IFeeType>("Welririx.SELTAVO.FeeType");
+			lib.FeeCode = code;
+			lib.FeeDescription = code + " fee";
+			lib.SELTAVOProductFamily = SELTAVOProductFamily.TradeLicense;
+			lib.FeeClass = ApplicationFeeType.Regular;
+			Ok(lib.Add());
+			IFeeTypeVersion v = Module<IFeeTypeVersion>("Welririx.SELTAVO.FeeTypeVersion");
+			v.FeeType = lib;
+			v.EffectiveDate = DateTime.Today.AddDays(-10);
+			v.Value = 25;
+			v.Quantity = 1;
+			Ok(v.Add());
+			IFeeType t = New<IFeeType>("FeeType");
+			t.LicenseType = m_License.LicenseType;
+			t.FeeLibraryType = lib;
+			Ok(t.Add());
+			return t;
+		}
+
+		/// <summary>The stored fees of the license's application of the fee type.</summary>
+		private int Fees(IFeeType type)
+		{
+			IApplication app = Module<IApplication>("Welririx.SELTAVO.Application");
+			app.ApplicationKey = m_License.Application.ApplicationKey;
+			int n = 0;
+			foreach (IFee f in app.Fees) if (f.FeeType == type.FeeTypeKey) n++;
+			return n;
+		}
+
 		/// <summary>A setup of the license's process state: a daily inspection of the type.</summary>
 		private IPeriodicInspectionScheduleSetup AddSetup(IInspectionType type, bool addAsHold)
 		{
@@ -351,6 +383,29 @@ namespace Welririx.SELTAVO.TradeLicense.Tests
 		}
 
 		[Fact]
+		public void TheTypesFormulasChargeTheMaximumAndReInspectionFees()
+		{
+			IInspectionType fire = AddType("FIRE");
+			IFeeType max = AddFeeType("MAXINSP"), reinsp = AddFeeType("REINSP");
+			fire.MaximumInspectionFormula = Formula("True");
+			fire.MaximumInspectionFee = max;
+			fire.ReInspectionFeeFormula = Formula("True");
+			fire.ReInspectionFee = reinsp;
+			Ok(fire.Update());
+
+			IInspection i = AddInspection(fire, "NORTH");
+			i.InspectionResult = AddResult("FAIL", TradeInspectionResultAction.Reinspect);
+			Ok(i.RecordInspectionResult());
+			Assert.Equal(1, Fees(max));
+
+			// Each generated periodic inspection is charged the re-inspection fee.
+			AddSetup(fire, false);
+			AddSchedules();
+			Ok(Generate(3));
+			Assert.Equal(2, Fees(reinsp));
+		}
+
+		[Fact]
 		public void CodeViolationsAreAddedUpdatedAndClosed()
 		{
 			IInspection i = AddInspection(AddType("FIRE"), "NORTH");
@@ -475,9 +530,10 @@ namespace Welririx.SELTAVO.TradeLicense.Tests
 
 			Result r = m_License.AddInspection(NewInspection(foreign, "NORTH"));
 			Assert.False(r.IsSuccess);
-			Assert.Equal(0, License().Inspections.Count);
-			Ok(License().AddInspection("FOREIGN"));
-			Assert.Equal(0, License().Inspections.Count);
+			ITradeLicense license = License();
+			Assert.Equal(0, license.Inspections.Count);
+			license.AddInspection("FOREIGN");
+			Assert.Equal(0, license.Inspections.Count);
 		}
 
 		[Fact]

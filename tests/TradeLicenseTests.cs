@@ -71,7 +71,9 @@ namespace Welririx.SELTAVO.TradeLicense.Tests
 			ConditionType(type, "LATER", StateOf(type, Fixtures.CompletedState));
 			DetailType(type, "Premises", StateOf(type, Fixtures.InitialState), false);
 
-			ITradeLicense license = Load(Fixtures.AddLicense(User, type).TradeLicenseKey);
+			ITradeLicense applied = Fixtures.NewLicense(User, type);
+			Fixtures.Ok(applied.AddTradeLicense());
+			ITradeLicense license = Load(applied.TradeLicenseKey);
 
 			Assert.Equal(Fixtures.InitialState, license.ProcessState.Code);
 			Assert.Equal(Fixtures.Status, license.TradeStatus.Code);
@@ -135,6 +137,14 @@ namespace Welririx.SELTAVO.TradeLicense.Tests
 			employee.TradeLicense = loaded;
 			employee.Employee = Fixtures.Employee(User);
 			Fixtures.Ok(employee.Add());
+			ISupervisorApproval approval = New<ISupervisorApproval>("SupervisorApproval");
+			approval.TradeLicense = loaded;
+			approval.ApprovalType = SupervisorOverType.Trade;
+			Fixtures.Ok(approval.Add());
+			IParentChildRelationship branch = New<IParentChildRelationship>("ParentChildRelationship");
+			branch.ParentLicense = loaded;
+			branch.ChildLicense = Fixtures.AddLicense(User, type, "BRANCH");
+			Fixtures.Ok(branch.Add());
 
 			Fixtures.Ok(Load(key).DeleteTradeLicense());
 
@@ -157,6 +167,13 @@ namespace Welririx.SELTAVO.TradeLicense.Tests
 			employees.TradeLicense = key;
 			employees.Load();
 			Assert.Equal(0, employees.Count);
+			ISupervisorApprovalCollection approvals = New<ISupervisorApprovalCollection>("SupervisorApprovalCollection");
+			approvals.TradeLicense = key;
+			approvals.Load();
+			Assert.Equal(0, approvals.Count);
+			IParentChildRelationshipCollection branches = New<IParentChildRelationshipCollection>("ParentChildRelationshipCollection");
+			branches.Load();
+			Assert.Equal(0, branches.Count);
 		}
 
 		[Fact]
@@ -309,6 +326,10 @@ namespace Welririx.SELTAVO.TradeLicense.Tests
 			approved.Code = "OK";
 			approved.Description = "Approved";
 			Fixtures.Ok(approved.Add());
+			IConditionApprovalCollection approvals = New<IConditionApprovalCollection>("ConditionApprovalCollection");
+			approvals.Code = "OK";
+			approvals.Load();
+			Assert.Equal(1, approvals.Count);
 			ICondition bond = null;
 			foreach (ICondition c in loaded.Conditions) if (c.ConditionType.Code == "BOND") bond = c;
 			bond.IsApproved = true;

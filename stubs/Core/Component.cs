@@ -623,7 +623,6 @@ namespace Welririx.Core.Business
 		/// <summary>Fills the component from a row of its table and marks it loaded and clean.</summary>
 		public void LoadFromRow(DataRow row)
 		{
-			string before = KeyText();
 			bool was = m_bInternal;
 			m_bInternal = true;
 			try
@@ -634,7 +633,7 @@ namespace Welririx.Core.Business
 			finally { m_bInternal = was; }
 			UnderlyingDataStore.ClearDirty();
 			KeepOriginal();
-			DropChildren(before != KeyText());
+			DropReferences();
 			IsLoaded = true;
 			IsValid = true;
 		}
@@ -647,14 +646,11 @@ namespace Welririx.Core.Business
 			return string.Join("|", values);
 		}
 
-		/// <summary>
-		/// Drops the referenced components held (they are made again from the loaded keys); the child
-		/// collections stay when the same row was loaded again, and go when another row was.
-		/// </summary>
-		private void DropChildren(bool otherRow)
+		/// <summary>Drops the referenced components held (they are made again from the loaded keys); child collections stay (GetChild makes them anew for another row).</summary>
+		private void DropReferences()
 		{
 			foreach (string id in new List<string>(m_Children.Keys))
-				if (otherRow || !(m_Children[id] is ComponentCollection)) m_Children.Remove(id);
+				if (!(m_Children[id] is ComponentCollection)) m_Children.Remove(id);
 		}
 
 		/// <summary>Loads the row (by key, or by the identifying columns when a key column is empty and they are set) unless it is loaded; a missing row is an invalid record.</summary>
@@ -956,20 +952,35 @@ namespace Welririx.Core.Business
 		#region Children
 
 		/// <summary>Gets the child kept under a common ID, creating it (result code 30) when there is none.</summary>
+		/// <summary>
+		/// A child collection is made with this component's key in its linking columns, and is made
+		/// anew when this component's key changed since (it then belongs to another row).
+		/// </summary>
 		protected Result GetChild(string moniker, string commonID, out IComponent child, bool create)
 		{
 			object o;
-			if (m_Children.TryGetValue(commonID, out o) && o != null)
+			if (m_Children.TryGetValue(commonID, out o) && o != null && !(o is ComponentCollection held && !held.IsLinkedTo(this)))
 			{
 				child = o as IComponent;
 				return Result.Success;
 			}
+			m_Children.Remove(commonID);
 			child = null;
 			if (!create) return Result.NoDataFound;
 			child = ServerApplication.NewComponent(moniker, this, UserInfo) as IComponent;
 			if (child == null) return Result.NoDataFound;
+			if (child is ComponentCollection collection)
+				foreach (KeyValuePair<string, string> l in collection.LinksTo(this)) collection.SetInternal(l.Key, GetInternal(l.Value));
 			m_Children[commonID] = child;
 			return new Result(ResultCode.Component_ObjectCreated, ResultSeverity.Information, "Created new " + commonID);
+		}
+
+		/// <summary>True when the linking columns hold the holder's key.</summary>
+		internal bool IsLinkedTo(Component holder)
+		{
+			foreach (KeyValuePair<string, string> l in LinksTo(holder))
+				if (!Equals(GetInternal(l.Key), holder.GetInternal(l.Value))) return false;
+			return true;
 		}
 
 		protected Result GetChild<T>(string moniker, string commonID, ref T child, bool create) where T : class
