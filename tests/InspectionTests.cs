@@ -31,7 +31,7 @@ namespace Welririx.SELTAVO.TradeLicense.Tests
 
 		public InspectionTests()
 		{
-			m_License = Fixtures.AddLicense(this);
+			m_License = Fixtures.AddLicense(User);
 		}
 
 		private static void Ok(Result r) { Assert.True(r.IsSuccess, r.ToString()); }
@@ -270,8 +270,9 @@ namespace Welririx.SELTAVO.TradeLicense.Tests
 		[Fact]
 		public void InspectionsAreAddedNumberedAssignedAndGivenTheirDetails()
 		{
+			AddType("SMOKE");
 			IInspectionType fire = AddType("FIRE");
-			IEmployee bob = AssignInspector(fire, "NORTH", "BOB");
+			AssignInspector(fire, "NORTH", "BOB");
 			AddDetailType(fire, "Exits");
 
 			IInspection first = AddInspection(fire, "NORTH");
@@ -298,7 +299,7 @@ namespace Welririx.SELTAVO.TradeLicense.Tests
 			Ok(license.GetNextInspectionTypeNumber("North", fire.InspectionTypeKey, out next));
 			Assert.Equal(3, next);
 
-			// The computer-generated form: unsaved, in the license's collection, numbered after the stored ones.
+			// The form by type code: a computer-generated inspection, put unsaved into the license's collection.
 			Ok(license.AddInspection("FIRE"));
 			Assert.Equal(3, license.Inspections.Count);
 			IInspection generated = (IInspection)license.Inspections[2];
@@ -361,6 +362,7 @@ namespace Welririx.SELTAVO.TradeLicense.Tests
 			i.CompletedDateTime = new DateTime(2024, 3, 2);
 			Ok(i.RecordInspectionResult());
 
+			Assert.Equal(2, Violations(i).Count);
 			foreach (IInspectionCodeViolation v in Violations(i)) Assert.Equal("Transfer", v.ViolationStatus.Code);
 			ITradeLicense license = License();
 			Assert.Equal(2, license.Inspections.Count);
@@ -379,6 +381,7 @@ namespace Welririx.SELTAVO.TradeLicense.Tests
 			re.InspectionResult = pass;
 			Ok(re.RecordInspectionResult("PASS"));
 			Assert.Equal(0u, Load(re.InspectionKey).GetOpenCodeViolationCount());
+			Assert.Equal(2, Violations(re).Count);
 			foreach (IInspectionCodeViolation v in Violations(re)) Assert.Equal("CLOSED", v.ViolationStatus.Code);
 		}
 

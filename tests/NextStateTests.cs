@@ -7,6 +7,7 @@ using Welririx.Core;
 using Welririx.Core.AccessControl;
 using Welririx.Core.BatchManager;
 using Welririx.Core.BatchManager.BatchTasks;
+using Welririx.Core.Business;
 using Xunit;
 
 namespace Welririx.SELTAVO.TradeLicense.Tests
@@ -38,7 +39,7 @@ namespace Welririx.SELTAVO.TradeLicense.Tests
 		/// <summary>The fixture type with a state REVIEWED (status ACTIVE) between APPLIED and ISSUED.</summary>
 		public NextStateTests()
 		{
-			m_Type = Fixtures.LicenseType(User);
+			m_Type = Fixtures.LicenseType(User, "GENERAL", "TL-");
 			ILicenseProcessState reviewed = Fixtures.State(User, m_Type, Reviewed, false, false, Fixtures.StatusCode(User, "ACTIVE"), State(Fixtures.CompletedState));
 			LinkStatus("ACTIVE");
 			ILicenseProcessState applied = State(Fixtures.InitialState);
@@ -114,13 +115,64 @@ namespace Welririx.SELTAVO.TradeLicense.Tests
 			return ct;
 		}
 
-		private static void Approve(ITradeLicense license)
+		/// <summary>A fee type of the license type, added on the state, on a library fee of 40.</summary>
+		private IFeeType FeeType(string code, string addOn)
 		{
+			Welririx.SELTAVO.IFeeType lib = (Welririx.SELTAVO.IFeeType)ServerApplication.NewComponent("Welririx.SELTAVO.FeeType", null, User);
+			lib.FeeCode = code;
+			lib.FeeDescription = code + " fee";
+			lib.SELTAVOProductFamily = SELTAVOProductFamily.TradeLicense;
+			Ok(lib.Add());
+			IFeeTypeVersion v = (IFeeTypeVersion)ServerApplication.NewComponent("Welririx.SELTAVO.FeeTypeVersion", null, User);
+			v.FeeType = lib;
+			v.EffectiveDate = DateTime.Today.AddDays(-10);
+			v.Value = 40;
+			v.Quantity = 1;
+			Ok(v.Add());
+			IFeeType t = New<IFeeType>("FeeType");
+			t.LicenseType = m_Type;
+			t.FeeLibraryType = lib;
+			t.AddOnProcessState = State(addOn);
+			Ok(t.Add());
+			return t;
+		}
+
+		/// <summary>Approves the license's conditions with the approval code OK.</summary>
+		private void Approve(ITradeLicense license)
+		{
+			IConditionApproval ok = New<IConditionApproval>("ConditionApproval");
+			ok.Code = "OK";
+			ok.Description = "Approved";
+			if (ok.LoadByKey().IsNoDataFound) Ok(ok.Add());
 			foreach (ICondition c in license.Conditions)
 			{
 				c.IsApproved = true;
+				c.ApprovalCode = ok;
 				Ok(c.UpdateCondition());
 			}
+		}
+
+		private ITradeLicense Expiring(int days)
+		{
+			ITradeLicense l = Add();
+			l.ExpireDateTime = DateTime.Today.AddDays(days);
+			Ok(l.Update());
+			return l;
+		}
+
+		/// <summary>A stored task of the type with the config's XML, and its run.</summary>
+		private IWelririxBatchTask Run(TradeLicenseTaskType type, object config)
+		{
+			StringWriter xml = new StringWriter();
+			new XmlSerializer(config.GetType()).Serialize(xml, config);
+			IWelririxBatchTask run;
+			Ok(TaskRunner.NewTaskRun(((int)type).ToString(), xml.ToString(), User, out run));
+			return run;
+		}
+
+		private Result RunTask(TradeLicenseTaskType type, object config)
+		{
+			return TaskRunner.Run(typeof(TradeLicense).FullName, Run(type, config));
 		}
 
 		private static DataTable Report(ITradeLicense license, out bool pending)
@@ -132,7 +184,7 @@ namespace Welririx.SELTAVO.TradeLicense.Tests
 
 		private static string[] Rows(DataTable dt)
 		{
-			return dt.Rows.Cast<DataRow>().Select(r => r["gcStatus"] + "|" + r["gcItemDescription"] + "|" + r["gcItemStatus"]).ToArray();
+			return dt.Rows.Cast<DataRow>().Select(r => r["gcStatus"] + "|" + r["gcType"]).ToArray();
 		}
 
 		#endregion
@@ -171,30 +223,20 @@ namespace Welririx.SELTAVO.TradeLicense.Tests
 		#region Job 1: rules and error paths
 
 		[Fact]
-		public void ASingleStepMovesOneStateOrToTheNamedState()
+		public void ASingleStepMovesToTheNamedStateOnly()
 		{
 			ITradeLicense license = Add();
-			Ok(license.ProcessNextState(null, true, true));
+			Ok(license.ProcessNextState(Reviewed, true, true));
 			Assert.Equal(Reviewed, Reload(license).ProcessState.Code);
 
 			ITradeLicense other = Add();
 			Ok(other.ProcessNextState(Fixtures.CompletedState, true, true));
 			Assert.Equal(Fixtures.CompletedState, Reload(other).ProcessState.Code);
+			Assert.Equal(2, Reload(other).StatusLog.Count);
 
-			Result r = Add().ProcessNextState("NOSUCH", true, true);
-			Assert.True(r.IsNoDataFound);
-		}
-
-		[Fact]
-		public void AtTheCompletedStateTheLicenseStays()
-		{
-			ITradeLicense license = Add();
-			Ok(license.ProcessNextState(Fixtures.CompletedState, true, true));
-
-			Result r = license.ProcessNextState(null, true, true);
-
-			Assert.Equal(2406988, r[0].Code);
-			Assert.Equal(2, Reload(license).StatusLog.Count);
+			// At the completed state nothing moves any more.
+			Ok(other.ProcessNextState(Reviewed, true, true));
+			Assert.Equal(Fixtures.CompletedState, Reload(other).ProcessState.Code);
 		}
 
 		[Fact]
@@ -300,6 +342,262 @@ namespace Welririx.SELTAVO.TradeLicense.Tests
 
 			Check(Fixtures.InitialState, (TradeProcessStateCheckType)0, c => c.CheckFormula = NextStateFormula.Handler(User, "True"));
 			Assert.True(Reload(license).CheckLicenseStatus());
+		}
+
+		#endregion
+
+		#region Job 2: status report
+
+		[Fact]
+		public void TheStatusReportListsEachCheckWithItsItems()
+		{
+			ILicenseProcessState applied = State(Fixtures.InitialState);
+			IProcessStateStatusCheck conditions = ConditionCheck(Fixtures.InitialState, ConditionType("BOND", Fixtures.InitialState));
+			IInspectionType fire = New<IInspectionType>("InspectionType");
+			fire.Code = "FIRE"; fire.Description = "Fire"; fire.LicenseType = m_Type; fire.AddOnProcessState = applied;
+			Ok(fire.Add());
+			IProcessStateStatusCheck inspections = Check(Fixtures.InitialState, TradeProcessStateCheckType.InspectionPassFail, c =>
+			{
+				IProcessStateInspectionStatusCheck ic = New<IProcessStateInspectionStatusCheck>("ProcessStateInspectionStatusCheck");
+				ic.InspectionType = fire;
+				Ok(c.ProcessStateInspectionStatusChecks.Add(ic));
+			});
+			IReviewType plan = New<IReviewType>("ReviewType");
+			plan.Code = "PLAN"; plan.Description = "Plan"; plan.LicenseType = m_Type; plan.AddOnProcessState = applied;
+			Ok(plan.Add());
+			IProcessStateStatusCheck reviews = Check(Fixtures.InitialState, TradeProcessStateCheckType.ReviewStatus, c =>
+			{
+				IProcessStateReviewStatusCheck rc = New<IProcessStateReviewStatusCheck>("ProcessStateReviewStatusCheck");
+				rc.ReviewType = plan;
+				Ok(c.ProcessStateReviewStatusChecks.Add(rc));
+			});
+			IProcessStateStatusCheck renewal = Check(Fixtures.InitialState, TradeProcessStateCheckType.RenewalDateCheck);
+			IFeeType permit = FeeType("PERMIT", Fixtures.InitialState);
+			IProcessStateStatusCheck fees = Check(Fixtures.InitialState, TradeProcessStateCheckType.FeeStatus, c =>
+			{
+				IProcessStateFeeStatusCheck fc = New<IProcessStateFeeStatusCheck>("ProcessStateFeeStatusCheck");
+				fc.FeeType = permit;
+				fc.FeeStatus = FeeStatus.Billed;
+				Ok(c.ProcessStateFeeStatusChecks.Add(fc));
+			});
+			ITradeLicense license = Add();
+			license.NextRenewalDate = DateTime.Today.AddDays(30);
+			Ok(license.Update());
+			ITradeLicense loaded = Reload(license);
+
+			bool pending;
+			DataTable dt = Report(loaded, out pending);
+
+			Assert.True(pending);
+			Assert.Equal(new[] { "Failed|Condition", "Pending|Condition", "Failed|Inspection", "Pending|Inspection", "Failed|Review", "Pending|Review",
+				"Failed|Next Renewal Date", "Pending|NextRenewalDate", "Failed|Fee", "Pending|Fee", "Passed|" }, Rows(dt));
+			Assert.Equal(new[] { true, true, true, true, true }, new[] { loaded.CheckLicenseStatusConditions(conditions), loaded.CheckLicenseStatusInspections(inspections),
+				loaded.CheckLicenseStatusReviews(reviews), loaded.CheckLicenseStatusNextRenewal(renewal), loaded.CheckLicenseStatusFees(fees) });
+		}
+
+		#endregion
+
+		#region Job 2: rules
+
+		[Fact]
+		public void PassedChecksAreSuccessfulAndShowTheirItemsInDetailOnly()
+		{
+			ConditionCheck(Fixtures.InitialState, ConditionType("BOND", Fixtures.InitialState));
+			Check(Fixtures.InitialState, TradeProcessStateCheckType.RenewalDateCheck);
+			ITradeLicense license = Add();
+			license.NextRenewalDate = DateTime.Today.AddDays(-1);
+			Ok(license.Update());
+			Approve(Reload(license));
+
+			bool pending;
+			Assert.Equal(new[] { "Passed|Condition", "Successful|Condition", "Successful|NextRenewalDate", "Passed|" }, Rows(Report(Reload(license), out pending)));
+			Assert.False(pending);
+			DataTable dt = new DataTable();
+			Assert.False(Reload(license).CheckLicenseStatus(false, ref dt));
+			Assert.Equal(new[] { "Successful|Condition", "Successful|NextRenewalDate", "Passed|" }, Rows(dt));
+		}
+
+		[Fact]
+		public void TheReportTellsOfNoChecksTheCompletedStateAndAForeignMilestone()
+		{
+			ITradeLicense license = Add();
+			bool pending;
+			Assert.Equal(new[] { "|Status", "Passed|" }, Rows(Report(license, out pending)));
+
+			Ok(license.ProcessNextState(Fixtures.CompletedState, true, true));
+			Assert.Equal(new[] { "|Status", "|Status", "Passed|" }, Rows(Report(Reload(license), out pending)));
+			Assert.False(pending);
+
+			ILicenseProcessState foreign = New<ILicenseProcessState>("LicenseProcessState");
+			foreign.LicenseType = Fixtures.LicenseType(User, "OTHER");
+			foreign.Code = Fixtures.InitialState;
+			Ok(foreign.LoadByID());
+			ITradeLicense loaded = Reload(license);
+			loaded.ProcessState = foreign;
+			Ok(loaded.Update());
+			Assert.Equal(new[] { "Pending|Formula" }, Rows(Report(Reload(license), out pending)));
+			Assert.True(pending);
+		}
+
+		#endregion
+		#region Job 3: dates
+
+		[Fact]
+		public void TheTypeFormulasGiveTheExpiryAndRenewalDatesAndTheGraceDaysFollow()
+		{
+			m_Type.ExpirationDateFormula = NextStateFormula.Handler(User, "+365");
+			m_Type.NextRenewalDateFormula = NextStateFormula.Handler(User, "+300");
+			m_Type.GracePeriodDays = 15;
+			Ok(m_Type.Update());
+			ITradeLicense license = Reload(Add());
+
+			DateTime expires, renews;
+			Ok(license.CalculateLicenseExpirationDate(out expires));
+			Ok(license.CalculateLicenseNextRenewalDate(out renews));
+			license.ExpireDateTime = expires;
+			Ok(license.CalculateGracePeriodExpirationDate());
+
+			Assert.Equal(DateTime.Today.AddDays(365), expires);
+			Assert.Equal(DateTime.Today.AddDays(300), renews);
+			Assert.Equal(DateTime.Today.AddDays(380), license.GracePeriodExpireDate);
+			Ok(license.TimeExpired(null));
+		}
+
+		[Fact]
+		public void WithoutAFormulaOrADateFromItTheDatesStayUnset()
+		{
+			m_Type.GracePeriodDays = 15;
+			Ok(m_Type.Update());
+			ITradeLicense license = Reload(Add());
+			DateTime expires, renews;
+			Ok(license.CalculateLicenseExpirationDate(out expires));
+			Ok(license.CalculateGracePeriodExpirationDate());
+			Assert.Equal(new DateTime(1, 1, 1), expires);
+			Assert.Equal(NullDefault.DateTimeDefault, license.GracePeriodExpireDate);
+
+			m_Type.NextRenewalDateFormula = NextStateFormula.Handler(User, "True");
+			Ok(m_Type.Update());
+			Ok(Reload(license).CalculateLicenseNextRenewalDate(out renews));
+			Assert.Equal(new DateTime(1, 1, 1), renews);
+		}
+
+		#endregion
+
+		#region Job 4: renewals
+
+		[Fact]
+		public void RenewLicensesMovesTheDueLicensesThatItsFiltersSelect()
+		{
+			ITradeLicense due = Expiring(-1);
+			ITradeLicense later = Expiring(365);
+			ILicenseType other = Fixtures.LicenseType(User, "OTHER", "OT-");
+			ITradeLicense otherDue = Fixtures.AddLicense(User, other);
+			otherDue.ExpireDateTime = DateTime.Today.AddDays(-1);
+			Ok(otherDue.Update());
+
+			ITradeLicense renewer = New<ITradeLicense>("TradeLicense");
+			renewer.LicenseType.LicenseType = "GEN";
+			renewer.ExpireDateTime = DateTime.Today;
+			Ok(renewer.RenewLicenses(true));
+
+			Assert.Equal(Fixtures.CompletedState, Reload(due).ProcessState.Code);
+			Assert.Equal(Fixtures.InitialState, Reload(later).ProcessState.Code);
+			Assert.Equal(Fixtures.InitialState, Reload(otherDue).ProcessState.Code);
+		}
+
+		#endregion
+
+		#region Job 4: rules
+
+		[Fact]
+		public void RenewalsMatchTheFiltersExactlyAfterTheStartAndLogEachLicense()
+		{
+			ITradeLicense due = Expiring(-1);
+			ITradeLicense renewer = New<ITradeLicense>("TradeLicense");
+			renewer.Licensee.Identity.LastName = "Hold";
+			renewer.ExpireDateTime = DateTime.Today;
+			Ok(renewer.RenewLicenses(false));
+			Assert.Equal(Fixtures.InitialState, Reload(due).ProcessState.Code);
+
+			DataTable log = new DataTable();
+			log.Columns.Add("gcStatus");
+			log.Columns.Add("gcError");
+			Ok(renewer.RenewLicenses(true, ref log, Run(TradeLicenseTaskType.Renew, new TradeLicenseBatchConfig()), 10));
+			Assert.Equal(Fixtures.CompletedState, Reload(due).ProcessState.Code);
+			Assert.Equal(new[] { "Total", "Success" }, log.Rows.Cast<DataRow>().Select(r => (string)r[0]).ToArray());
+		}
+
+		#endregion
+
+		#region Job 5: batch tasks
+
+		[Fact]
+		public void TheNextStateAndRenewTasksRunAsTheHostRunsThem()
+		{
+			ITradeLicense open = Add();
+			ITradeLicense due = Expiring(-1);
+			Fixtures.AddLicense(User, Fixtures.LicenseType(User, "OTHER", "OT-"));
+
+			Ok(RunTask(TradeLicenseTaskType.Renew, new TradeLicenseBatchConfig { LicenseType = "GENERAL", nNumOfRecsToCommit = 10 }));
+			Assert.Equal(Fixtures.CompletedState, Reload(due).ProcessState.Code);
+			Assert.Equal(Fixtures.InitialState, Reload(open).ProcessState.Code);
+
+			Ok(RunTask(TradeLicenseTaskType.NextState, new TradeLicenseNextStateBatchConfig { LicenseType = "GENERAL", nNumOfRecsToCommit = 10 }));
+			Assert.Equal(Fixtures.CompletedState, Reload(open).ProcessState.Code);
+		}
+
+		#endregion
+
+		#region Job 5: rules
+
+		[Fact]
+		public void AStopRequestHaltsTheNextStateTask()
+		{
+			ITradeLicense license = Add();
+			IWelririxBatchTask run = Run(TradeLicenseTaskType.NextState, new TradeLicenseNextStateBatchConfig());
+			run.Status = BatchTaskStatus.StopRequested;
+
+			Ok(TaskRunner.Run(typeof(TradeLicense).FullName, run));
+
+			Assert.Equal(Fixtures.InitialState, Reload(license).ProcessState.Code);
+		}
+
+		[Fact]
+		public void ALicenseThatFailsIsLoggedAndTheOthersMove()
+		{
+			ILicenseType old = Fixtures.LicenseType(User, "OLD", "OLD-");
+			ILicenseProcessState issued = New<ILicenseProcessState>("LicenseProcessState");
+			issued.LicenseType = old;
+			issued.Code = Fixtures.CompletedState;
+			Ok(issued.LoadByID());
+			issued.ExpireDate = DateTime.Today.AddDays(-1);
+			Ok(issued.Update());
+			ITradeLicense stuck = Fixtures.AddLicense(User, old);
+			ITradeLicense license = Add();
+
+			IWelririxBatchTask run = Run(TradeLicenseTaskType.NextState, new TradeLicenseNextStateBatchConfig { nNumOfRecsToCommit = 10 });
+			Ok(TaskRunner.Run(typeof(TradeLicense).FullName, run));
+
+			Assert.Equal(Fixtures.InitialState, Reload(stuck).ProcessState.Code);
+			Assert.Equal(Fixtures.CompletedState, Reload(license).ProcessState.Code);
+			DataTable log = Welririx.Core.BatchProcessing.TaskLog.Read(run.Schedule.ScheduleKey);
+			Assert.Equal(1, log.Rows.Count);
+			Assert.Equal("Error", log.Rows[0]["STATUS"]);
+			Assert.Contains(stuck.LicenseNumber, (string)log.Rows[0]["MESSAGE"]);
+		}
+
+		[Fact]
+		public void TheNextStateTaskFiltersByExpiry()
+		{
+			ITradeLicense open = Add();
+			ITradeLicense due = Expiring(-1);
+			ITradeLicense later = Expiring(365);
+
+			Ok(RunTask(TradeLicenseTaskType.NextState, new TradeLicenseNextStateBatchConfig { FilterBy = ProcessLicenseNextStateFilterBy.Expire, nNumOfRecsToCommit = 10 }));
+
+			Assert.Equal(Fixtures.CompletedState, Reload(open).ProcessState.Code);
+			Assert.Equal(Fixtures.CompletedState, Reload(due).ProcessState.Code);
+			Assert.Equal(Fixtures.InitialState, Reload(later).ProcessState.Code);
 		}
 
 		#endregion

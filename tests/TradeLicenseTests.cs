@@ -233,6 +233,9 @@ namespace Welririx.SELTAVO.TradeLicense.Tests
 			licensee.Comments = "Owner since 2001";
 			Fixtures.Ok(licensee.UpdateLicenseContact());
 			Assert.Equal("Owner since 2001", ((ILicenseContact)Load(license.TradeLicenseKey).LicenseContacts[0]).Comments);
+			licensee.Comments = "Owner since 2002";
+			Fixtures.Ok(license.UpdateContactLink((ICommonApplicant)licensee));
+			Assert.Equal("Owner since 2002", ((ILicenseContact)Load(license.TradeLicenseKey).LicenseContacts[0]).Comments);
 			Fixtures.Ok(licensee.DeleteLicenseContact());
 			Assert.Equal(0, Load(license.TradeLicenseKey).LicenseContacts.Count);
 		}

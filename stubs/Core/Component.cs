@@ -1,6 +1,7 @@
 // Stand-in for the vendor framework's business component: add, update, delete and load build
 // parameterized SQL from the component's SchemaTable and its data object; child components are
-// kept by common ID; named transactions nest through the data provider.
+// kept by common ID (child collections load on use and, with ProcessCollectionsRecursively, are
+// saved and deleted with their holder); named transactions nest through the data provider.
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -430,6 +431,7 @@ namespace Welririx.Core.Business
 			p.SetValue(this, value);
 			return Result.Success;
 		}
+
 		public bool IsNull(string name) { return UnderlyingDataStore.IsNull(name); }
 
 		protected void InternalOnPropertyChanged(string name, object value)
@@ -489,9 +491,9 @@ namespace Welririx.Core.Business
 			}
 		}
 
-		/// <summary>A property getter loads the row once, when the key is set and nothing is loaded.</summary>
 		bool IStateManager.CanAutoLoad(string name) { return CanAutoLoad(name); }
 
+		/// <summary>A property getter loads the row once, when the key is set and nothing is loaded.</summary>
 		protected bool CanAutoLoad(string name)
 		{
 			if (m_bInternal || m_bLoaded || m_bLoadTried || !AutoLoad || !DataProvider.IsOpen) return false;
@@ -539,6 +541,19 @@ namespace Welririx.Core.Business
 		internal IList<string> KeyColumnNamesOf() { return KeyColumnNames(); }
 
 		/// <summary>
+		/// The links to the holder that are in use: all of them, or, where several columns link to
+		/// the holder's table (a parent and a child licence, say), those that hold a value (the
+		/// holder's getter set the one it means), all when none does.
+		/// </summary>
+		internal List<KeyValuePair<string, string>> LinksInUse(Component holder)
+		{
+			List<KeyValuePair<string, string>> links = LinksTo(holder);
+			if (links.Count < 2) return links;
+			List<KeyValuePair<string, string>> set = links.FindAll(l => !IsEmptyValue(GetInternal(l.Key)));
+			return set.Count > 0 ? set : links;
+		}
+
+		/// <summary>
 		/// The columns of this table that hold the key of the holder's row (column, holder's column):
 		/// the parent linkages to the holder's table, or else the holder's key columns that this table has too.
 		/// </summary>
@@ -553,6 +568,7 @@ namespace Welririx.Core.Business
 					if (Schema.Columns.ContainsKey(key)) links.Add(new KeyValuePair<string, string>(key, key));
 			return links;
 		}
+
 		/// <summary>True when the component keeps the object as a child (GetChild, SetChild).</summary>
 		internal bool Holds(object child) { return m_Children.ContainsValue(child); }
 		/// <summary>A column's value, read without loading.</summary>
@@ -722,17 +738,17 @@ namespace Welririx.Core.Business
 		public Result CommitTransaction() { return CommitTransaction(GetType().FullName); }
 		public Result RollBackTransaction() { return RollBackTransaction(GetType().FullName); }
 
-		/// <summary>
-		/// Runs CheckAllRequired, then (unless BatchFlags skip it) CheckChildrenInDatabase. An entry
-		/// with a code of its own (other than created-new 30 and no-data 100) refuses the save,
-		/// whatever severity the generated check gave it.
-		/// </summary>
 		private void RestoreKey(string key, object previous)
 		{
 			SetInternal(key, previous);
 			if (IsEmptyValue(previous)) UnderlyingDataStore.SetNull(key); else UnderlyingDataStore.SetNotNull(key);
 		}
 
+		/// <summary>
+		/// Runs CheckAllRequired, then (unless BatchFlags skip it) CheckChildrenInDatabase. An entry
+		/// with a code of its own (other than created-new 30 and no-data 100) refuses the save,
+		/// whatever severity the generated check gave it.
+		/// </summary>
 		private Result Validate(Result r, Error operation)
 		{
 			Result v = CheckAllRequired();
@@ -846,9 +862,10 @@ namespace Welririx.Core.Business
 		}
 
 		/// <summary>
-		/// With ProcessCollectionsRecursively, saves the items of the child collections: each takes
-		/// this component's key in the columns that link it to this table; an item that is not
-		/// stored (empty key, or the null record's) is added, a changed one updated.
+		/// With ProcessCollectionsRecursively, updates the held components that have it set too, and
+		/// saves the items of the child collections: each takes this component's key in the columns
+		/// that link it to this table; an item that is not stored (empty key, or the null record's)
+		/// is added, a changed one updated.
 		/// </summary>
 		private Result SaveCollections()
 		{
@@ -865,7 +882,7 @@ namespace Welririx.Core.Business
 				{
 					Component child = item as Component;
 					if (child == null) continue;
-					foreach (KeyValuePair<string, string> l in child.LinksTo(this))
+					foreach (KeyValuePair<string, string> l in collection.LinksInUse(this))
 					{
 						object key = GetInternal(l.Value);
 						if (!Equals(child.GetInternal(l.Key), key)) child.SetReference(l.Key, key);
@@ -917,7 +934,7 @@ namespace Welririx.Core.Business
 				if (!typeof(IComponentCollection).IsAssignableFrom(p.PropertyType) || p.GetIndexParameters().Length > 0) continue;
 				ComponentCollection held = p.GetValue(this) as ComponentCollection;
 				ComponentCollection fresh = held == null ? null : ServerApplication.NewComponent(held.GetType().FullName, this, UserInfo) as ComponentCollection;
-				List<KeyValuePair<string, string>> links = fresh == null ? null : fresh.LinksTo(this);
+				List<KeyValuePair<string, string>> links = fresh == null ? null : held.LinksInUse(this);
 				if (links == null || links.Count == 0) continue;
 				foreach (KeyValuePair<string, string> l in links) fresh.SetInternal(l.Key, GetInternal(l.Value));
 				Result loaded = fresh.Load();
@@ -951,8 +968,8 @@ namespace Welririx.Core.Business
 
 		#region Children
 
-		/// <summary>Gets the child kept under a common ID, creating it (result code 30) when there is none.</summary>
 		/// <summary>
+		/// Gets the child kept under a common ID, creating it (result code 30) when there is none.
 		/// A child collection is made with this component's key in its linking columns, and is made
 		/// anew when this component's key changed since (it then belongs to another row).
 		/// </summary>
@@ -969,16 +986,16 @@ namespace Welririx.Core.Business
 			if (!create) return Result.NoDataFound;
 			child = ServerApplication.NewComponent(moniker, this, UserInfo) as IComponent;
 			if (child == null) return Result.NoDataFound;
-			if (child is ComponentCollection collection)
+			if (child is ComponentCollection collection && collection.LinksTo(this).Count == 1)
 				foreach (KeyValuePair<string, string> l in collection.LinksTo(this)) collection.SetInternal(l.Key, GetInternal(l.Value));
 			m_Children[commonID] = child;
 			return new Result(ResultCode.Component_ObjectCreated, ResultSeverity.Information, "Created new " + commonID);
 		}
 
-		/// <summary>True when the linking columns hold the holder's key.</summary>
+		/// <summary>True when the linking columns in use hold the holder's key.</summary>
 		internal bool IsLinkedTo(Component holder)
 		{
-			foreach (KeyValuePair<string, string> l in LinksTo(holder))
+			foreach (KeyValuePair<string, string> l in LinksInUse(holder))
 				if (!Equals(GetInternal(l.Key), holder.GetInternal(l.Value))) return false;
 			return true;
 		}

@@ -47,7 +47,7 @@ namespace Welririx.Core.Business
 			if (IsLoaded || m_bLoadedOnUse || !AutoLoad || !DataProvider.IsOpen) return;
 			Component holder = Parent as Component;
 			if (holder == null || !holder.IsStoredRow || !holder.Holds(this)) return;
-			List<KeyValuePair<string, string>> links = LinksTo(holder);
+			List<KeyValuePair<string, string>> links = LinksInUse(holder);
 			if (links.Count == 0) return;
 			m_bLoadedOnUse = true;
 			foreach (KeyValuePair<string, string> l in links) SetDataValue(l.Key, holder.ValueOf(l.Value));

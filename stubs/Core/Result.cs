@@ -116,7 +116,22 @@ namespace Welririx.Core
 
 		public Result Add(long code, ResultSeverity severity, string message) { return Add(new Result(code, severity, message)); }
 
-		public static Result operator +(Result a, Result b) { return a == null ? b : a.Add(b); }
+		public static Result operator +(Result a, Result b) { return (object)a == null ? b : a.Add(b); }
+
+		/// <summary>Results are equal when they hold the same entries by code and severity (so a load's result equals Result.NoDataFound when it found nothing).</summary>
+		public static bool operator ==(Result a, Result b)
+		{
+			if (ReferenceEquals(a, b)) return true;
+			if ((object)a == null || (object)b == null || a.Count != b.Count) return false;
+			using (IEnumerator<Result> x = a.Entries.GetEnumerator(), y = b.Entries.GetEnumerator())
+				while (x.MoveNext() && y.MoveNext())
+					if (x.Current.Code != y.Current.Code || x.Current.Severity != y.Current.Severity) return false;
+			return true;
+		}
+
+		public static bool operator !=(Result a, Result b) { return !(a == b); }
+		public override bool Equals(object obj) { return obj is Result r && this == r; }
+		public override int GetHashCode() { return Code.GetHashCode() ^ Severity.GetHashCode(); }
 
 		/// <summary>The messages of the entries, failures first, for a log line.</summary>
 		public string Description

@@ -143,7 +143,7 @@ namespace Welririx.Core
 
 		#region Configuration and monikers
 
-		/// <summary>The configurations of the installed modules.</summary>
+		/// <summary>The configuration sections that the host registered for the modules.</summary>
 		public static ConfigContext ConfigContext { get; } = new ConfigContext();
 
 		/// <summary>The display texts of enumerations.</summary>

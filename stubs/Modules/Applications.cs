@@ -647,7 +647,7 @@ namespace Welririx.SELTAVO
 		string Comments { get; set; }
 	}
 
-	/// <summary>A billing account change of an application (SELTAVO.APACCTCHANGELOG).</summary>
+	/// <summary>A billing account change of an application (SELTAVO.APBILLACCTCHNGLOG).</summary>
 	[Serializable]
 	public class ApplicationAccountChangeLog : ModuleComponent, IApplicationAccountChangeLog
 	{
@@ -658,8 +658,8 @@ namespace Welririx.SELTAVO
 
 		public static Result GetSchemaTable(out SchemaTable oTable)
 		{
-			oTable = s_Schema ?? (s_Schema = MakeTable("SELTAVO", "ApplicationAccountChangeLog", "APACCTCHANGELOG", "Welririx.SELTAVO.ApplicationAccountChangeLog", true,
-				"LOGKEY:I:ApplicationAccountChangeLogKey", "APKEY:I:Application:SELTAVO.Application", "FROMACCOUNTKEY:I:FromBillingAccountKey",
+			oTable = s_Schema ?? (s_Schema = MakeTable("SELTAVO", "ApplicationAccountChangeLog", "APBILLACCTCHNGLOG", "Welririx.SELTAVO.ApplicationAccountChangeLog", true,
+				"APBILLACCTCHNGLOGKEY:I:ApplicationAccountChangeLogKey", "APKEY:I:Application:SELTAVO.Application", "FROMACCOUNTKEY:I:FromBillingAccountKey",
 				"TOACCOUNTKEY:I:ToBillingAccountKey", "TRANSFERTYPE:I:AccountChangeTransferType", "TRANSFERREDFLAG:I:WereTransactionsTransferred",
 				"COMMENTS:V:Comments"));
 			return Result.Success;
@@ -667,7 +667,7 @@ namespace Welririx.SELTAVO
 
 		protected override Result GetTheSchemaTable(out SchemaTable oTable) { return GetSchemaTable(out oTable); }
 
-		public int ApplicationAccountChangeLogKey { get { return Get<int>("LOGKEY"); } set { Put("LOGKEY", value); } }
+		public int ApplicationAccountChangeLogKey { get { return Get<int>("APBILLACCTCHNGLOGKEY"); } set { Put("APBILLACCTCHNGLOGKEY", value); } }
 		public IApplication Application { get { return Ref<IApplication>("APKEY", "Welririx.SELTAVO.Application"); } set { SetRef("APKEY", value); } }
 		public int FromBillingAccountKey { get { return Get<int>("FROMACCOUNTKEY"); } set { Put("FROMACCOUNTKEY", value); } }
 		public int ToBillingAccountKey { get { return Get<int>("TOACCOUNTKEY"); } set { Put("TOACCOUNTKEY", value); } }

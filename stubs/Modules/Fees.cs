@@ -760,7 +760,7 @@ namespace Welririx.SELTAVO
 		{
 			if (ApplicationFeeKey <= 1) return false;
 			DataProvider.AttachOwner("SELTAVO");
-			object o = DataProvider.ExecuteScalar("SELECT SUM(t.AMOUNT) FROM SELTAVO.APFEETRAN t JOIN SELTAVO.APPAYMENT p ON p.PAYMENTKEY = t.PAYMENTKEY " +
+			object o = DataProvider.ExecuteScalar("SELECT SUM(t.AMOUNT) FROM SELTAVO.APFEETRAN t JOIN SELTAVO.APPAYMENT p ON p.APPAYKEY = t.PAYMENTKEY " +
 				"WHERE t.APFEEKEY = @fee AND p.PAYSTATUS IN (@received, @notconfirmed)",
 				new Dictionary<string, object> { { "@fee", ApplicationFeeKey }, { "@received", (int)PaymentStatus.Received }, { "@notconfirmed", (int)PaymentStatus.NotConfirmed } });
 			return o != null && !(o is DBNull) && Convert.ToDecimal(o) > 0.005m;
@@ -868,7 +868,7 @@ namespace Welririx.SELTAVO
 		public static Result GetSchemaTable(out SchemaTable oTable)
 		{
 			oTable = s_Schema ?? (s_Schema = MakeTable("SELTAVO", "FeePayment", "APPAYMENT", "Welririx.SELTAVO.FeePayment", true,
-				"PAYMENTKEY:I:PaymentKey", "APKEY:I:Application:SELTAVO.Application", "CONTACTKEY:I:Contact:Resources.Contact",
+				"APPAYKEY:I:PaymentKey", "APKEY:I:Application:SELTAVO.Application", "CONTACTKEY:I:Contact:Resources.Contact",
 				"TAKENBY:V:TakenBy:Resources.Employee", "PAYMETHOD:I:PaymentMethod", "PAYSTATUS:I:PaymentStatus",
 				"PAYAMOUNT:N:PaymentAmount", "AMTCONFIRMED:N:AmountConfirmed", "PAYDTTM:T:PaymentDateTime",
 				"CONFIRMDTTM:T:ConfirmationDateTime", "SRCBUDGETCODE:V:SourceBudgetNumber",
@@ -879,7 +879,7 @@ namespace Welririx.SELTAVO
 
 		protected override Result GetTheSchemaTable(out SchemaTable oTable) { return GetSchemaTable(out oTable); }
 
-		public int PaymentKey { get { return Get<int>("PAYMENTKEY"); } set { Put("PAYMENTKEY", value); } }
+		public int PaymentKey { get { return Get<int>("APPAYKEY"); } set { Put("APPAYKEY", value); } }
 		public IApplication Application { get { return Ref<IApplication>("APKEY", "Welririx.SELTAVO.Application"); } set { SetRef("APKEY", value); } }
 		public IContact Contact { get { return Ref<IContact>("CONTACTKEY", "Welririx.Resources.Contact"); } set { SetRef("CONTACTKEY", value); } }
 		public IEmployee TakenBy { get { return Ref<IEmployee>("TAKENBY", "Welririx.Resources.Employee"); } set { SetRef("TAKENBY", value); } }
@@ -1155,7 +1155,7 @@ namespace Welririx.SELTAVO
 		string Comments { get; set; }
 	}
 
-	/// <summary>A refund (SELTAVO.APREFUND).</summary>
+	/// <summary>A refund (SELTAVO.APREFUNDTRN).</summary>
 	[Serializable]
 	public class RefundTransaction : ModuleComponent, IRefundTransaction
 	{
@@ -1166,15 +1166,15 @@ namespace Welririx.SELTAVO
 
 		public static Result GetSchemaTable(out SchemaTable oTable)
 		{
-			oTable = s_Schema ?? (s_Schema = MakeTable("SELTAVO", "RefundTransaction", "APREFUND", "Welririx.SELTAVO.RefundTransaction", true,
-				"REFUNDNUM:I:RefundTransactionNumber", "APKEY:I:Application:SELTAVO.Application", "APFEEKEY:I:Fee:SELTAVO.Fee",
+			oTable = s_Schema ?? (s_Schema = MakeTable("SELTAVO", "RefundTransaction", "APREFUNDTRN", "Welririx.SELTAVO.RefundTransaction", true,
+				"APRFNDTRNNO:I:RefundTransactionNumber", "APKEY:I:Application:SELTAVO.Application", "APFEEKEY:I:Fee:SELTAVO.Fee",
 				"CONTACTKEY:I:Contact:Resources.Contact", "AMOUNT:N:Amount", "REFUNDDTTM:T:RefundDateTime", "COMMENTS:V:Comments"));
 			return Result.Success;
 		}
 
 		protected override Result GetTheSchemaTable(out SchemaTable oTable) { return GetSchemaTable(out oTable); }
 
-		public int RefundTransactionNumber { get { return Get<int>("REFUNDNUM"); } set { Put("REFUNDNUM", value); } }
+		public int RefundTransactionNumber { get { return Get<int>("APRFNDTRNNO"); } set { Put("APRFNDTRNNO", value); } }
 		public IApplication Application { get { return Ref<IApplication>("APKEY", "Welririx.SELTAVO.Application"); } set { SetRef("APKEY", value); } }
 		public IFee Fee { get { return Ref<IFee>("APFEEKEY", "Welririx.SELTAVO.Fee"); } set { SetRef("APFEEKEY", value); } }
 		public IContact Contact { get { return Ref<IContact>("CONTACTKEY", "Welririx.Resources.Contact"); } set { SetRef("CONTACTKEY", value); } }

@@ -31,7 +31,7 @@ namespace Welririx.Resources
 	{
 	}
 
-	/// <summary>An employee (Resources.EMPLOYEE; the null record has the ID "").</summary>
+	/// <summary>An employee (Resources.EMPLOYEE, key EMPID; the null record has the ID "").</summary>
 	[Serializable]
 	public class Employee : ModuleComponent, IEmployee
 	{
@@ -43,13 +43,13 @@ namespace Welririx.Resources
 		public static Result GetSchemaTable(out SchemaTable oTable)
 		{
 			oTable = s_Schema ?? (s_Schema = MakeTable("Resources", "Employee", "EMPLOYEE", EmployeeComponents.Employee, true,
-				"EMPLOYEEID:V:EmployeeID"));
+				"EMPID:V:EmployeeID"));
 			return Result.Success;
 		}
 
 		protected override Result GetTheSchemaTable(out SchemaTable oTable) { return GetSchemaTable(out oTable); }
 
-		public string EmployeeID { get { return Get<string>("EMPLOYEEID"); } set { Put("EMPLOYEEID", value); } }
+		public string EmployeeID { get { return Get<string>("EMPID"); } set { Put("EMPID", value); } }
 
 		private bool IsBlank { get { return string.IsNullOrWhiteSpace(EmployeeID); } }
 
@@ -140,13 +140,13 @@ namespace Welririx.Resources
 		public static Result GetSchemaTable(out SchemaTable oTable)
 		{
 			oTable = s_Schema ?? (s_Schema = MakeTable("Resources", "Contact", "CONTACT", "Welririx.Resources.Contact", true,
-				"CONTACTKEY:I:ContactKey", "IDENTITYKEY:I:Identity:Resources.Identity"));
+				"CNTCTKEY:I:ContactKey", "IDENTITYKEY:I:Identity:Resources.Identity"));
 			return Result.Success;
 		}
 
 		protected override Result GetTheSchemaTable(out SchemaTable oTable) { return GetSchemaTable(out oTable); }
 
-		public int ContactKey { get { return Get<int>("CONTACTKEY"); } set { Put("CONTACTKEY", value); } }
+		public int ContactKey { get { return Get<int>("CNTCTKEY"); } set { Put("CNTCTKEY", value); } }
 		public IIdentity Identity { get { return Ref<IIdentity>("IDENTITYKEY", "Welririx.Resources.Identity"); } set { SetRef("IDENTITYKEY", value); } }
 	}
 
@@ -169,7 +169,7 @@ namespace Welririx.Resources
 
 		public static Result GetSchemaTable(out SchemaTable oTable)
 		{
-			oTable = s_Schema ?? (s_Schema = MakeCodeTable("Resources", "ContractorLicenseType", "CONTRACTORLICTYPE", "Welririx.Resources.ContractorLicenseType"));
+			oTable = s_Schema ?? (s_Schema = MakeCodeTable("Resources", "ContractorLicenseType", "LICENSETYPE", "Welririx.Resources.ContractorLicenseType"));
 			return Result.Success;
 		}
 
@@ -292,13 +292,13 @@ namespace Welririx.Resources
 		public static Result GetSchemaTable(out SchemaTable oTable)
 		{
 			oTable = s_Schema ?? (s_Schema = MakeTable("Resources", "TimeSchedule", "TIMESCHEDULE", "Welririx.Resources.TimeSchedule", true,
-				"TIMESCHEDULEKEY:I:TimeScheduleKey", "FREQUENCY:I:Frequency", "INTERVAL:I:Interval", "STARTDATE:T:StartingDate", "NEXTDATE:T:NextScheduleDate"));
+				"TIMESCHEDKEY:I:TimeScheduleKey", "FREQUENCY:I:Frequency", "INTERVAL:I:Interval", "STARTDATE:T:StartingDate", "NEXTDATE:T:NextScheduleDate"));
 			return Result.Success;
 		}
 
 		protected override Result GetTheSchemaTable(out SchemaTable oTable) { return GetSchemaTable(out oTable); }
 
-		public int TimeScheduleKey { get { return Get<int>("TIMESCHEDULEKEY"); } set { Put("TIMESCHEDULEKEY", value); } }
+		public int TimeScheduleKey { get { return Get<int>("TIMESCHEDKEY"); } set { Put("TIMESCHEDKEY", value); } }
 		public TimeScheduleFrequency Frequency { get { return (TimeScheduleFrequency)Int("FREQUENCY"); } set { Put("FREQUENCY", value); } }
 		public int Interval { get { return Int("INTERVAL"); } set { Put("INTERVAL", value); } }
 		public DateTime NextScheduleDate { get { return Date("NEXTDATE"); } set { Put("NEXTDATE", value); } }
