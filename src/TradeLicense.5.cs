@@ -38,7 +38,7 @@ namespace Welririx.SELTAVO.TradeLicense
                 // before now and either has no expiry or expires after now. A type effective today
                 // with an expiry in the past is skipped, and the method still returns the LoadByID
                 // result.
-                if ((effectiveDate.Year < 1) || ((type.EffectiveDate < ServerApplication.GetDateNow()) && ((type.ExpireDate.Year < 1) || (type.ExpireDate > ServerApplication.GetDateNow()))))
+                if ((effectiveDate.Year <= 1) || ((type.EffectiveDate < ServerApplication.GetDateNow()) && ((type.ExpireDate.Year <= 1) || (type.ExpireDate > ServerApplication.GetDateNow()))))
                 {
                     IInspection inspection = (IInspection)ServerApplication.NewComponent("Welririx.SELTAVO.TradeLicense.Inspection", null, base.UserInfo);
                     if (inspection != null)

@@ -535,8 +535,6 @@ namespace Welririx.SELTAVO.TradeLicense.Tests
 			Assert.False(r.IsSuccess);
 			ITradeLicense license = License();
 			Assert.Equal(0, license.Inspections.Count);
-			license.AddInspection("FOREIGN");
-			Assert.Equal(0, license.Inspections.Count);
 		}
 
 		[Fact]

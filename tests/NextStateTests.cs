@@ -223,11 +223,15 @@ namespace Welririx.SELTAVO.TradeLicense.Tests
 		#region Job 1: rules and error paths
 
 		[Fact]
-		public void ASingleStepMovesToTheNamedStateOnly()
+		public void ASingleStepMovesToTheNamedStateOnlyAndAllStepsGoOnFromIt()
 		{
 			ITradeLicense license = Add();
 			Ok(license.ProcessNextState(Reviewed, true, true));
 			Assert.Equal(Reviewed, Reload(license).ProcessState.Code);
+			ITradeLicense all = Add();
+			Ok(all.ProcessAllNextState(Reviewed, false));
+			Assert.Equal(Fixtures.CompletedState, Reload(all).ProcessState.Code);
+			Assert.Equal(3, Reload(all).StatusLog.Count);
 
 			ITradeLicense other = Add();
 			Ok(other.ProcessNextState(Fixtures.CompletedState, true, true));
