@@ -115,6 +115,22 @@ namespace Welririx.SELTAVO.TradeLicense.Tests
 			return ct;
 		}
 
+		private IInspectionType InspectionType(string code, string addOn)
+		{
+			IInspectionType t = New<IInspectionType>("InspectionType");
+			t.Code = code; t.Description = code + " inspection"; t.LicenseType = m_Type; t.AddOnProcessState = State(addOn);
+			Ok(t.Add());
+			return t;
+		}
+
+		private IReviewType ReviewType(string code, string addOn)
+		{
+			IReviewType t = New<IReviewType>("ReviewType");
+			t.Code = code; t.Description = code + " review"; t.LicenseType = m_Type; t.AddOnProcessState = State(addOn);
+			Ok(t.Add());
+			return t;
+		}
+
 		/// <summary>A fee type of the license type, added on the state, on a library fee of 40.</summary>
 		private IFeeType FeeType(string code, string addOn)
 		{
@@ -150,6 +166,18 @@ namespace Welririx.SELTAVO.TradeLicense.Tests
 				c.ApprovalCode = ok;
 				Ok(c.UpdateCondition());
 			}
+		}
+
+		/// <summary>Sets the license at the initial state of another type, OTHER.</summary>
+		private ILicenseProcessState PutInAStateOfAnotherType(ITradeLicense license)
+		{
+			ILicenseProcessState foreign = New<ILicenseProcessState>("LicenseProcessState");
+			foreign.LicenseType = Fixtures.LicenseType(User, "OTHER", "OT-");
+			foreign.Code = Fixtures.InitialState;
+			Ok(foreign.LoadByID());
+			license.ProcessState = foreign;
+			Ok(license.Update());
+			return foreign;
 		}
 
 		private ITradeLicense Expiring(int days)
@@ -195,12 +223,8 @@ namespace Welririx.SELTAVO.TradeLicense.Tests
 		public void ALicenseMovesThroughItsStatesAndTakesTheirItems()
 		{
 			ConditionType("BOND", Reviewed);
-			IInspectionType fire = New<IInspectionType>("InspectionType");
-			fire.Code = "FIRE"; fire.Description = "Fire"; fire.LicenseType = m_Type; fire.AddOnProcessState = State(Reviewed);
-			Ok(fire.Add());
-			IReviewType plan = New<IReviewType>("ReviewType");
-			plan.Code = "PLAN"; plan.Description = "Plan"; plan.LicenseType = m_Type; plan.AddOnProcessState = State(Reviewed);
-			Ok(plan.Add());
+			InspectionType("FIRE", Reviewed);
+			ReviewType("PLAN", Reviewed);
 			ITradeLicense license = Add();
 
 			Result r = license.ProcessNextState();
@@ -254,6 +278,7 @@ namespace Welririx.SELTAVO.TradeLicense.Tests
 			ITradeLicense loaded = Reload(license);
 			Assert.Equal(Fixtures.InitialState, loaded.ProcessState.Code);
 			Assert.True(loaded.CheckLicenseStatus());
+			Assert.True(loaded.CheckLicenseStatus(Reviewed));
 
 			Approve(loaded);
 			Assert.False(Reload(license).CheckLicenseStatus());
@@ -296,13 +321,7 @@ namespace Welririx.SELTAVO.TradeLicense.Tests
 		public void AMilestoneOfAnotherTypeStopsTheLicense()
 		{
 			ITradeLicense license = Add();
-			ILicenseType other = Fixtures.LicenseType(User, "OTHER");
-			ILicenseProcessState foreign = New<ILicenseProcessState>("LicenseProcessState");
-			foreign.LicenseType = other;
-			foreign.Code = Fixtures.InitialState;
-			Ok(foreign.LoadByID());
-			license.ProcessState = foreign;
-			Ok(license.Update());
+			ILicenseProcessState foreign = PutInAStateOfAnotherType(license);
 			ITradeLicense loaded = Reload(license);
 
 			Assert.False(loaded.IsCurrentMilestoneValid());
@@ -355,20 +374,15 @@ namespace Welririx.SELTAVO.TradeLicense.Tests
 		[Fact]
 		public void TheStatusReportListsEachCheckWithItsItems()
 		{
-			ILicenseProcessState applied = State(Fixtures.InitialState);
 			IProcessStateStatusCheck conditions = ConditionCheck(Fixtures.InitialState, ConditionType("BOND", Fixtures.InitialState));
-			IInspectionType fire = New<IInspectionType>("InspectionType");
-			fire.Code = "FIRE"; fire.Description = "Fire"; fire.LicenseType = m_Type; fire.AddOnProcessState = applied;
-			Ok(fire.Add());
+			IInspectionType fire = InspectionType("FIRE", Fixtures.InitialState);
 			IProcessStateStatusCheck inspections = Check(Fixtures.InitialState, TradeProcessStateCheckType.InspectionPassFail, c =>
 			{
 				IProcessStateInspectionStatusCheck ic = New<IProcessStateInspectionStatusCheck>("ProcessStateInspectionStatusCheck");
 				ic.InspectionType = fire;
 				Ok(c.ProcessStateInspectionStatusChecks.Add(ic));
 			});
-			IReviewType plan = New<IReviewType>("ReviewType");
-			plan.Code = "PLAN"; plan.Description = "Plan"; plan.LicenseType = m_Type; plan.AddOnProcessState = applied;
-			Ok(plan.Add());
+			IReviewType plan = ReviewType("PLAN", Fixtures.InitialState);
 			IProcessStateStatusCheck reviews = Check(Fixtures.InitialState, TradeProcessStateCheckType.ReviewStatus, c =>
 			{
 				IProcessStateReviewStatusCheck rc = New<IProcessStateReviewStatusCheck>("ProcessStateReviewStatusCheck");
@@ -432,18 +446,13 @@ namespace Welririx.SELTAVO.TradeLicense.Tests
 			Assert.Equal(new[] { "|Status", "|Status", "Passed|" }, Rows(Report(Reload(license), out pending)));
 			Assert.False(pending);
 
-			ILicenseProcessState foreign = New<ILicenseProcessState>("LicenseProcessState");
-			foreign.LicenseType = Fixtures.LicenseType(User, "OTHER");
-			foreign.Code = Fixtures.InitialState;
-			Ok(foreign.LoadByID());
-			ITradeLicense loaded = Reload(license);
-			loaded.ProcessState = foreign;
-			Ok(loaded.Update());
+			PutInAStateOfAnotherType(Reload(license));
 			Assert.Equal(new[] { "Pending|Formula" }, Rows(Report(Reload(license), out pending)));
 			Assert.True(pending);
 		}
 
 		#endregion
+
 		#region Job 3: dates
 
 		[Fact]
@@ -540,7 +549,7 @@ namespace Welririx.SELTAVO.TradeLicense.Tests
 		{
 			ITradeLicense open = Add();
 			ITradeLicense due = Expiring(-1);
-			Fixtures.AddLicense(User, Fixtures.LicenseType(User, "OTHER", "OT-"));
+			ITradeLicense other = Fixtures.AddLicense(User, Fixtures.LicenseType(User, "OTHER", "OT-"));
 
 			Ok(RunTask(TradeLicenseTaskType.Renew, new TradeLicenseBatchConfig { LicenseType = "GENERAL", nNumOfRecsToCommit = 10 }));
 			Assert.Equal(Fixtures.CompletedState, Reload(due).ProcessState.Code);
@@ -548,6 +557,7 @@ namespace Welririx.SELTAVO.TradeLicense.Tests
 
 			Ok(RunTask(TradeLicenseTaskType.NextState, new TradeLicenseNextStateBatchConfig { LicenseType = "GENERAL", nNumOfRecsToCommit = 10 }));
 			Assert.Equal(Fixtures.CompletedState, Reload(open).ProcessState.Code);
+			Assert.Equal(Fixtures.InitialState, Reload(other).ProcessState.Code);
 		}
 
 		#endregion
