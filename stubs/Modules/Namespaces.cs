@@ -1,35 +1,35 @@
 // Stand-in: the namespaces of the other modules (SELTAVO, Resources) that the module's files import
-// and that hold nothing the module uses. Each holds one internal marker type, so that the namespace
-// is in the stand-in assembly and its using directive compiles in the assemblies that import it.
+// and that hold nothing the module uses. Each is declared empty; src compiles this file too, since an
+// empty namespace is not carried in an assembly's metadata.
 
-namespace Welririx.SELTAVO.Agency { internal static class NamespaceMarker { } }
-namespace Welririx.SELTAVO.AppHelpers { internal static class NamespaceMarker { } }
-namespace Welririx.SELTAVO.ArchProperty { internal static class NamespaceMarker { } }
-namespace Welririx.SELTAVO.Attachments { internal static class NamespaceMarker { } }
-namespace Welririx.SELTAVO.Base { internal static class NamespaceMarker { } }
-namespace Welririx.SELTAVO.BaseClasses { internal static class NamespaceMarker { } }
-namespace Welririx.SELTAVO.Billing { internal static class NamespaceMarker { } }
-namespace Welririx.SELTAVO.Common.Attachments { internal static class NamespaceMarker { } }
-namespace Welririx.SELTAVO.CommonFramework { internal static class NamespaceMarker { } }
-namespace Welririx.SELTAVO.ConsEvents { internal static class NamespaceMarker { } }
-namespace Welririx.SELTAVO.CoreComponents { internal static class NamespaceMarker { } }
-namespace Welririx.SELTAVO.Email { internal static class NamespaceMarker { } }
-namespace Welririx.SELTAVO.EmailNotification { internal static class NamespaceMarker { } }
-namespace Welririx.SELTAVO.Fees { internal static class NamespaceMarker { } }
-namespace Welririx.SELTAVO.FinUtility { internal static class NamespaceMarker { } }
-namespace Welririx.SELTAVO.Miscellaneous { internal static class NamespaceMarker { } }
-namespace Welririx.SELTAVO.PortalRequest { internal static class NamespaceMarker { } }
-namespace Welririx.SELTAVO.Process { internal static class NamespaceMarker { } }
-namespace Welririx.SELTAVO.PropertyAccess { internal static class NamespaceMarker { } }
-namespace Welririx.SELTAVO.RecordType { internal static class NamespaceMarker { } }
-namespace Welririx.SELTAVO.RegGlobals { internal static class NamespaceMarker { } }
-namespace Welririx.SELTAVO.Reports { internal static class NamespaceMarker { } }
-namespace Welririx.SELTAVO.Security { internal static class NamespaceMarker { } }
-namespace Welririx.SELTAVO.ServiceProvider { internal static class NamespaceMarker { } }
-namespace Welririx.SELTAVO.SystemMgmt { internal static class NamespaceMarker { } }
-namespace Welririx.SELTAVO.TradeLedger { internal static class NamespaceMarker { } }
-namespace Welririx.SELTAVO.Util { internal static class NamespaceMarker { } }
-namespace Welririx.SELTAVO.ValidationFramework { internal static class NamespaceMarker { } }
-namespace Welririx.Resources.Addresses { internal static class NamespaceMarker { } }
-namespace Welririx.Resources.Business { internal static class NamespaceMarker { } }
-namespace Welririx.Resources.Collections { internal static class NamespaceMarker { } }
+namespace Welririx.SELTAVO.Agency { }
+namespace Welririx.SELTAVO.AppHelpers { }
+namespace Welririx.SELTAVO.ArchProperty { }
+namespace Welririx.SELTAVO.Attachments { }
+namespace Welririx.SELTAVO.Base { }
+namespace Welririx.SELTAVO.BaseClasses { }
+namespace Welririx.SELTAVO.Billing { }
+namespace Welririx.SELTAVO.Common.Attachments { }
+namespace Welririx.SELTAVO.CommonFramework { }
+namespace Welririx.SELTAVO.ConsEvents { }
+namespace Welririx.SELTAVO.CoreComponents { }
+namespace Welririx.SELTAVO.Email { }
+namespace Welririx.SELTAVO.EmailNotification { }
+namespace Welririx.SELTAVO.Fees { }
+namespace Welririx.SELTAVO.FinUtility { }
+namespace Welririx.SELTAVO.Miscellaneous { }
+namespace Welririx.SELTAVO.PortalRequest { }
+namespace Welririx.SELTAVO.Process { }
+namespace Welririx.SELTAVO.PropertyAccess { }
+namespace Welririx.SELTAVO.RecordType { }
+namespace Welririx.SELTAVO.RegGlobals { }
+namespace Welririx.SELTAVO.Reports { }
+namespace Welririx.SELTAVO.Security { }
+namespace Welririx.SELTAVO.ServiceProvider { }
+namespace Welririx.SELTAVO.SystemMgmt { }
+namespace Welririx.SELTAVO.TradeLedger { }
+namespace Welririx.SELTAVO.Util { }
+namespace Welririx.SELTAVO.ValidationFramework { }
+namespace Welririx.Resources.Addresses { }
+namespace Welririx.Resources.Business { }
+namespace Welririx.Resources.Collections { }
