@@ -148,12 +148,12 @@ namespace Welririx.SELTAVO.TradeLicense.Tests
 			AddCode<ITradeStatusCode>("TradeStatusCode", "I");
 			ILicenseType lt = AddType("PLUMB");
 			Ok(lt.AddStatusCodes());
-			Ok(lt.AddConstraints());
+			Assert.Equal("Success", lt.AddConstraints().ToString());
 			lt.ProcessCollectionsRecursively = true;
 			Ok(lt.Update());
 			ILicenseProcessState start = AddState(lt, "NEW", initial: true);
 			AddState(lt, "DONE", completed: true);
-			Ok(start.AddConstraints());
+			Assert.Equal("Success", start.AddConstraints().ToString());
 			start.ProcessCollectionsRecursively = true;
 			start.Comments = "first state";
 			Ok(start.Update());

@@ -1044,14 +1044,14 @@ namespace Welririx.Core.Business
 		public string LoadLocalString(string key, string fallbackKey, string[] args)
 		{
 			string text = LoadLocalString(key, args);
-			return text == key ? LoadLocalString(fallbackKey, args) : text;
+			return Localization.LocalStrings.Has(GetType().Assembly, key) ? text : LoadLocalString(fallbackKey, args);
 		}
 
 		/// <summary>Gives the local string in text; fails when the resource has no such key.</summary>
 		public Result LoadLocalString(ref string text, string key, params string[] args)
 		{
 			text = LoadLocalString(key, args);
-			return text == key ? new Result((long)Error.NoDataFound, ResultSeverity.Warning, "No local string " + key) : Result.Success;
+			return Localization.LocalStrings.Has(GetType().Assembly, key) ? Result.Success : new Result((long)Error.NoDataFound, ResultSeverity.Warning, "No local string " + key);
 		}
 
 		#endregion

@@ -12,7 +12,19 @@ namespace Welririx.Core.Localization
 	{
 		private static readonly Dictionary<Assembly, ResourceManager> s_Managers = new Dictionary<Assembly, ResourceManager>();
 
+		/// <summary>Whether the Strings resource of the assembly holds the key (its text may equal the key).</summary>
+		public static bool Has(Assembly assembly, string key)
+		{
+			return Manager(assembly)?.GetString(key, CultureInfo.CurrentUICulture) != null;
+		}
+
 		public static string Get(Assembly assembly, string key, string[] args)
+		{
+			string text = Manager(assembly)?.GetString(key, CultureInfo.CurrentUICulture) ?? key;
+			return args == null || args.Length == 0 ? text : string.Format(CultureInfo.CurrentCulture, text, args);
+		}
+
+		private static ResourceManager Manager(Assembly assembly)
 		{
 			ResourceManager rm;
 			lock (s_Managers)
@@ -24,8 +36,7 @@ namespace Welririx.Core.Localization
 					s_Managers[assembly] = rm;
 				}
 			}
-			string text = rm?.GetString(key, CultureInfo.CurrentUICulture) ?? key;
-			return args == null || args.Length == 0 ? text : string.Format(CultureInfo.CurrentCulture, text, args);
+			return rm;
 		}
 	}
 }
