@@ -7,6 +7,7 @@ using Welririx.Core.Attachments;
 using Welririx.Core.BatchManager;
 using Welririx.Core.BatchManager.BatchTasks;
 using Welririx.Core.Business;
+using Welririx.Core.Data;
 using Welririx.Resources;
 using Xunit;
 
@@ -442,24 +443,39 @@ namespace Welririx.SELTAVO.TradeLicense.Tests
 			Assert.Equal(1, Attachments(i.InspectionKey).Count);
 		}
 
+		/// <summary>The code violations, details and detail logs whose inspection or detail is no longer stored.</summary>
+		private static long RowsLeftOfDeletedInspections()
+		{
+			const string t = "SELTAVO_TradeLicense.";
+			return Convert.ToInt64(DataProvider.ExecuteScalar(
+				"SELECT (SELECT COUNT(*) FROM " + t + "TRADEFAILED WHERE APTRADEINSPKEY NOT IN (SELECT APTRADEINSPKEY FROM " + t + "TRADEINSP))"
+				+ " + (SELECT COUNT(*) FROM " + t + "TRADEINSPDETAIL WHERE APTRADEINSPKEY NOT IN (SELECT APTRADEINSPKEY FROM " + t + "TRADEINSP))"
+				+ " + (SELECT COUNT(*) FROM " + t + "TRADEINSPDETAILLOG WHERE APPROJINSPDTLKEY NOT IN (SELECT APTRADEINSPDTLKEY FROM " + t + "TRADEINSPDETAIL))"));
+		}
+
 		[Fact]
 		public void InspectionsAreDeletedWithTheirAttachments()
 		{
 			IInspectionType fire = AddType("FIRE");
+			AddDetailType(fire, "Exits");
+			ICodeViolation exits = AddCode<ICodeViolation>("CodeViolation", "EXITS");
 			IInspection a = AddInspection(fire, "NORTH");
 			IInspection b = AddInspection(fire, "NORTH");
 			Attach(b, "plan.pdf");
+			AddViolation(b, exits, "Hall");
 
 			Ok(License().DeleteInspection(Load(b.InspectionKey)));
 			IInspection gone = New<IInspection>("Inspection");
 			gone.InspectionKey = b.InspectionKey;
 			Assert.True(gone.LoadByKey().IsNoDataFound);
 			Assert.Equal(0, Attachments(b.InspectionKey).Count);
+			Assert.Equal(0, RowsLeftOfDeletedInspections());
 			Assert.True(Load(a.InspectionKey).IsRelevantInspection);
 
-			AddInspection(fire, "SOUTH");
+			AddViolation(AddInspection(fire, "SOUTH"), exits, "Hall");
 			Ok(License().DeleteInspections());
 			Assert.Equal(0, License().Inspections.Count);
+			Assert.Equal(0, RowsLeftOfDeletedInspections());
 		}
 
 		[Fact]

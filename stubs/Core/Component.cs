@@ -921,18 +921,20 @@ namespace Welririx.Core.Business
 		}
 
 		/// <summary>
-		/// With ProcessCollectionsRecursively, deletes the stored items of the component's child
-		/// collections (its public collection properties linked to its table), each by its own
-		/// Delete, loading each collection afresh.
+		/// Deletes the stored items of the component's child collections (its public collection
+		/// properties linked to its table), each by its own Delete, loading each collection afresh:
+		/// with ProcessCollectionsRecursively all of them; without, those that it owns (Owns), but
+		/// not the link components in them, which their module deletes itself.
 		/// </summary>
 		private Result DeleteCollections()
 		{
 			Result r = Result.Success;
-			if (!ProcessCollectionsRecursively) return r;
 			foreach (PropertyInfo p in GetType().GetProperties(BindingFlags.Public | BindingFlags.Instance))
 			{
 				if (!typeof(IComponentCollection).IsAssignableFrom(p.PropertyType) || p.GetIndexParameters().Length > 0) continue;
+				if (!ProcessCollectionsRecursively && SchemaLoader.FindCollection(Schema, p.Name) == null) continue;
 				ComponentCollection held = p.GetValue(this) as ComponentCollection;
+				if (held != null && !ProcessCollectionsRecursively && !Owns(held, p.Name)) continue;
 				ComponentCollection fresh = held == null ? null : ServerApplication.NewComponent(held.GetType().FullName, this, UserInfo) as ComponentCollection;
 				List<KeyValuePair<string, string>> links = fresh == null ? null : held.LinksInUse(this);
 				if (links == null || links.Count == 0) continue;
@@ -941,11 +943,22 @@ namespace Welririx.Core.Business
 				if (!loaded.IsSuccess) return loaded;
 				foreach (IComponent item in fresh)
 				{
+					if (!ProcessCollectionsRecursively && item is LinkComponent) continue;
 					r += item.Delete();
 					if (!r.IsSuccess) return r;
 				}
 			}
 			return r;
+		}
+
+		/// <summary>
+		/// True when the component owns the collection's rows: a foreign key of the collection's
+		/// table that the generated classes declare names this table under the collection's common ID.
+		/// </summary>
+		private bool Owns(ComponentCollection held, string commonID)
+		{
+			CRelation fk = SchemaLoader.FindCollection(Schema, commonID);
+			return fk != null && string.Equals(fk.FromProdFamAndTable, held.Schema.ProductFamily + "." + held.Schema.Name, StringComparison.OrdinalIgnoreCase);
 		}
 
 		private Result DeleteRow()
