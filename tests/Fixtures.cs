@@ -27,15 +27,6 @@ namespace Welririx.SELTAVO.TradeLicense.Tests
 			Assert.True(r.IsSuccess, r.ToString());
 		}
 
-		/// <summary>Stores the user's employee (EmployeeID = user name) once: status logs, conditions and fees record it.</summary>
-		public static IEmployee Employee(IAccessUser user)
-		{
-			IEmployee e = New<IEmployee>(user, EmployeeComponents.Employee);
-			e.EmployeeID = user.UserName;
-			if (e.LoadByKey().IsNoDataFound) Ok(e.Add());
-			return e;
-		}
-
 		/// <summary>A status code (effective from 2000, expiring 2099).</summary>
 		public static ITradeStatusCode StatusCode(IAccessUser user, string code)
 		{
@@ -55,7 +46,6 @@ namespace Welririx.SELTAVO.TradeLicense.Tests
 		/// </summary>
 		public static ILicenseType LicenseType(IAccessUser user, string code = "GENERAL", string prefix = "")
 		{
-			Employee(user);
 			ITradeStatusCode status = StatusCode(user, Status);
 			ILicenseType type = New<ILicenseType>(user, "LicenseType");
 			type.LicenseType = code;

@@ -188,13 +188,13 @@ namespace Welririx.SELTAVO.TradeLicense.Tests
 			return l;
 		}
 
-		/// <summary>A stored task of the type with the config's XML, and its run.</summary>
+		/// <summary>A stored task of the type with the config's XML, and its run, by the signed-in user.</summary>
 		private IWelririxBatchTask Run(TradeLicenseTaskType type, object config)
 		{
 			StringWriter xml = new StringWriter();
 			new XmlSerializer(config.GetType()).Serialize(xml, config);
 			IWelririxBatchTask run;
-			Ok(TaskRunner.NewTaskRun(((int)type).ToString(), xml.ToString(), User, out run));
+			Ok(TaskRunner.NewTaskRun(((int)type).ToString(), xml.ToString(), ServerApplication.CurrentUser, out run));
 			return run;
 		}
 
@@ -550,6 +550,10 @@ namespace Welririx.SELTAVO.TradeLicense.Tests
 			ITradeLicense open = Add();
 			ITradeLicense due = Expiring(-1);
 			ITradeLicense other = Fixtures.AddLicense(User, Fixtures.LicenseType(User, "OTHER", "OT-"));
+			// The host restarts the server on the file, signing in its own user (no employee stored yet).
+			string file = (string)Welririx.Core.Data.DataProvider.ExecuteScalar("SELECT file FROM pragma_database_list WHERE name = 'main'");
+			ServerApplication.Stop();
+			ServerApplication.Start(file);
 
 			Ok(RunTask(TradeLicenseTaskType.Renew, new TradeLicenseBatchConfig { LicenseType = "GENERAL", nNumOfRecsToCommit = 10 }));
 			Assert.Equal(Fixtures.CompletedState, Reload(due).ProcessState.Code);

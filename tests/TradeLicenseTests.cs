@@ -135,7 +135,7 @@ namespace Welririx.SELTAVO.TradeLicense.Tests
 			Fixtures.Ok(log.Add());
 			ILicenseEmployee employee = New<ILicenseEmployee>("LicenseEmployee");
 			employee.TradeLicense = loaded;
-			employee.Employee = Fixtures.Employee(User);
+			employee.Employee = User.Employee;
 			Fixtures.Ok(employee.Add());
 			ISupervisorApproval approval = New<ISupervisorApproval>("SupervisorApproval");
 			approval.TradeLicense = loaded;
@@ -337,7 +337,7 @@ namespace Welririx.SELTAVO.TradeLicense.Tests
 			foreach (ICondition c in loaded.Conditions) if (c.ConditionType.Code == "BOND") bond = c;
 			bond.IsApproved = true;
 			bond.ApprovalCode = approved;
-			bond.ApprovedBy = Fixtures.Employee(User);
+			bond.ApprovedBy = User.Employee;
 			Fixtures.Ok(bond.UpdateCondition());
 
 			loaded = Load(license.TradeLicenseKey);

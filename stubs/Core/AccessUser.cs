@@ -81,11 +81,14 @@ namespace Welririx.Core.AccessControl
 		public CDBProvider UsersDefaultProvider { get { return CDBProvider.Default; } }
 		public CDBProvider GetProvider() { return UsersDefaultProvider; }
 
-		/// <summary>Stores the user when no row has its name yet; either way the user holds its row's key.</summary>
+		/// <summary>Stores the user when no row has its name yet, and its employee when none has its ID; either way the user holds its row's key.</summary>
 		public Result Register()
 		{
 			Result r = LoadByID();
-			return r.IsNoDataFound ? Add() : r;
+			if (r.IsNoDataFound) r = Add();
+			if (!r.IsSuccess) return r;
+			r = Employee.LoadByKey();
+			return r.IsNoDataFound ? Employee.Add() : r;
 		}
 	}
 

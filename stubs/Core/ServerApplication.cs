@@ -16,7 +16,7 @@ namespace Welririx.Core
 	{
 		public static IAccessUser CurrentUser { get; set; }
 
-		/// <summary>Starts on a database file and signs the user in (storing it when new); returns the tables that it created.</summary>
+		/// <summary>Starts on a database file and signs the user in (storing it and its employee when new); returns the tables that it created.</summary>
 		public static List<string> Start(string databaseFile, IAccessUser user = null)
 		{
 			DataProvider.Open(databaseFile);
