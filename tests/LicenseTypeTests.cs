@@ -298,6 +298,19 @@ namespace Welririx.SELTAVO.TradeLicense.Tests
 			Ok(lt.AddStatusCodes());
 			lt.ProcessCollectionsRecursively = true;
 			Ok(lt.Update());
+			ILicenseProcessState filed = AddState(lt, "FILED", initial: true);
+			IInspectionType meter = New<IInspectionType>("InspectionType");
+			meter.Code = "METER"; meter.Description = "Meter"; meter.LicenseType = lt; meter.AddOnProcessState = filed;
+			Ok(meter.Add());
+			IInspectionTypeCodeViolationGroup fares = New<IInspectionTypeCodeViolationGroup>("InspectionTypeCodeViolationGroup");
+			fares.InspectionType = meter; fares.CodeViolationGroup = AddCode<ICodeViolationGroup>("CodeViolationGroup", "FARES");
+			Ok(fares.Add());
+			IReviewType plan = New<IReviewType>("ReviewType");
+			plan.Code = "PLAN"; plan.Description = "Plan"; plan.LicenseType = lt;
+			Ok(plan.Add());
+			IFeeReviewTypeLink costLink = New<IFeeReviewTypeLink>("FeeReviewTypeLink");
+			costLink.FeeType = AddFee(lt, filed, "COST", ApplicationFeeType.AtCost); costLink.ReviewType = plan;
+			Ok(costLink.Add());
 
 			CloningRule rule = new CloningRule("this");
 			rule.m_oReplacementRules.Add("LicenseType.LicenseType", "PLUMB2");
@@ -310,9 +323,24 @@ namespace Welririx.SELTAVO.TradeLicense.Tests
 			Assert.Equal("PLUMB licence", copy.Description);
 			Assert.Equal(30, copy.GracePeriodDays);
 			Assert.Equal(2, copy.StatusCodes.Count);
+			// The copies of the state, inspection, review and fee type and their links point at the copy's own rows.
+			Assert.Equal(new[] { 1, 1, 1, 1 }, new[] { copy.LicenseProcessStates.Count, copy.TradeInspectionTypes.Count, copy.ReviewTypes.Count, copy.FeeTypes.Count });
+			ILicenseProcessState state = (ILicenseProcessState)copy.LicenseProcessStates[0];
+			IInspectionType inspection = (IInspectionType)copy.TradeInspectionTypes[0];
+			Assert.Equal(new object[] { "FILED", "METER" }, new object[] { state.Code, inspection.Code });
+			Assert.NotEqual(filed.ProcessStateKey, state.ProcessStateKey);
+			Assert.Equal(state.ProcessStateKey, inspection.AddOnProcessState.ProcessStateKey);
+			IInspectionTypeCodeViolationGroupCollection groups = New<IInspectionTypeCodeViolationGroupCollection>("InspectionTypeCodeViolationGroupCollection");
+			groups.InspectionType = inspection.InspectionTypeKey;
+			Ok(groups.Load());
+			Assert.Equal("FARES", ((IInspectionTypeCodeViolationGroup)groups[0]).CodeViolationGroup.Code);
+			IFeeType cost = (IFeeType)copy.FeeTypes[0];
+			Assert.Equal(state.ProcessStateKey, cost.AddOnProcessState.ProcessStateKey);
+			Assert.Equal(((IReviewType)copy.ReviewTypes[0]).ReviewTypeKey, ((IFeeReviewTypeLink)cost.ReviewTypes[0]).ReviewType.ReviewTypeKey);
 			ILicenseType source = LoadType(lt.LicenseTypeKey);
 			Assert.Equal("PLUMB", source.LicenseType);
 			Assert.Equal(2, source.StatusCodes.Count);
+			Assert.Equal(new[] { 1, 1, 1, 1 }, new[] { source.LicenseProcessStates.Count, source.TradeInspectionTypes.Count, source.ReviewTypes.Count, source.FeeTypes.Count });
 		}
 
 		[Fact]

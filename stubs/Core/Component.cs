@@ -246,15 +246,16 @@ namespace Welririx.Core.Business
 
 		/// <summary>
 		/// Adds a copy of this component: the columns that the rule names by common ID take the rule's
-		/// values, a single integer key is assigned anew.
+		/// values, a single integer key is assigned anew. The rows of the child collections that it
+		/// owns (OwnedCollections) are copied with it, and theirs in turn; a copied row that refers to
+		/// a row copied in the same clone (its parent among them) refers to the copy. One transaction.
 		/// </summary>
 		public virtual Result Clone(CloningRule rule, out IComponent clone)
 		{
 			clone = null;
-			Component copy = ServerApplication.NewComponent(GetType().FullName, Parent, UserInfo) as Component;
+			Component copy = Twin(this, Parent);
 			if (copy == null) return new Result((long)Error.Component_Add, ResultSeverity.Error, "No component " + GetType().FullName);
-			Result r = copy.CopyFrom(this, false);
-			if (!r.IsSuccess) return r;
+			Result r = Result.Success;
 			if (rule != null)
 				foreach (KeyValuePair<string, object> p in rule.m_oReplacementRules)
 				{
@@ -262,12 +263,115 @@ namespace Welririx.Core.Business
 					foreach (SchemaColumn c in Schema.Columns.Values)
 						if (string.Equals(c.CommonID, property, StringComparison.OrdinalIgnoreCase)) r += copy.SetDataValue(c.Name, p.Value);
 				}
-			IList<string> keys = KeyColumnNames();
-			if (keys.Count == 1 && DataProvider.SqlType(Schema.Columns[keys[0]].DataType) == "INTEGER")
-				copy.SetInternal(keys[0], NullDefault.IntDefault);
-			if (r.IsSuccess) r += copy.Add();
+			Dictionary<string, Dictionary<string, object>> copied = new Dictionary<string, Dictionary<string, object>>(StringComparer.OrdinalIgnoreCase);
+			List<Component[]> pairs = new List<Component[]>();
+			if (r.IsSuccess) r += InTransaction("C_" + GetType().Name, delegate
+			{
+				Result added = AddCopy(this, copy, copied, pairs);
+				foreach (Component[] pair in pairs)
+					if (added.IsSuccess && pair[1].TakeCopiedKeys(pair[0], copied)) added += pair[1].Update();
+				return added;
+			});
 			if (r.IsSuccess) clone = copy;
 			return r;
+		}
+
+		/// <summary>A new component holding the source's columns, a single integer key emptied (Add assigns the next).</summary>
+		private static Component Twin(Component source, object parent)
+		{
+			Component twin = ServerApplication.NewComponent(source.GetType().FullName, parent, source.UserInfo) as Component;
+			if (twin == null || !twin.CopyFrom(source, false).IsSuccess) return null;
+			IList<string> keys = source.KeyColumnNames();
+			if (keys.Count == 1 && DataProvider.SqlType(source.Schema.Columns[keys[0]].DataType) == "INTEGER")
+				twin.SetInternal(keys[0], NullDefault.IntDefault);
+			return twin;
+		}
+
+		/// <summary>
+		/// Adds the copy of a row, its references to rows copied already taking the copies' keys, notes
+		/// its new key under its table, then copies the rows of its owned collections that belong to
+		/// rows of the clone and are not copied yet.
+		/// </summary>
+		private static Result AddCopy(Component source, Component twin, Dictionary<string, Dictionary<string, object>> copied, List<Component[]> pairs)
+		{
+			twin.TakeCopiedKeys(source, copied);
+			Result r = twin.Add();
+			if (!r.IsSuccess) return r;
+			string table = source.Schema.ProductFamily + "." + source.Schema.Name;
+			if (!copied.ContainsKey(table)) copied[table] = new Dictionary<string, object>();
+			copied[table][source.KeyText()] = twin.GetInternal(twin.KeyColumnNames()[0]);
+			pairs.Add(new[] { source, twin });
+			List<ComponentCollection> owned;
+			r += source.OwnedCollections(out owned);
+			if (!r.IsSuccess) return r;
+			foreach (ComponentCollection items in owned)
+				foreach (IComponent i in items)
+				{
+					Component item = i as Component;
+					if (item == null || !item.BelongsTo(copied)) continue;
+					Component next = Twin(item, null);
+					r += next == null ? new Result((long)Error.Component_Add, ResultSeverity.Error, "No component " + item.GetType().FullName) : AddCopy(item, next, copied, pairs);
+					if (!r.IsSuccess) return r;
+				}
+			return r;
+		}
+
+		/// <summary>Each column that refers (FKey) to a row copied in this clone takes the copy's key; true when one changed.</summary>
+		private bool TakeCopiedKeys(Component source, Dictionary<string, Dictionary<string, object>> copied)
+		{
+			bool changed = false;
+			Dictionary<string, object> keys;
+			object key;
+			foreach (SchemaColumn c in Schema.Columns.Values)
+				if (!string.IsNullOrEmpty(c.FKey) && copied.TryGetValue(c.FKey, out keys)
+					&& keys.TryGetValue(Convert.ToString(source.GetInternal(c.Name), CultureInfo.InvariantCulture), out key) && !Equals(GetInternal(c.Name), key))
+				{
+					SetReference(c.Name, key);
+					changed = true;
+				}
+			return changed;
+		}
+
+		/// <summary>
+		/// True when the row is not copied yet and every row it belongs to (its parent linkages that
+		/// hold a key other than the null record's) is copied in this clone: a row that belongs to a
+		/// row outside it (an inspection's detail, say) stays.
+		/// </summary>
+		private bool BelongsTo(Dictionary<string, Dictionary<string, object>> copied)
+		{
+			Dictionary<string, object> keys;
+			if (copied.TryGetValue(Schema.ProductFamily + "." + Schema.Name, out keys) && keys.ContainsKey(KeyText())) return false;
+			foreach (DBParentLinkage l in m_ParentLinkages)
+			{
+				SchemaColumn c;
+				object v = GetInternal(l.ColumnName);
+				if (!Schema.Columns.TryGetValue(l.ColumnName, out c) || IsEmptyValue(v) || Equals(DataProvider.ToDb(v), DataProvider.NullKey(c.DataType))) continue;
+				if (string.IsNullOrEmpty(c.FKey) || !copied.TryGetValue(c.FKey, out keys) || !keys.ContainsKey(Convert.ToString(v, CultureInfo.InvariantCulture))) return false;
+			}
+			return true;
+		}
+
+		/// <summary>
+		/// The child collections that the component owns, each loaded afresh: its public collection
+		/// properties whose items link to its table (LinksInUse), other than collections of link
+		/// components (the module copies and keeps those itself).
+		/// </summary>
+		private Result OwnedCollections(out List<ComponentCollection> owned)
+		{
+			owned = new List<ComponentCollection>();
+			foreach (PropertyInfo p in GetType().GetProperties(BindingFlags.Public | BindingFlags.Instance))
+			{
+				if (!typeof(IComponentCollection).IsAssignableFrom(p.PropertyType) || p.GetIndexParameters().Length > 0) continue;
+				ComponentCollection held = p.GetValue(this) as ComponentCollection;
+				ComponentCollection fresh = held == null || held is LinkComponentCollection ? null : ServerApplication.NewComponent(held.GetType().FullName, this, UserInfo) as ComponentCollection;
+				List<KeyValuePair<string, string>> links = fresh == null ? null : held.LinksInUse(this);
+				if (links == null || links.Count == 0) continue;
+				foreach (KeyValuePair<string, string> l in links) fresh.SetInternal(l.Key, GetInternal(l.Value));
+				Result loaded = fresh.Load();
+				if (!loaded.IsSuccess) return loaded;
+				owned.Add(fresh);
+			}
+			return Result.Success;
 		}
 
 		/// <summary>Loads by key, or, when byKey is false, by the values that are set.</summary>
