@@ -551,9 +551,8 @@ namespace Welririx.SELTAVO.TradeLicense.Tests
 			ITradeLicense due = Expiring(-1);
 			ITradeLicense other = Fixtures.AddLicense(User, Fixtures.LicenseType(User, "OTHER", "OT-"));
 			// The host restarts the server on the file, signing in its own user (no employee stored yet).
-			string file = (string)Welririx.Core.Data.DataProvider.ExecuteScalar("SELECT file FROM pragma_database_list WHERE name = 'main'");
 			ServerApplication.Stop();
-			ServerApplication.Start(file);
+			ServerApplication.Start(m_File);
 
 			Ok(RunTask(TradeLicenseTaskType.Renew, new TradeLicenseBatchConfig { LicenseType = "GENERAL", nNumOfRecsToCommit = 10 }));
 			Assert.Equal(Fixtures.CompletedState, Reload(due).ProcessState.Code);

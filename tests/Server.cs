@@ -12,7 +12,7 @@ namespace Welririx.SELTAVO.TradeLicense.Tests
 	public abstract class ServerTest : IDisposable
 	{
 		protected readonly IAccessUser User = new AccessUser("TESTER");
-		private readonly string m_File = Path.Combine(Path.GetTempPath(), "tl-" + Guid.NewGuid().ToString("N") + ".db");
+		protected readonly string m_File = Path.Combine(Path.GetTempPath(), "tl-" + Guid.NewGuid().ToString("N") + ".db");
 
 		protected ServerTest() { ServerApplication.Start(m_File, User); }
 

@@ -1,7 +1,8 @@
 // Stand-in for the vendor framework's business component: add, update, delete and load build
 // parameterized SQL from the component's SchemaTable and its data object; child components are
-// kept by common ID (child collections load on use and, with ProcessCollectionsRecursively, are
-// saved and deleted with their holder); named transactions nest through the data provider.
+// kept by common ID (child collections load on use; with ProcessCollectionsRecursively they are
+// saved and deleted with their holder, and without it the ones it owns are still deleted with it);
+// named transactions nest through the data provider.
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -247,8 +248,9 @@ namespace Welririx.Core.Business
 		/// <summary>
 		/// Adds a copy of this component: the columns that the rule names by common ID take the rule's
 		/// values, a single integer key is assigned anew. The rows of the child collections that it
-		/// owns (OwnedCollections) are copied with it, and theirs in turn; a copied row that refers to
-		/// a row copied in the same clone (its parent among them) refers to the copy. One transaction.
+		/// owns (all but those of link components) are copied with it, and theirs in turn; a copied row
+		/// that refers to a row copied in the same clone (its parent among them) refers to the copy.
+		/// One transaction.
 		/// </summary>
 		public virtual Result Clone(CloningRule rule, out IComponent clone)
 		{
@@ -301,19 +303,19 @@ namespace Welririx.Core.Business
 			if (!copied.ContainsKey(table)) copied[table] = new Dictionary<string, object>();
 			copied[table][source.KeyText()] = twin.GetInternal(twin.KeyColumnNames()[0]);
 			pairs.Add(new[] { source, twin });
-			List<ComponentCollection> owned;
-			r += source.OwnedCollections(out owned);
-			if (!r.IsSuccess) return r;
-			foreach (ComponentCollection items in owned)
+			return r + source.ForEachChildCollection((commonID, held) => !(held is LinkComponentCollection), delegate (ComponentCollection items)
+			{
+				Result added = Result.Success;
 				foreach (IComponent i in items)
 				{
 					Component item = i as Component;
 					if (item == null || !item.BelongsTo(copied)) continue;
 					Component next = Twin(item, null);
-					r += next == null ? new Result((long)Error.Component_Add, ResultSeverity.Error, "No component " + item.GetType().FullName) : AddCopy(item, next, copied, pairs);
-					if (!r.IsSuccess) return r;
+					added += next == null ? new Result((long)Error.Component_Add, ResultSeverity.Error, "No component " + item.GetType().FullName) : AddCopy(item, next, copied, pairs);
+					if (!added.IsSuccess) return added;
 				}
-			return r;
+				return added;
+			});
 		}
 
 		/// <summary>Each column that refers (FKey) to a row copied in this clone takes the copy's key; true when one changed.</summary>
@@ -349,29 +351,6 @@ namespace Welririx.Core.Business
 				if (string.IsNullOrEmpty(c.FKey) || !copied.TryGetValue(c.FKey, out keys) || !keys.ContainsKey(Convert.ToString(v, CultureInfo.InvariantCulture))) return false;
 			}
 			return true;
-		}
-
-		/// <summary>
-		/// The child collections that the component owns, each loaded afresh: its public collection
-		/// properties whose items link to its table (LinksInUse), other than collections of link
-		/// components (the module copies and keeps those itself).
-		/// </summary>
-		private Result OwnedCollections(out List<ComponentCollection> owned)
-		{
-			owned = new List<ComponentCollection>();
-			foreach (PropertyInfo p in GetType().GetProperties(BindingFlags.Public | BindingFlags.Instance))
-			{
-				if (!typeof(IComponentCollection).IsAssignableFrom(p.PropertyType) || p.GetIndexParameters().Length > 0) continue;
-				ComponentCollection held = p.GetValue(this) as ComponentCollection;
-				ComponentCollection fresh = held == null || held is LinkComponentCollection ? null : ServerApplication.NewComponent(held.GetType().FullName, this, UserInfo) as ComponentCollection;
-				List<KeyValuePair<string, string>> links = fresh == null ? null : held.LinksInUse(this);
-				if (links == null || links.Count == 0) continue;
-				foreach (KeyValuePair<string, string> l in links) fresh.SetInternal(l.Key, GetInternal(l.Value));
-				Result loaded = fresh.Load();
-				if (!loaded.IsSuccess) return loaded;
-				owned.Add(fresh);
-			}
-			return Result.Success;
 		}
 
 		/// <summary>Loads by key, or, when byKey is false, by the values that are set.</summary>
@@ -1025,32 +1004,44 @@ namespace Welririx.Core.Business
 		}
 
 		/// <summary>
-		/// Deletes the stored items of the component's child collections (its public collection
-		/// properties linked to its table), each by its own Delete, loading each collection afresh:
+		/// Deletes the stored items of the component's child collections, each by its own Delete:
 		/// with ProcessCollectionsRecursively all of them; without, those that it owns (Owns), but
 		/// not the link components in them, which their module deletes itself.
 		/// </summary>
 		private Result DeleteCollections()
 		{
-			Result r = Result.Success;
-			foreach (PropertyInfo p in GetType().GetProperties(BindingFlags.Public | BindingFlags.Instance))
+			return ForEachChildCollection((commonID, held) => ProcessCollectionsRecursively || Owns(held, commonID), delegate (ComponentCollection items)
 			{
-				if (!typeof(IComponentCollection).IsAssignableFrom(p.PropertyType) || p.GetIndexParameters().Length > 0) continue;
-				if (!ProcessCollectionsRecursively && SchemaLoader.FindCollection(Schema, p.Name) == null) continue;
-				ComponentCollection held = p.GetValue(this) as ComponentCollection;
-				if (held != null && !ProcessCollectionsRecursively && !Owns(held, p.Name)) continue;
-				ComponentCollection fresh = held == null ? null : ServerApplication.NewComponent(held.GetType().FullName, this, UserInfo) as ComponentCollection;
-				List<KeyValuePair<string, string>> links = fresh == null ? null : held.LinksInUse(this);
-				if (links == null || links.Count == 0) continue;
-				foreach (KeyValuePair<string, string> l in links) fresh.SetInternal(l.Key, GetInternal(l.Value));
-				Result loaded = fresh.Load();
-				if (!loaded.IsSuccess) return loaded;
-				foreach (IComponent item in fresh)
+				Result r = Result.Success;
+				foreach (IComponent item in items)
 				{
 					if (!ProcessCollectionsRecursively && item is LinkComponent) continue;
 					r += item.Delete();
 					if (!r.IsSuccess) return r;
 				}
+				return r;
+			});
+		}
+
+		/// <summary>
+		/// Runs work on each child collection that take accepts by its common ID: the component's public
+		/// collection properties linked to its table, each loaded afresh just before.
+		/// </summary>
+		private Result ForEachChildCollection(Func<string, ComponentCollection, bool> take, Func<ComponentCollection, Result> work)
+		{
+			Result r = Result.Success;
+			foreach (PropertyInfo p in GetType().GetProperties(BindingFlags.Public | BindingFlags.Instance))
+			{
+				if (!typeof(IComponentCollection).IsAssignableFrom(p.PropertyType) || p.GetIndexParameters().Length > 0) continue;
+				ComponentCollection held = p.GetValue(this) as ComponentCollection;
+				ComponentCollection fresh = held == null || !take(p.Name, held) ? null : ServerApplication.NewComponent(held.GetType().FullName, this, UserInfo) as ComponentCollection;
+				List<KeyValuePair<string, string>> links = fresh == null ? null : held.LinksInUse(this);
+				if (links == null || links.Count == 0) continue;
+				foreach (KeyValuePair<string, string> l in links) fresh.SetInternal(l.Key, GetInternal(l.Value));
+				Result loaded = fresh.Load();
+				if (!loaded.IsSuccess) return loaded;
+				r += work(fresh);
+				if (!r.IsSuccess) return r;
 			}
 			return r;
 		}
