@@ -126,10 +126,10 @@ namespace Welririx.SELTAVO.TradeLicense
 		{
 			get
 			{
-				return this.FeeLibraryType.IsDebitMethodAllowed;
+				return this.FeeLibraryType.IsEscrowMethodAllowed;
 			}
 			set{
-				   this.FeeLibraryType.IsDebitMethodAllowed = value; 
+				   this.FeeLibraryType.IsEscrowMethodAllowed = value; 
 			}
 		}
         /// <summary>

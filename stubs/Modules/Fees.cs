@@ -170,6 +170,7 @@ namespace Welririx.SELTAVO
 		bool IsCheckMethodAllowed { get; set; }
 		bool IsCreditMethodAllowed { get; set; }
 		bool IsDebitMethodAllowed { get; set; }
+		bool IsEscrowMethodAllowed { get; set; }
 		string DynamicPORTALDescription { get; set; }
 		string Comments { get; set; }
 		string AccountPrefix { get; set; }
@@ -264,7 +265,7 @@ namespace Welririx.SELTAVO
 	[Serializable]
 	public class FeeType : ModuleComponent, IFeeType
 	{
-		private const int CashFlag = 1, CheckFlag = 2, CreditFlag = 4, DebitFlag = 8;
+		private const int CashFlag = 1, CheckFlag = 2, CreditFlag = 4, DebitFlag = 8, EscrowFlag = 16;
 		private static SchemaTable s_Schema;
 		[NonSerialized] private IFeeTypeVersion m_Version;
 		[NonSerialized] private bool m_VersionTried;
@@ -315,6 +316,7 @@ namespace Welririx.SELTAVO
 		public bool IsCheckMethodAllowed { get { return (PaymentMethodFlag & CheckFlag) != 0; } set { SetMethod(CheckFlag, value); } }
 		public bool IsCreditMethodAllowed { get { return (PaymentMethodFlag & CreditFlag) != 0; } set { SetMethod(CreditFlag, value); } }
 		public bool IsDebitMethodAllowed { get { return (PaymentMethodFlag & DebitFlag) != 0; } set { SetMethod(DebitFlag, value); } }
+		public bool IsEscrowMethodAllowed { get { return (PaymentMethodFlag & EscrowFlag) != 0; } set { SetMethod(EscrowFlag, value); } }
 		public string DynamicPORTALDescription { get { return Text("PORTALDESC"); } set { Put("PORTALDESC", value); } }
 		public string Comments { get { return Text("COMMENTS"); } set { Put("COMMENTS", value); } }
 		public string AccountPrefix { get { return Text("ACCTPREFIX"); } set { Put("ACCTPREFIX", value); } }
