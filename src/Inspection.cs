@@ -859,9 +859,9 @@ namespace Welririx.SELTAVO.TradeLicense
 
 						if (oResult.IsSuccess)
 						{
-							// The commit and rollback results are not checked, so oResult reflects
-							// only the work done before them.
-							CommitTransaction("AutoRecordResult");
+							// The commit result is added to oResult. The rollback result is not
+							// checked, so on failure oResult reflects only the work done before it.
+							oResult += CommitTransaction("AutoRecordResult");
 						}
 						else
 						{
