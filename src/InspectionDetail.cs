@@ -169,7 +169,7 @@ namespace Welririx.SELTAVO.TradeLicense
             Result result = Result.Success;
             IInspectionDetailLogCollection objLogCollection;
 
-            BeginTransaction(DeleteSavePoint);
+            result = BeginTransaction(DeleteSavePoint);
             if (result.IsSuccess)
             {
                 try
