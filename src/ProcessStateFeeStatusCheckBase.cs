@@ -331,7 +331,7 @@ return "SELTAVO Trade Licensing";
                 cr = ProcessStateStatusCheck.CheckRequiredIDs();
 			}
 
-			if (ProcessStateStatusCheck.IsNullRec || IsNull("APTRADEPROCSTATECHKKEY") || !cr.IsSuccess)
+			if (ProcessStateStatusCheck == null || ProcessStateStatusCheck.IsNullRec || IsNull("APTRADEPROCSTATECHKKEY") || !cr.IsSuccess)
 			{
                 r = r.Add(cr);
 				r = r.Add(new Result(3883002L, (ResultSeverity)64, LoadLocalString("Component_ErrorRequired", new string[] {"ProcessStateStatusCheck", "ProcessStateFeeStatusCheck"})));
