@@ -333,7 +333,7 @@ namespace Welririx.SELTAVO.TradeLicense
 			{
 				oInternalResults = ProcessStateStatusCheck.CheckRequiredIDs();
 			}
-			if (ProcessStateStatusCheck.IsNullRec || IsNull("APTRADEPROCSTATECHKKEY") || !oInternalResults.IsSuccess)
+			if (ProcessStateStatusCheck == null || ProcessStateStatusCheck.IsNullRec || IsNull("APTRADEPROCSTATECHKKEY") || !oInternalResults.IsSuccess)
 			{
 				oResults = oResults.Add(oInternalResults);
 				oResults = oResults.Add(new Result(3884000, ResultSeverity.Error, LoadLocalString("Component_ErrorRequired", new string[]{"ProcessStateStatusCheck","ProcessStateReviewStatusCheck"})));
