@@ -168,7 +168,7 @@ namespace Welririx.SELTAVO.TradeLicense
 		public string CheckCollectionConstraints()
 		{
 			// Each check runs only while the previous load succeeded; a failed load stops later
-			// checks and returns an empty string, the same as no dependencies.
+			// checks and returns a message, so it is never read as no dependencies.
 			Result res = Result.Success;
 			ArrayList al = new ArrayList();
 			string str = "";
@@ -212,7 +212,7 @@ namespace Welririx.SELTAVO.TradeLicense
 				}
 			}
 
-			if (res.IsSuccess && al.Count > 0)
+			if (al.Count > 0)
 			{
 				// The message names every blocking dependency in check order: one gives "...Review
 				// Assignments.", two join with " and ", three give "...Review Assignments, fee
@@ -236,6 +236,9 @@ namespace Welririx.SELTAVO.TradeLicense
 
 				str += ".";
 			}
+
+			if (!res.IsSuccess && str.Length == 0)
+				str = "Unable to delete Review Type. Could not check associated records.";
 
 			return str;
 		}
