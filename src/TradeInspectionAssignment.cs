@@ -307,9 +307,9 @@ namespace Welririx.SELTAVO.TradeLicense
                 oFilterList.Add( new IDOperativeByCommonID( "SELTAVO.TradeLicense", "TradeInspectionAssignment.InspectionType.InspectionTypeKey", ComparisonOperator.Equal, nInspTypeKey ) );
                 oFilterList.Add( new IDOperativeByCommonID( "SELTAVO.TradeLicense", "TradeInspectionAssignment.AssignmentGroup.AssignmentGroup", ComparisonOperator.Equal, sAssignmentGroup ) );
                 oFilterList.Add( new IDOperativeByCommonID( "SELTAVO.TradeLicense", "TradeInspectionAssignment.AssignmentArea", ComparisonOperator.Equal, sAssignmentArea ) );
-                // The record's own key is excluded only when it is greater than 1. A key of 0 or 1
+                // The record's own key is excluded only when it is greater than 0. A key of 0 or less
                 // adds no exclusion, so every matching row counts against the area.
-                if ( nAssignKey > 1 )
+                if ( nAssignKey > 0 )
                 {
                     oFilterList.Add( new IDOperativeByCommonID( "SELTAVO.TradeLicense", "TradeInspectionAssignment.AssignmentKey", ComparisonOperator.NotEqual, nAssignKey ) );
                 }
