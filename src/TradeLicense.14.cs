@@ -197,8 +197,8 @@ namespace Welririx.SELTAVO.TradeLicense
 			// An empty selection or a failed select returns at once without opening a transaction.
 			if(rRet.IsSuccess && pgTLic != null && pgTLic.Tables[0].Rows.Count > 0) 
 			{
-				// nTotal is the count across all pages and drives the final commit below, so the
-				// last partial batch gets committed.
+				// nTotal is the count across all pages and is reported in the log; the final commit
+				// below uses the row count of this page.
 				int nTotal = pgTLic.Tables[0].GetTotalCount();
 				string sTotalMessage	= ""; 
 				string sTotalLog		= ""; 
@@ -224,10 +224,10 @@ namespace Welririx.SELTAVO.TradeLicense
 					foreach (DataRow dr in pgLin.Rows) 
 					{
 						// Check to see if we have been asked to halt.
-						if(nCommit >= NSBC.nNumOfRecsToCommit && oTaskRun.Status == BatchTaskStatus.Waiting) 
+						if(nCommit == 0 && oTaskRun.Status == BatchTaskStatus.Waiting) 
 						{
 							// The halt check runs only at a commit boundary, when nCommit has
-							// reached the batch size and the task is Waiting, so no half-built
+							// been reset after a commit and the task is Waiting, so no half-built
 							// batch is left open.
 							Halt(oTaskRun); 
 						}
@@ -327,7 +327,7 @@ namespace Welririx.SELTAVO.TradeLicense
 							// Commit the transaction after X amount of records have
 							// been processed. This is defined by the user in the
 							// batch configuration.
-							if (nCommit >= NSBC.nNumOfRecsToCommit || nTotal <= nTotalRecs)
+							if (nCommit >= NSBC.nNumOfRecsToCommit || pgLin.Rows.Count <= nTotalRecs)
 							{
 								rRet = CommitTransaction("NextStateProcessing");
 								nCommit = 0;
