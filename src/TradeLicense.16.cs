@@ -491,9 +491,8 @@ namespace Welririx.SELTAVO.TradeLicense
 
 						if (r.IsSuccess)
 						{
-							// The commit result is not added to r, so a failed commit still
-							// returns success.
-							CommitTransaction("RefundDeposit");
+							// The commit result is added to r, so a failed commit is reported.
+							r += CommitTransaction("RefundDeposit");
 						}
 						else
 						{
