@@ -759,9 +759,9 @@ namespace Welririx.SELTAVO.TradeLicense
 							r = Application.RefundFee(objFee, objFeeTrans, objApproval);
 						if (r.IsSuccess)
 						{
-							// The commit result is not added to r, so the After event runs even if
-							// the commit reports a failure.
-							CommitTransaction("RefundFee");
+							// The commit result is added to r, so a failed commit skips the
+							// After event.
+							r += CommitTransaction("RefundFee");
 						}
 						else
 						{
@@ -886,12 +886,13 @@ namespace Welririx.SELTAVO.TradeLicense
                     if (o != null)
                     {
                         o.SELTAVOProductFamily = SELTAVOProductFamily.TradeLicense;
-                        o.SetFeeTypeVersion(oFee.FeeLibraryType, this);
+                        r += o.SetFeeTypeVersion(oFee.FeeLibraryType, this);
 
                         // The quantity is calculated against this licence, using the fee type
                         // version set just above.
-                        r += o.CalculateQuantity(this);
-                        if (r.IsSuccess)
+                        if (r.IsSuccess && !r.IsNoDataFound)
+                            r += o.CalculateQuantity(this);
+                        if (r.IsSuccess && !r.IsNoDataFound)
                         {
                             dQty = o.Quantity;
                         }
