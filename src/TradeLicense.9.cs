@@ -47,9 +47,10 @@ namespace Welririx.SELTAVO.TradeLicense
                     if (tFee != null)
                     {
                         tFee.SELTAVOProductFamily = SELTAVOProductFamily.TradeLicense;
-                        tFee.SetFeeTypeVersion(tFeeType.FeeLibraryType, (IComponent)this);
-                        hr += tFee.CalculateValue((IComponent)this);
-                        if (hr.IsSuccess)
+                        hr += tFee.SetFeeTypeVersion(tFeeType.FeeLibraryType, (IComponent)this);
+                        if (hr.IsSuccess && !(hr.IsNoDataFound))
+                            hr += tFee.CalculateValue((IComponent)this);
+                        if (hr.IsSuccess && !(hr.IsNoDataFound))
                         {
                             dValue = tFee.Value;
 
@@ -179,7 +180,7 @@ namespace Welririx.SELTAVO.TradeLicense
                         // together, so a failure in any step undoes the LastActivityDateTime
                         // changes as well.
                         if (hr.IsSuccess)
-                            CommitTransaction("TransferOverpayments");
+                            hr += CommitTransaction("TransferOverpayments");
                         else
                             hr += RollBackTransaction("TransferOverpayments");
                     }
@@ -235,7 +236,7 @@ namespace Welririx.SELTAVO.TradeLicense
                     }
 
                     if (hr.IsSuccess)
-                        CommitTransaction("RefundOverpayments");
+                        hr += CommitTransaction("RefundOverpayments");
                     else
                         hr += RollBackTransaction("RefundOverpayments");
                 }
@@ -283,7 +284,7 @@ namespace Welririx.SELTAVO.TradeLicense
                         }
 
                         if (hr.IsSuccess)
-                            CommitTransaction("RefundOverpayments");
+                            hr += CommitTransaction("RefundOverpayments");
                         else
                             hr += RollBackTransaction("RefundOverpayments");
                     }
