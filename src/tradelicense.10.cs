@@ -184,8 +184,10 @@ namespace Welririx.SELTAVO.TradeLicense
                 while(empLoop.MoveNext())
                 {
                     // Each call overwrites result. Only the last application's result, or the
-                    // first paying failure, reaches the caller.
+                    // first failure, reaches the caller.
                     result = GetFeesAndPayments(oPaymentList, dtFeeInfo, (int)empLoop.Current, out srcPaymentList, out feesList);
+                    if (result.HasFailed)
+                        break;
                     
                     // An application with no fees or no payment rows is skipped quietly and not
                     // counted as an error.
@@ -322,9 +324,9 @@ namespace Welririx.SELTAVO.TradeLicense
                         IComponent topayment = feePaymentList.GetByID(dr[3].ToString());
                         if (topayment == null)
                         {
-                            // The first row's amount is added on top of whatever amount CopyFrom
-                            // brought in, not put in its place.
-                            feePayment.PaymentAmount = feePayment.PaymentAmount + (decimal)dr[1];
+                            // The first row's amount is put in place of whatever amount CopyFrom
+                            // brought in.
+                            feePayment.PaymentAmount = (decimal)dr[1];
                             feePaymentList.Add(feePayment, dr[3].ToString());
                         }
                         else
@@ -582,9 +584,8 @@ namespace Welririx.SELTAVO.TradeLicense
 
                             if (result.IsSuccess)
                             {
-                                // The commit result is thrown away, so a failed commit still
-                                // reports success.
-                                this.CommitTransaction("PerformSupervisorOverride");
+                                // The commit result is added, so a failed commit is reported.
+                                result += this.CommitTransaction("PerformSupervisorOverride");
                             }
                             else
                             {
@@ -808,8 +809,8 @@ namespace Welririx.SELTAVO.TradeLicense
                                             {
                                                 if (bSeparateTransaction)
                                                 {
-                                                    // The commit result is not checked.
-                                                    this.CommitTransaction("ProcessNextState");
+                                                    // The commit result is added, so a failed commit is reported.
+                                                    result += this.CommitTransaction("ProcessNextState");
                                                 }
                                             }
                                             else
@@ -842,7 +843,7 @@ namespace Welririx.SELTAVO.TradeLicense
                         {
                             // Only if we began the transaction will we rollback for this transaction
                             if (bBeginTrans)
-                                result = this.RollBackTransaction("ProcessNextState");
+                                result += this.RollBackTransaction("ProcessNextState");
                         }
                         bContinue = false;
 
@@ -983,6 +984,9 @@ namespace Welririx.SELTAVO.TradeLicense
                                     if (result.IsSuccess && retValue != null && retValue.GetType() == typeof(Boolean))
                                     {
                                         bCheckStatus = (bool)retValue;
+                                        if (bCheckStatus)
+                                            break;
+                                        continue;
                                     }
                                     else
                                     {
