@@ -256,9 +256,9 @@ namespace Welririx.SELTAVO.TradeLicense
 
                         if (result.IsSuccess)
                         {
-                            // The commit and rollback results are not checked here, so a failed
-                            // commit is not reported to the caller.
-                            CommitTransaction("AutoRecordResult");
+                            // The commit result is added, so a failed commit is reported to the
+                            // caller; the rollback results are not checked.
+                            result += CommitTransaction("AutoRecordResult");
                         }
                         else
                         {
