@@ -172,9 +172,8 @@ namespace Welririx.SELTAVO.TradeLicense
         {
             Result oResult = Result.Success;
 
-            // This transaction's result is not checked; the later commit or rollback runs on the
-            // same name either way.
-            BeginTransaction("Delete Detail");
+            // A failed begin skips the deletes below.
+            oResult = BeginTransaction("Delete Detail");
 
             ArrayList oClassNames = new ArrayList();
             AgencyPageExtensionColl oPageExtensionColl = null;
@@ -185,7 +184,7 @@ namespace Welririx.SELTAVO.TradeLicense
             if (this.LicenseDetailType.ClassName.Length > 0)
                 oClassNames.Add(this.LicenseDetailType.ClassName);
 
-            if (oClassNames.Count > 0)
+            if (oResult.IsSuccess && oClassNames.Count > 0)
                 oResult = ServerApplication.GetPageExtensionCollection(oClassNames, out oPageExtensionColl);
 
             // Only the first page extension entry is used, and only when it names a child moniker.
