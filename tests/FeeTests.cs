@@ -394,6 +394,19 @@ namespace Welririx.SELTAVO.TradeLicense.Tests
 		}
 
 		[Fact]
+		public void ACashieringPaymentPostsWhatItsRowsPay()
+		{
+			IFee fee = Charge(FeeType("PERMIT", 40, 1));
+			DataTable info = new DataTable();
+			foreach (string c in new[] { "Fee", "Amount", "Type", "Payment", "License" }) info.Columns.Add(c, typeof(object));
+			info.Rows.Add(fee.ApplicationFeeKey, 40m, "SELTAVO.Trade", 7, m_Lic.TradeLicenseKey);
+			ComponentList payments = new ComponentList();
+			payments.Add(Payment(40m), "7");
+			Ok(m_Lic.PaySELTAVOTradeFees(payments, info, Contact().ContactKey));
+			Assert.Equal((FeeStatus.Paid, 0m), (Reload(fee).FeeStatus, Credit(m_Lic)));
+		}
+
+		[Fact]
 		public void WaivingFailsForAFeeThatMayNotBeWaivedAndWaivesNone()
 		{
 			IFee open = Charge(FeeType("OPEN", 10, 1));
