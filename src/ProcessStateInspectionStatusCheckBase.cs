@@ -443,7 +443,7 @@ namespace Welririx.SELTAVO.TradeLicense {
             {
                 oResult = ((IComponent)(ProcessStateStatusCheck)).CheckRequiredIDs();
             }
-            if (((IComponent)(ProcessStateStatusCheck)).IsNullRec || IsNull("APTRADEPROCSTATECHKKEY")  || !(oResult.IsSuccess))
+            if (ProcessStateStatusCheck == null || ((IComponent)(ProcessStateStatusCheck)).IsNullRec || IsNull("APTRADEPROCSTATECHKKEY")  || !(oResult.IsSuccess))
             {
                 retValue = retValue.Add(oResult);
                 retValue = retValue.Add(new Result(4763002L, ResultSeverity.Error, 
