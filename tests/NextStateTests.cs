@@ -363,6 +363,12 @@ namespace Welririx.SELTAVO.TradeLicense.Tests
 			ITradeLicense license = Add();
 			Assert.False(license.CheckLicenseStatus());
 
+			// A formula that answers false skips its check, though the check's type would block.
+			IProcessStateStatusCheck skipped = ConditionCheck(Fixtures.InitialState, bond);
+			skipped.CheckFormula = NextStateFormula.Handler(User, "False");
+			Ok(skipped.Update());
+			Assert.False(Reload(license).CheckLicenseStatus());
+
 			Check(Fixtures.InitialState, (TradeProcessStateCheckType)0, c => c.CheckFormula = NextStateFormula.Handler(User, "True"));
 			Assert.True(Reload(license).CheckLicenseStatus());
 		}
@@ -576,6 +582,12 @@ namespace Welririx.SELTAVO.TradeLicense.Tests
 
 			Ok(TaskRunner.Run(typeof(TradeLicense).FullName, run));
 
+			Assert.Equal(Fixtures.InitialState, Reload(license).ProcessState.Code);
+
+			// Also when licenses are committed in groups.
+			run = Run(TradeLicenseTaskType.NextState, new TradeLicenseNextStateBatchConfig { nNumOfRecsToCommit = 10 });
+			run.Status = BatchTaskStatus.StopRequested;
+			Ok(TaskRunner.Run(typeof(TradeLicense).FullName, run));
 			Assert.Equal(Fixtures.InitialState, Reload(license).ProcessState.Code);
 		}
 
