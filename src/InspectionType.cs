@@ -185,7 +185,7 @@ namespace Welririx.SELTAVO.TradeLicense
 						alStatusCheck.Add("code violations");
 				}
 			}
-			if (result.IsSuccess && alStatusCheck.Count > 0)
+			if (alStatusCheck.Count > 0)
 			{
 				strError = "Unable to delete Inspection Type. Must first delete associated Inspection " + alStatusCheck[0].ToString();
 				if (alStatusCheck.Count > 2)
@@ -197,6 +197,8 @@ namespace Welririx.SELTAVO.TradeLicense
 					strError = strError + " and " + alStatusCheck[alStatusCheck.Count - 1].ToString();
 				strError = strError + ".";
 			}
+			if (!result.IsSuccess && strError.Length == 0)
+				strError = "Unable to delete Inspection Type. Could not check associated records.";
 			return strError;
 		}
 		public override Welririx.Core.Result Add()
