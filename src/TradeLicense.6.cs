@@ -402,9 +402,9 @@ namespace Welririx.SELTAVO.TradeLicense
                                     break;
                                 }
 
-                                // A halt request is only acted on once a full commit batch of
-                                // records is pending.
-                                if (nComm >= PLBC.nNumOfRecsToCommit && oTaskRun.Status == BatchTaskStatus.Halting)
+                                // A halt request is acted on at a batch boundary, before a new
+                                // transaction is opened.
+                                if (nComm == 0 && oTaskRun.Status == BatchTaskStatus.Halting)
                                 {
                                     Halt(oTaskRun);
                                 }
