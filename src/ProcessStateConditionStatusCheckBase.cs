@@ -414,7 +414,7 @@ namespace Welririx.SELTAVO.TradeLicense{
             {
                 result2 = ((Welririx.Core.Business.IComponent) (ProcessStateStatusCheck)).CheckRequiredIDs();
             }
-            if(((Welririx.Core.Business.IComponent) (ProcessStateStatusCheck)).IsNullRec || IsNull("APTRADEPROCSTATECHKKEY") || !result2.IsSuccess)
+            if(ProcessStateStatusCheck == null || ((Welririx.Core.Business.IComponent) (ProcessStateStatusCheck)).IsNullRec || IsNull("APTRADEPROCSTATECHKKEY") || !result2.IsSuccess)
             {
                 result = result.Add(result2);
                 result = result.Add(new Welririx.Core.Result(3882003L, Welririx.Core.ResultSeverity.Critical, base.LoadLocalString("Component_ErrorRequired","ProcessStateStatusCheck","ProcessStateConditionStatusCheck")));
