@@ -551,6 +551,20 @@ namespace Welririx.SELTAVO.TradeLicense.Tests
 		}
 
 		[Fact]
+		public void AStopRequestHaltsThePeriodicGeneration()
+		{
+			AddSetup(AddType("FIRE"), false);
+			AddSchedules();
+			IWelririxBatchTask run;
+			Ok(TaskRunner.NewTaskRun(((int)TradeLicenseTaskType.PeriodicGeneration).ToString(), Xml(new PeriodicLicenseBatchConfig { nNumOfDays = 3, nNumOfRecsToCommit = 10 }), User, out run));
+			run.Status = BatchTaskStatus.StopRequested;
+
+			Ok(TaskRunner.Run(typeof(TradeLicense).FullName, run));
+
+			Assert.Equal(0, License().Inspections.Count);
+		}
+
+		[Fact]
 		public void AnInspectionOfAnotherLicenseTypeIsRefused()
 		{
 			ILicenseType other = New<ILicenseType>("LicenseType");
