@@ -1,775 +1,1003 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Runtime.Serialization;
+using Welririx.SELTAVO;
+using Welririx.Core;
+using Welririx.Core.AccessControl;
+using Welririx.Core.BatchProcessing;
+using Welririx.Core.Business;
+using Welririx.Core.Data;
+using Welririx.Core.Utilities;
+using Welririx.Utilities;
+using Welririx.Resources;
+
 namespace Welririx.SELTAVO.TradeLicense
 {
-  using System;
-  using System.CodeDom.Compiler;
-  using System.Data;
-  using System.Data.SqlClient;
-  using System.ComponentModel;
-  using System.Linq;
-  using System.Xml.Serialization;
-
-  using System.Runtime.Serialization;
-
-  using Welririx.Core.Business;
-  using Welririx.Core.Data;
-  using Welririx.Core.ComponentCode;
-  using Welririx.Core.Business.Constraints;
-  using Welririx.Core.Log;
-  using Welririx.Core;
-  using Welririx.Core.Attributes;
-
-  using SystemColors = Welririx.Core.Colors.SystemColors;
-  using SystemIcons = Welririx.Core.Icons.SystemIcons;
-  using Welririx.Core.Attachments;
-
-
-  using Welririx.Core.ExceptionManagement;
-
-  [System.CodeDom.Compiler.GeneratedCode("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]
-  public abstract class FeeGroupBase : ComponentCode, IFeeGroupBase 
-  {
-    [System.CodeDom.Compiler.GeneratedCode("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]
-    [System.Serializable()]
-    public class FeeGroupBaseData : ComponentCodeData<FeeGroupBaseData>, IComponentCodeData
+    ///<summary>
+    /// This object encapsulates the business logic for trade licenses
+    ///</summary>
+    [Serializable]
+        public partial class TradeLicense : TradeLicenseBase, ITradeLicense, IBatchProcess, IFeeRecalc, ICommonApplication, IComponent
     {
-      public FeeGroupBaseData() : base(8)
-      {
-      }
-      public override int GetColumnIndex(string name)
-      {
-        int index = -1;
+        #region AdditionalMethods
+        private const string m_PENDING = "Pending";
+        private const string m_SUCCESS = "Success";
+        private const string m_COMPLETE = "Complete";
+        private const string m_NOCHECKS = "NoChecks";
+        private const string m_NOAPPRVCODE = "NoApprovalCode";
+        private const string m_FEEDESC = "FeeDesc";
+        private const string m_NOFEESTAT = "NoFeeStatus";
+        private const string m_NORESCODE = "NoResultCode";
+        private const string m_REQUIRED = "Required";
+        private const string m_REQCONSTRAINTS = "RequiredConstraints";
+        private const string m_RENEWDATECHECK = "RenewalDateCheck";
+        private const string m_RENEWSTATUS = "RenewalStatus";
+        private const int m_LicCounter = 10;
 
-        switch (name.ToUpper())
+        private bool m_HaltRenewProcess;
+        private bool m_HaltProcessNextStage;
+
+        #region ICommonApplicationTradeLicense Members
+
+        /// <summary>
+        /// Get/Set The trade license as an ICommonApplicationType
+        /// </summary>
+        public ICommonApplicationType CommonApplicationType
         {
-          case "ADDBY":
-            index = 0;
-            break;
-
-          case "ADDDTTM":
-            index = 1;
-            break;
-
-          case "CODE":
-            index = 2;
-            break;
-
-          case "DESCRIPT":
-            index = 3;
-            break;
-
-          case "EFFDATE":
-            index = 4;
-            break;
-
-          case "EXPDATE":
-            index = 5;
-            break;
-
-          case "MODBY":
-            index = 6;
-            break;
-
-          case "MODDTTM":
-            index = 7;
-            break;
+            get
+            {
+                // Returns null when the license type does not implement ICommonApplicationType.
+                return LicenseType as ICommonApplicationType;
+            }
+            set
+            {
+                // The value must be an ILicenseType, or the cast throws.
+                LicenseType = (ILicenseType)value;
+            }
         }
-        return index;
-      }
-      protected override void Copy(FeeGroupBaseData from, FeeGroupBaseData to)
-      {
-        to.ADDBY = from.ADDBY;
-        to.ADDDTTM = from.ADDDTTM;
-        to.CODE = from.CODE;
-        to.DESCRIPT = from.DESCRIPT;
-        to.EFFDATE = from.EFFDATE;
-        to.EXPDATE = from.EXPDATE;
-        to.MODBY = from.MODBY;
-        to.MODDTTM = from.MODDTTM;
-      }
 
-      #region IComponentCodeData Members
+        /// <summary>
+        /// Gets the responsible account holder of the license type
+        /// </summary>
+        public SELTAVORespAccountHolder AccountHolderType
+        {
+            get
+            {
+                return LicenseType.RespAccountHolder;
+            }
+        }
+
+        /// <summary>
+        /// Gets the account type
+        /// </summary>
+                public int AccountType
+		{
+			// Always 0 for trade licenses.
+			get { return 0; }
+		}
+
+        /// <summary>
+        /// Gets the license contacts as an IComponentCollection
+        /// </summary>
+        public IComponentCollection ContactLinks
+        {
+            get { return LicenseContacts; }
+        }
+
+        /// <summary>
+        /// Checks the incoming applicant against all current applicants (contacts) for 
+        ///     a duplicate applicant on the license
+        /// </summary>
+        /// <returns>Result</returns>
+        public Result IsDuplicateApplicant(ICommonApplicant applicant)
+        {
+            Result result = Result.Success;
+
+            // A match whose ApplicantKey equals the incoming applicant's is the applicant itself,
+            // so it is not reported as a duplicate. The incoming applicant must be an
+            // ILicenseContact, because the cast runs whenever any match is found.
+            ILicenseContact duplicate = LicenseContacts.Cast<ILicenseContact>().FirstOrDefault(x => x.CompareApplicant(applicant));
+            if (duplicate != null && duplicate.ApplicantKey != ((ILicenseContact)applicant).ApplicantKey)
+            {
+                result = new Result((long)ResultValues.FAILURE_DUPLICATE, ResultSeverity.Error, "Duplicate contact");
+            }
+            return result;
+        }
+
+        public Result SetAccountParams(ref GetActiveBillingAccountParameters accountParams, ICommonApplicant applicant)
+        {
+            Result results = Result.Success;
+            ILicenseContact RespAccountHolder = null;
+
+            // The applicant is used directly only when it is itself flagged as responsible account
+            // holder. Otherwise, including when it is null, the holder is looked up among the
+            // license contacts.
+            if (applicant == null || applicant.IsRespAccountHolder == false)
+            {
+                results += LicenseContacts.GetRespAccountHolder(out RespAccountHolder);
+            }
+            else
+            {
+                RespAccountHolder = (ILicenseContact)applicant;
+            }
+
+            if (RespAccountHolder != null)
+            {
+                // The params are passed by ref, so every field this lookup depends on is
+                // overwritten. That keeps values from an earlier use of the same struct from
+                // carrying over.
+                accountParams.contactKey = RespAccountHolder.Contact.ContactKey;
+                accountParams.nAddressKey = 0;
+                accountParams.nParcelKey = 0;
+                accountParams.nPropertyKey = 0;
+                accountParams.nAssetKey = 0;
+
+                accountParams.nIdentityKey = RespAccountHolder.Contact.Identity.IdentityKey;
+
+                accountParams.sIdentityCapacity = RespAccountHolder.ContactType.ToString();
+                accountParams.nAccoutTypeToLoad = 2;
+            }
+            else
+            {
+                // This replaces, rather than adds to, any result from the contact lookup above, so
+                // the caller sees only this warning.
+                results = new Result((long)ResultValues.FAILURE_REQUIRED, ResultSeverity.Warning, "There is no responsible account holder on the application");
+            }
+            return results;
+        }
+
+        /// <summary>
+        /// Gets the primary applicant, filtered on the licensee
+        /// </summary>
+        /// <returns>Result</returns>
+        public Result GetPrimaryApplicant(ref ICommonApplicant primaryApplicant)
+        {
+            Result result = Result.Success;
+
+            // Only the first contact flagged as licensee is used. If there is none, the caller's
+            // reference is left as it was and the result is still Success.
+            ILicenseContact licensee = LicenseContacts.Cast<ILicenseContact>().FirstOrDefault(x => x.IsLicensee);
+
+            if (licensee != null)
+            {
+                primaryApplicant = licensee as ICommonApplicant;
+            }
+
+            return result;
+        }
+
+        /// <summary>
+        /// Gets the responsible account holder
+        /// </summary>
+        /// <returns>Result</returns>
+        public Result GetRespAccountHolder(ref ICommonApplicant accountHolder)
+        {
+            Result result = Result.Success;
+            ILicenseContact contact = null; 
+
+            result = LicenseContacts.GetRespAccountHolder(out contact);
+            // A key of 1 or less counts as no real contact. In that case, or when nothing was
+            // found, accountHolder keeps the caller's value while the lookup result is still
+            // returned.
+            if (result.IsSuccess && !result.IsNoDataFound && contact.Contact.ContactKey > 1)
+            {
+                accountHolder = contact as ICommonApplicant;
+            }
+            return result;
+        }
+
+        /// <summary>
+        /// Adds contact to current application
+        /// </summary>
+        /// <returns>Result</returns>
+        public Result AddContactLink(ICommonApplicant applicant, bool checkForDuplicates)
+        {
+            return AddLicenseContact(applicant as ILicenseContact, checkForDuplicates);
+        }
+
+        public Result UpdateContactLink(ICommonApplicant applicant)
+        {
+            return (applicant as ILicenseContact).UpdateLicenseContact();
+        }
+
+        #endregion
+
+        private DateTime m_ExpireDateTo = DateTime.MinValue;
+        #endregion
+
+        /// <summary>
+        /// Serialization Constructor
+        /// </summary>
+        public TradeLicense(SerializationInfo info, StreamingContext context)
+            : base(info, context)
+        {
+        }
+
+        /// <summary>
+        /// Used to create a new instance.
+        /// </summary>
+        public TradeLicense()
+            : base(){}
+
+        #region ApplicantCheck
+		/// <summary>
+		/// Checks if the Licence is In use by Applicant check
+		/// </summary>
+        private Result LicenseCheckInUse(SELTAVOProductFamily prodFamily)
+        {
+            Result result = Result.Success;
+            Result ret = Result.Success;
+
+            if (prodFamily == SELTAVOProductFamily.BUILDING)
+            {
+                // When the module is not purchased, this family is skipped and Success is
+                // returned, so it can never block the license.
+                if (UserInfo.HasPurchasedServerLicense("SELTAVO Building Permits"))
+                {
+                    SELTAVO.Building.IApplicantLicenseCheckCollection applChkCollection = (SELTAVO.Building.IApplicantLicenseCheckCollection)ServerApplication.NewComponent("Welririx.SELTAVO.Building.ApplicantLicenseCheckCollection", null, UserInfo);
+                    if (applChkCollection != null)
+                    {
+                        applChkCollection.TradeLicense = TradeLicenseKey;
+                        ret = applChkCollection.Load();
+                        // Any loaded check row means the license is referenced. NoDataFound, or a
+                        // load failure, is passed back unchanged as ret.
+                        if (ret.IsSuccess && !ret.IsNoDataFound)
+                        {
+                            result = result.Add((long)ResultValues.FAIL_LICCHKDPND, ResultSeverity.Error, "Trade License in use for Applicant Check");
+                        }
+                        else
+                        {
+                            result = ret;
+                        }
+                    }
+                }
+            }
+            else if (prodFamily == SELTAVOProductFamily.PROJECT)
+            {
+                if (UserInfo.HasPurchasedServerLicense("SELTAVO Project"))
+                {
+                    SELTAVO.Project.IApplicantLicenseCheckCollection applChkCollection = (SELTAVO.Project.IApplicantLicenseCheckCollection)ServerApplication.NewComponent("Welririx.SELTAVO.Project.ApplicantLicenseCheckCollection", null, UserInfo);
+                    if (applChkCollection != null)
+                    {
+                        applChkCollection.TradeLicense = TradeLicenseKey;
+                        ret = applChkCollection.Load();
+                        if (ret.IsSuccess && !ret.IsNoDataFound)
+                        {
+                            result = result.Add((long)ResultValues.FAIL_LICCHKDPND, ResultSeverity.Error, "Trade License in use for Applicant Check");
+                        }
+                        else
+                        {
+                            result = ret;
+                        }
+                    }
+                }
+            }
+            else if (prodFamily == SELTAVOProductFamily.USE)
+            {
+                if (UserInfo.HasPurchasedServerLicense("SELTAVO Use"))
+                {
+                    SELTAVO.Use.IApplicantLicenseCheckCollection applChkCollection = (SELTAVO.Use.IApplicantLicenseCheckCollection)ServerApplication.NewComponent("Welririx.SELTAVO.Use.ApplicantLicenseCheckCollection", null, UserInfo);
+                    if (applChkCollection != null)
+                    {
+                        applChkCollection.TradeLicense = TradeLicenseKey;
+                        ret = applChkCollection.Load();
+                        if (ret.IsSuccess && !ret.IsNoDataFound)
+                        {
+                            result = result.Add((long)ResultValues.FAIL_LICCHKDPND, ResultSeverity.Error, "Trade License in use for Applicant Check");
+                        }
+                        else
+                        {
+                            result = ret;
+                        }
+                    }
+                }
+            }
+
+            return result;
+        }
         
-      DateTime IComponentCodeData.ADDDTTM
-      {
-        get { return this.ADDDTTM; }
-        set { this.ADDDTTM = value; }
-      }
+		/// <summary>
+		/// Determines if the Licence is In use by Applicant check
+		/// </summary>		
+		public Result ApplicantLicenseCheckInUse()
+		{
+			Result result = Result.Success;
+			Result buildRet = Result.Success;
+            Result projRet = Result.Success;
+            Result useRet = Result.Success;
+            string tmpStr = "Trade License in use for Applicant Check - ";
+            int reasonCount = 0;
 
-      string IComponentCodeData.ADDBY
-      {
-        get { return this.ADDBY; }
-        set { this.ADDBY = value; }
-      }
+            // Each family is checked independently, so one failing lookup does not stop the
+            // others. Dependency hits are merged into one message, and any other failures are
+            // added to the result.
+            buildRet = LicenseCheckInUse(SELTAVOProductFamily.BUILDING);
+            if (buildRet.HasFailed)
+            {
+                if (buildRet.Code == (long)ResultValues.FAIL_LICCHKDPND)
+                {
+                    // The message lists families in check order and separates them with ", ". For
+                    // example, hits in Building and Use give "Trade License in use for Applicant
+                    // Check - Building, Use".
+                    tmpStr = tmpStr + "Building";
+                    reasonCount++;
+                }
+                else
+                {
+                    // This is the first result to fail, so it replaces Success. Later failures are
+                    // added with +=.
+                    result = buildRet;
+                }
+            }
+            projRet = LicenseCheckInUse(SELTAVOProductFamily.PROJECT);
+            if (projRet.HasFailed)
+            {
+                if (projRet.Code == (long)ResultValues.FAIL_LICCHKDPND)
+                {
+                    if (reasonCount > 0)
+                        tmpStr = tmpStr + ", Project";
+                    else
+                        tmpStr = tmpStr + "Project";
+                    reasonCount++;
+                }
+                else
+                {
+                    result += projRet;
+                }
+            }
 
-      string IComponentCodeData.MODBY
-      {
-        get { return this.MODBY; }
-        set { this.MODBY = value; }
-      }
+            useRet = LicenseCheckInUse(SELTAVOProductFamily.USE);
+            if (useRet.HasFailed)
+            {
+                if (useRet.Code == (long)ResultValues.FAIL_LICCHKDPND)
+                {
+                    if (reasonCount > 0)
+                        tmpStr = tmpStr + ", Use";
+                    else
+                        tmpStr = tmpStr + "Use";
+                    reasonCount++;
+                }
+                else
+                {
+                    result += useRet;
+                }
+            }
 
-      DateTime IComponentCodeData.MODDTTM
-      {
-        get { return this.MODDTTM; }
-        set { this.MODDTTM = value; }
-      }
+            // A single combined FAIL_LICCHKDPND is added, carrying every family that still
+            // references the license.
+            if (reasonCount > 0)
+            {
+                result += new Result((long)ResultValues.FAIL_LICCHKDPND, ResultSeverity.Error, tmpStr);
+            }
 
-      DateTime IComponentCodeData.EFFDATE
-      {
-        get { return this.EFFDATE; }
-        set { this.EFFDATE = value; }
-      }
+			return result;
+		}
+		#endregion
 
-      DateTime IComponentCodeData.EXPDATE
-      {
-        get { return this.EXPDATE; }
-        set { this.EXPDATE = value; }
-      }
-
-      string IComponentCodeData.CODE
-      {
-        get { return this.CODE; }
-        set { this.CODE = value; }
-      }
-
-      string IComponentCodeData.DESCRIPT
-      {
-        get { return this.DESCRIPT; }
-        set { this.DESCRIPT = value; }
-      }
-      #endregion
-    }
-    private static object m_SchemaTableSync = new object();  
-
-    protected static SchemaTable m_SchemaTable;  
-
-    private FeeGroupBaseData _feeGroupBaseData = new FeeGroupBaseData();
-
-    public     FeeGroupBase() 
-    {
-      this.Init("TRADEFEEGROUP", "FeeGroup", "CODE", "DESCRIPT", "EFFDATE", "EXPDATE");
-				
-      _componentCodeData = _feeGroupBaseData;
-            
-      this.SetDefaultValues();
-    }
-
-    public FeeGroupBase(SerializationInfo info, StreamingContext context) : base(info, context) 
-    {
-      this.Init("TRADEFEEGROUP", "FeeGroup", "CODE", "DESCRIPT", "EFFDATE", "EXPDATE");
-				
-      _componentCodeData = _feeGroupBaseData;
-            
-      this.SetDefaultValues();
-    }
-    public override bool IsEffective  
-    {
-      get
-      {
-        if (this.ExpireDate != NullDefault.DateTimeDefault)
+        #region StartLicenseDetailsFlag
+        /// <summary>
+        /// This flag determines if StartLicenseDetails was to be called.
+        /// </summary>
+        public bool StartLicenseDetailsFlag
         {
-          if (this.ExpireDate.Date < DateTime.Now.Date)
-            return false;
-        } 
-        if (this.EffectiveDate != NullDefault.DateTimeDefault)
-        {
-          if (this.EffectiveDate.Date <= DateTime.Now.Date)
-            return true;
-          else
-            return false;
-        } 
-        else
-          return true;
-      }
-    }
-
-    public override string SystemLicense
-    {
-      get
-      {
-        return "SELTAVO Trade Licensing";
-      }
-    }
-
-    [ClientVisibility(ClientVisibility.VisibilityLevel.CodeSet2)]     
-    public override IComponentData UnderlyingDataStore  
-    {
-      get
-      {
-        return _feeGroupBaseData;
-      }
-    }
-    protected override Result CheckAllRequired()  
-    {
-      Result result = Result.Success;
-      Result myResult = Result.Success;
-      result = base.CheckAllRequired();
-      return result;
-    }
-    protected override Result CheckChildrenInDatabase ()  
-    {
-      Result result = Result.Success;
-      Result myResult = Result.Success;
-      result = base.CheckChildrenInDatabase();
-      return result;
-    }
-    public override object  GetDataValue(string  name)  
-    {
-      object ret = null;
-      switch (name.ToUpper())
-      {
-        case "ADDBY":
-          if (this.CanAutoLoad(name)) this.LoadByKey();
-          ret = _feeGroupBaseData.ADDBY;
-          break;
-        case "ADDDTTM":
-          if (this.CanAutoLoad(name)) this.LoadByKey();
-          ret = _feeGroupBaseData.ADDDTTM;
-          break;
-        case "CODE":
-          ret = _feeGroupBaseData.CODE;
-          break;
-        case "DESCRIPT":
-          if (this.CanAutoLoad(name)) this.LoadByKey();
-          ret = _feeGroupBaseData.DESCRIPT;
-          break;
-        case "EFFDATE":
-          if (this.CanAutoLoad(name)) this.LoadByKey();
-          ret = _feeGroupBaseData.EFFDATE;
-          break;
-        case "EXPDATE":
-          if (this.CanAutoLoad(name)) this.LoadByKey();
-          ret = _feeGroupBaseData.EXPDATE;
-          break;
-        case "MODBY":
-          if (this.CanAutoLoad(name)) this.LoadByKey();
-          ret = _feeGroupBaseData.MODBY;
-          break;
-        case "MODDTTM":
-          if (this.CanAutoLoad(name)) this.LoadByKey();
-          ret = _feeGroupBaseData.MODDTTM;
-          break;
-        default:
-          ret = base.GetDataValue(name);
-          break;
-      }
-      return ret;
-    }
-    public static Result GetFKRelationships(ref RelationPool oFKRelationships)  
-    {
-      Result result = Result.Success;
-      return result;
-    }
-
-    public new static Result GetSchemaTable(out SchemaTable oTable)  
-    {
-      Result result = Result.Success;
-
-      if (m_SchemaTable == null)
-      {
-        lock(m_SchemaTableSync)
-        {
-          if (m_SchemaTable == null)
-          {
-            oTable = new SchemaTable();
-            oTable.Name = "TRADEFEEGROUP";
-            oTable.Owner = "SELTAVO_TradeLicense";
-            oTable.CommonID = "FeeGroup";
-            oTable.ProductFamily = "SELTAVO.TradeLicense";
-            oTable.HasNullRec = true;
-            oTable.Moniker = "Welririx.SELTAVO.TradeLicense.FeeGroup";
-            oTable.TableType = TableType.FW | TableType.Nu | TableType.PK | TableType.Bo;
-
-            //Column : ADDBY
-            SchemaColumn columnADDBY 				= new SchemaColumn();
-            columnADDBY.Name						= "ADDBY";
-            columnADDBY.CommonID					= "AddedBy";
-            columnADDBY.DataType					= "V";
-            columnADDBY.ParentObject				= oTable;
-            columnADDBY.Length					= 30;
-            columnADDBY.UseSearchOrder				= 0;
-            columnADDBY.ShowSearchOrder				= 0;
-            columnADDBY.DefaultValue				= @"";
-            columnADDBY.HasCheckConstraint			= false;
-            oTable.Columns.Add("ADDBY", columnADDBY);
-
-            //Column : ADDDTTM
-            SchemaColumn columnADDDTTM 				= new SchemaColumn();
-            columnADDDTTM.Name						= "ADDDTTM";
-            columnADDDTTM.CommonID					= "AddedDateTime";
-            columnADDDTTM.DataType					= "T";
-            columnADDDTTM.ParentObject				= oTable;
-            columnADDDTTM.Length					= 0;
-            columnADDDTTM.UseSearchOrder				= 0;
-            columnADDDTTM.ShowSearchOrder				= 0;
-            columnADDDTTM.DefaultValue				= @"GETDATE()";
-            columnADDDTTM.HasCheckConstraint			= false;
-            oTable.Columns.Add("ADDDTTM", columnADDDTTM);
-
-            //Column : CODE
-            SchemaColumn columnCODE 				= new SchemaColumn();
-            columnCODE.Name						= "CODE";
-            columnCODE.CommonID					= "Code";
-            columnCODE.DataType					= "V";
-            columnCODE.ParentObject				= oTable;
-            columnCODE.Length					= 6;
-            columnCODE.UseSearchOrder				= 1;
-            columnCODE.ShowSearchOrder				= 1;
-            columnCODE.DefaultValue				= @"";
-            columnCODE.HasCheckConstraint			= false;
-            columnCODE.Key					= "PRIMARY";
-            oTable.PrimaryKeyColl.Add("CODE");
-            oTable.Columns.Add("CODE", columnCODE);
-
-            //Column : DESCRIPT
-            SchemaColumn columnDESCRIPT 				= new SchemaColumn();
-            columnDESCRIPT.Name					= "DESCRIPT";
-            columnDESCRIPT.CommonID				= "Description";
-            columnDESCRIPT.DataType				= "V";
-            columnDESCRIPT.ParentObject				= oTable;
-            columnDESCRIPT.Length				= 300;
-            columnDESCRIPT.UseSearchOrder				= 2;
-            columnDESCRIPT.ShowSearchOrder				= 2;
-            columnDESCRIPT.DefaultValue				= @"";
-            columnDESCRIPT.HasCheckConstraint			= false;
-            oTable.Columns.Add("DESCRIPT", columnDESCRIPT);
-
-            //Column : EFFDATE
-            SchemaColumn columnEFFDATE 				= new SchemaColumn();
-            columnEFFDATE.Name					= "EFFDATE";
-            columnEFFDATE.CommonID				= "EffectiveDate";
-            columnEFFDATE.DataType				= "T";
-            columnEFFDATE.ParentObject				= oTable;
-            columnEFFDATE.Length				= 0;
-            columnEFFDATE.UseSearchOrder				= 0;
-            columnEFFDATE.ShowSearchOrder				= 3;
-            columnEFFDATE.DefaultValue				= @"";
-            columnEFFDATE.HasCheckConstraint			= false;
-            oTable.Columns.Add("EFFDATE", columnEFFDATE);
-
-            //Column : EXPDATE
-            SchemaColumn columnEXPDATE 				= new SchemaColumn();
-            columnEXPDATE.Name					= "EXPDATE";
-            columnEXPDATE.CommonID				= "ExpireDate";
-            columnEXPDATE.DataType				= "T";
-            columnEXPDATE.ParentObject				= oTable;
-            columnEXPDATE.Length				= 0;
-            columnEXPDATE.UseSearchOrder				= 0;
-            columnEXPDATE.ShowSearchOrder				= 4;
-            columnEXPDATE.DefaultValue				= @"";
-            columnEXPDATE.HasCheckConstraint			= false;
-            oTable.Columns.Add("EXPDATE", columnEXPDATE);
-
-            //Column : MODBY
-            SchemaColumn columnMODBY 				= new SchemaColumn();
-            columnMODBY.Name					= "MODBY";
-            columnMODBY.CommonID				= "LastModifiedBy";
-            columnMODBY.DataType				= "V";
-            columnMODBY.ParentObject				= oTable;
-            columnMODBY.Length				= 30;
-            columnMODBY.UseSearchOrder				= 0;
-            columnMODBY.ShowSearchOrder				= 0;
-            columnMODBY.DefaultValue				= @"";
-            columnMODBY.HasCheckConstraint			= false;
-            oTable.Columns.Add("MODBY", columnMODBY);
-
-            //Column : MODDTTM
-            SchemaColumn columnMODDTTM 				= new SchemaColumn();
-            columnMODDTTM.Name					= "MODDTTM";
-            columnMODDTTM.CommonID				= "LastModifiedDateTime";
-            columnMODDTTM.DataType				= "T";
-            columnMODDTTM.ParentObject				= oTable;
-            columnMODDTTM.Length				= 0;
-            columnMODDTTM.UseSearchOrder				= 0;
-            columnMODDTTM.ShowSearchOrder				= 0;
-            columnMODDTTM.DefaultValue				= @"";
-            columnMODDTTM.HasCheckConstraint			= false;
-            oTable.Columns.Add("MODDTTM", columnMODDTTM);
-
-
-            m_SchemaTable = oTable;
-          }
+            get { return m_StartLicenseDetailsFlag; }
+            set { m_StartLicenseDetailsFlag = value; }
         }
-      }
-      oTable = m_SchemaTable;
-  
-      return result;
-    }
+        #endregion
 
-    public static string GetTableNameOfChildCollection(string sFKCommonID)  
-    {
-      switch (sFKCommonID)
-      {
-        default:
-          return null;
-      }
-    }
+        private bool m_StartLicenseDetailsFlag = false;
 
-    protected override Result GetTheSchemaTable(out SchemaTable oTable)  
-    {
-      Result result = Result.Success;
-      oTable = null;
-      result = GetSchemaTable(out oTable);
-      if (result.IsSuccess)
-        result = this.AppendParentClassColumnsToSchema(ref oTable);
-      return result;
-    }
-    public override Result SetDataValue(string  name, object  value)  
-    {
-      Result result = Result.Success;
+        /// <summary>
+        /// Creates a contractors(sub-trades) license collection from ILicenseContact collection, sub-trades 
+        /// are discribed as a ContactType of OtherContactType.Contractor
+        /// </summary>
+		public ILicenseContactCollection Contractors
+		{
+			get
+			{
+                // A new collection is built on every get, so changes to it are not reflected in
+                // LicenseContacts.
+                ILicenseContactCollection licCollection = (ILicenseContactCollection)ServerApplication.NewComponent("Welririx.SELTAVO.TradeLicense.LicenseContactCollection", this, UserInfo);
 
-      switch (name.ToUpper())
-      {
-        case "ADDBY":
-          if (this.CanAutoLoad(name)) this.LoadByKey();
-          if (value is String) 
-          {
-            if ((String)value != _feeGroupBaseData.ADDBY) 
-            {
-              _feeGroupBaseData.SetDirty("ADDBY");
-              _feeGroupBaseData.ADDBY = (string)value; 
-              this.InternalOnPropertyChanged( "ADDBY", _feeGroupBaseData.ADDBY );
+				// Contractors are copied only for a saved license or when the contacts have
+				// unsaved changes. Otherwise the empty collection is returned.
+				if (this.LicenseContacts.IsDirty()||  this.TradeLicenseKey > 1)
+				{
+                    if (licCollection != null && this.LicenseContacts != null)
+                    {
+                        foreach (ILicenseContact licContact in this.LicenseContacts)
+                        {
+                            if (licContact.ContactType == OtherContactType.Contractor)
+                            {
+                                licCollection.Add(licContact);
+                            }
+                        }
+                    }
+				}
+
+                return licCollection;
+			}
+		}
+
+        private IFeeCollection _nonzeroDepositAccounts;
+        /// <summary>
+        /// Access method to a Filtered Deposit Collection.
+        /// Filters all deposit fees from the application for nonzero amounts
+        /// </summary>
+		public IFeeCollection NonzeroDepositAccounts
+		{
+			get
+			{
+                // The cache is tied to TradeLicenseKey. Switching to another license drops both
+                // deposit caches before they are read.
+                CheckCacheKey();
+                // Only a saved license (key above 1) is loaded and cached. For a new license this
+                // returns null every time.
+                if (this._nonzeroDepositAccounts == null && TradeLicenseKey > 1)
+                {
+                    IFeeCollection depositAccounts = (IFeeCollection)ServerApplication.NewComponent("Welririx.SELTAVO.FeeCollection", this, UserInfo);
+                    if (depositAccounts != null && Application.Fees != null)
+                    {
+                        // The third argument selects the nonzero-amount filter. DepositAccounts
+                        // passes false for the full list.
+                        GetInitialDepositFees(out depositAccounts, false, true);
+						
+						this._nonzeroDepositAccounts = depositAccounts;
+                    }
+                }
+                return this._nonzeroDepositAccounts;
             }
-            if (IsEmptyValue(value))
-            {
-              _feeGroupBaseData.SetNull("ADDBY");
-            } else
-            {
-              _feeGroupBaseData.SetNotNull("ADDBY");
-            }
-            
-          } else
-          {
-            result = new Result(28011,ResultSeverity.Error,LoadLocalString( "Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString( value ) } ));
-          }
-          break;
+			// Assignments are ignored, so the value always comes from the lazy load.
+			set
+			{
+			}
+		}
 
-        case "ADDDTTM":
-          if (this.CanAutoLoad(name)) this.LoadByKey();
-          if (value is DateTime) 
-          {
-            if ((DateTime)value != _feeGroupBaseData.ADDDTTM) 
-            {
-              _feeGroupBaseData.SetDirty("ADDDTTM");
-              _feeGroupBaseData.ADDDTTM = (DateTime)value; 
-              this.InternalOnPropertyChanged( "ADDDTTM", _feeGroupBaseData.ADDDTTM );
-            }
-            if (IsEmptyValue(value))
-            {
-              _feeGroupBaseData.SetNull("ADDDTTM");
-            } else
-            {
-              _feeGroupBaseData.SetNotNull("ADDDTTM");
-            }
-            
-          } else
-          {
-            result = new Result(28011,ResultSeverity.Error,LoadLocalString( "Component_ErrorInvalidValue", new string[] { name, "System.DateTime", Convert.ToString( value ) } ));
-          }
-          break;
-
-        case "CODE":
-          if (value is String) 
-          {
-            if ((String)value != _feeGroupBaseData.CODE) 
-            {
-              _feeGroupBaseData.SetDirty("CODE");
-              base.IsValid = false; base.IsLoaded = false;
-              _feeGroupBaseData.CODE = (string)value; 
-              this.NotifyParent();
-              this.InternalOnPropertyChanged( "CODE", _feeGroupBaseData.CODE );
-            }
-            if (IsEmptyValue(value))
-            {
-              _feeGroupBaseData.SetNull("CODE");
-            } else
-            {
-              _feeGroupBaseData.SetNotNull("CODE");
-            }
-            
-          } else
-          {
-            result = new Result(28011,ResultSeverity.Error,LoadLocalString( "Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString( value ) } ));
-          }
-          break;
-
-        case "DESCRIPT":
-          if (this.CanAutoLoad(name)) this.LoadByKey();
-          if (value is String) 
-          {
-            if ((String)value != _feeGroupBaseData.DESCRIPT) 
-            {
-              _feeGroupBaseData.SetDirty("DESCRIPT");
-              _feeGroupBaseData.DESCRIPT = (string)value; 
-              this.InternalOnPropertyChanged( "DESCRIPT", _feeGroupBaseData.DESCRIPT );
-            }
-            if (IsEmptyValue(value))
-            {
-              _feeGroupBaseData.SetNull("DESCRIPT");
-            } else
-            {
-              _feeGroupBaseData.SetNotNull("DESCRIPT");
-            }
-            
-          } else
-          {
-            result = new Result(28011,ResultSeverity.Error,LoadLocalString( "Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString( value ) } ));
-          }
-          break;
-
-        case "EFFDATE":
-          if (this.CanAutoLoad(name)) this.LoadByKey();
-          if (value is DateTime) 
-          {
-            if ((DateTime)value != _feeGroupBaseData.EFFDATE) 
-            {
-              _feeGroupBaseData.SetDirty("EFFDATE");
-              _feeGroupBaseData.EFFDATE = (DateTime)value; 
-              this.InternalOnPropertyChanged( "EFFDATE", _feeGroupBaseData.EFFDATE );
-            }
-            if (IsEmptyValue(value))
-            {
-              _feeGroupBaseData.SetNull("EFFDATE");
-            } else
-            {
-              _feeGroupBaseData.SetNotNull("EFFDATE");
-            }
-            
-          } else
-          {
-            result = new Result(28011,ResultSeverity.Error,LoadLocalString( "Component_ErrorInvalidValue", new string[] { name, "System.DateTime", Convert.ToString( value ) } ));
-          }
-          break;
-
-        case "EXPDATE":
-          if (this.CanAutoLoad(name)) this.LoadByKey();
-          if (value is DateTime) 
-          {
-            if ((DateTime)value != _feeGroupBaseData.EXPDATE) 
-            {
-              _feeGroupBaseData.SetDirty("EXPDATE");
-              _feeGroupBaseData.EXPDATE = (DateTime)value; 
-              this.InternalOnPropertyChanged( "EXPDATE", _feeGroupBaseData.EXPDATE );
-            }
-            if (IsEmptyValue(value))
-            {
-              _feeGroupBaseData.SetNull("EXPDATE");
-            } else
-            {
-              _feeGroupBaseData.SetNotNull("EXPDATE");
-            }
-            
-          } else
-          {
-            result = new Result(28011,ResultSeverity.Error,LoadLocalString( "Component_ErrorInvalidValue", new string[] { name, "System.DateTime", Convert.ToString( value ) } ));
-          }
-          break;
-
-        case "MODBY":
-          if (this.CanAutoLoad(name)) this.LoadByKey();
-          if (value is String) 
-          {
-            if ((String)value != _feeGroupBaseData.MODBY) 
-            {
-              _feeGroupBaseData.SetDirty("MODBY");
-              _feeGroupBaseData.MODBY = (string)value; 
-              this.InternalOnPropertyChanged( "MODBY", _feeGroupBaseData.MODBY );
-            }
-            if (IsEmptyValue(value))
-            {
-              _feeGroupBaseData.SetNull("MODBY");
-            } else
-            {
-              _feeGroupBaseData.SetNotNull("MODBY");
-            }
-            
-          } else
-          {
-            result = new Result(28011,ResultSeverity.Error,LoadLocalString( "Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString( value ) } ));
-          }
-          break;
-
-        case "MODDTTM":
-          if (this.CanAutoLoad(name)) this.LoadByKey();
-          if (value is DateTime) 
-          {
-            if ((DateTime)value != _feeGroupBaseData.MODDTTM) 
-            {
-              _feeGroupBaseData.SetDirty("MODDTTM");
-              _feeGroupBaseData.MODDTTM = (DateTime)value; 
-              this.InternalOnPropertyChanged( "MODDTTM", _feeGroupBaseData.MODDTTM );
-            }
-            if (IsEmptyValue(value))
-            {
-              _feeGroupBaseData.SetNull("MODDTTM");
-            } else
-            {
-              _feeGroupBaseData.SetNotNull("MODDTTM");
-            }
-            
-          } else
-          {
-            result = new Result(28011,ResultSeverity.Error,LoadLocalString( "Component_ErrorInvalidValue", new string[] { name, "System.DateTime", Convert.ToString( value ) } ));
-          }
-          break;
-        default:
-          result = base.SetDataValue(name, value );
-          break;
-      }
-      return result;
-    }
-    public override void  SetDefaultValues()  
-    {
-      _feeGroupBaseData.ADDBY = NullDefault.StringDefault;
-      _feeGroupBaseData.ADDDTTM = NullDefault.DateTimeDefault;
-      _feeGroupBaseData.CODE = NullDefault.StringDefault;
-      _feeGroupBaseData.DESCRIPT = NullDefault.StringDefault;
-      _feeGroupBaseData.EFFDATE = NullDefault.DateTimeDefault;
-      _feeGroupBaseData.EXPDATE = NullDefault.DateTimeDefault;
-      _feeGroupBaseData.MODBY = NullDefault.StringDefault;
-      _feeGroupBaseData.MODDTTM = NullDefault.DateTimeDefault;
-      base.SetDefaultValues();
-    }
-  }
-}
-
-namespace Welririx.SELTAVO.TradeLicense
-{
-
-  using System;
-  using System.CodeDom.Compiler;
-  using System.Data;
-  using System.Data.SqlClient;
-  using System.ComponentModel;
-  using System.Linq;
-  using System.Xml.Serialization;
-
-  using System.Runtime.Serialization;
-
-  using Welririx.Core.Business;
-  using Welririx.Core.Data;
-  using Welririx.Core.ComponentCode;
-  using Welririx.Core.Business.Constraints;
-  using Welririx.Core.Log;
-  using Welririx.Core;
-
-  using SystemColors = Welririx.Core.Colors.SystemColors;
-  using SystemIcons = Welririx.Core.Icons.SystemIcons;
-  using Welririx.Core.Attachments;
-
-
-  using Welririx.Core.ExceptionManagement;
-
-  [Serializable()]
-  public class FeeGroup : FeeGroupBase, IFeeGroup
-  {
-    public FeeGroup(SerializationInfo info, StreamingContext context) : base (info, context)
-    {
-
-    }
-    public     FeeGroup() 
-    {
-
-    }
-    public Result GetFeeGroupsByLicenseType(out System.Data.DataSet dsRet, string sLicenseTypeKey)  
-    {
-      Result result = Result.Success;
-      dsRet = null;
-      
-      string sSQL = "SELECT DISTINCT BFG.CODE, BFG.DESCRIPT";
-      sSQL += " FROM SELTAVO_TradeLicense.TRADEFEEGROUP BFG,";
-      sSQL += " SELTAVO_TradeLicense.TRADEFEETYPE T";
-      sSQL += " WHERE (BFG.EFFDATE < GETDATE()";
-      sSQL += " OR BFG.EFFDATE IS NULL)";
-      sSQL += " AND (BFG.EXPDATE > GETDATE()";
-      sSQL += " OR BFG.EXPDATE IS NULL)";
-      sSQL += " AND BFG.CODE = T.FEEGROUP";
-      sSQL += " AND T.APTRADEDEFNKEY = sLicenseTypeKey";
-      sSQL += " ORDER BY BFG.CODE";
-      
-      System.Data.DataSet dsResult = null;
-      result = DataServices.ExecSQL(this.UserInfo.UsersDefaultProvider, sSQL, (DBParameterCollection)null, ref dsResult);
-      if (result.IsSuccess)
-        dsRet = dsResult;
-      
-      return result;
-    }
-    public override Result Add()  
-    {
-      Result result = Result.Success;
-      result = this.BeginTransaction("A_1023_3876");
-      if (result.IsSuccess) 
-      {
-        try
+        private IFeeCollection _depositAccounts;
+        /// <summary>
+        /// Access method to the Deposit Collection
+        /// deposit fees from the application
+        /// </summary>
+        public IFeeCollection DepositAccounts
         {
-          result = this.AddInternal();
-          if (result.IsSuccess) 
-          {
-            result = this.CommitTransaction("A_1023_3876");
-          }
-          else 
-          {
-            result += this.RollBackTransaction("A_1023_3876");
-          }
+            get
+            {
+                CheckCacheKey();
+                if (this._depositAccounts == null && TradeLicenseKey > 1)
+                {
+                    IFeeCollection depositAccounts = (IFeeCollection)ServerApplication.NewComponent("Welririx.SELTAVO.FeeCollection", this, UserInfo);
+                    if (depositAccounts != null && Application.Fees != null)
+                    {
+                        GetInitialDepositFees(out depositAccounts, false, false);
+
+                        this._depositAccounts = depositAccounts;
+                    }
+                }
+                return this._depositAccounts;
+            }
+            set
+            {
+            }
         }
-        catch (Exception e) 
+
+        int _primaryKeyCache = 0;
+        /// <summary>
+        /// Both deposit caches are reset together so that they never describe different licenses.
+        /// </summary>
+        private void CheckCacheKey()
         {
-          result += this.RollBackTransaction("A_1023_3876");
-          result += new Result(2031,ResultSeverity.Error,e);
+            if (this._primaryKeyCache != this.TradeLicenseKey)
+            {
+                this._depositAccounts = null;
+                this._nonzeroDepositAccounts = null;
+            }
+            this._primaryKeyCache = this.TradeLicenseKey;
         }
-      }
-      return result;
+
+        public override Result Clear()
+        {
+            // The caches are dropped before the base clear, so the next read reloads them for
+            // whatever license is loaded next.
+            this._depositAccounts = null;
+            this._nonzeroDepositAccounts = null;
+            return base.Clear();
+        }
+
+        /// <summary>
+        /// Additional contact list is a union of all LicenseContacts filters on OtherContactType.Addition added to a string
+        /// </summary>
+        public string AdditionalContactList
+        {
+            get
+            {
+                string AllAdditionals = "";
+                int i = 0;
+                // i counts every contact, not only additional ones. The " ," separator is
+                // therefore decided by position in the whole collection.
+                foreach (LicenseContact licInfo in LicenseContacts)
+                {
+                    i++;
+                    if (licInfo.ContactType == OtherContactType.Additional)
+                    {
+                        AllAdditionals += licInfo.Contact.Identity.FirstName + " " + licInfo.Contact.Identity.LastName;
+                        if (LicenseContacts.Count > i)
+                        {
+                            AllAdditionals += " ,";
+                        }
+                    }
+                }
+                return AllAdditionals;
+            }
+            set { }
+        }
+
+        // ColumnInfoProperty:TLicPrefix
+        /// <summary>
+        /// This method, when called, will apply the appropriate license number prefix
+        /// to this trade license.
+        /// </summary>
+        public Result ApplyPrefix()
+        {
+            Result result = Result.Success;
+            string nextNumber = "";
+            // With no prefix configured, nothing is numbered and no Update is made.
+            if (LicenseType.LicenseNumberPrefix != null && LicenseType.LicenseNumberPrefix.Length > 0)
+            {
+                result += Application.SELTAVOPrefix((object)this, SELTAVOProductFamily.TRADELICENSE, ref nextNumber);
+                if (result.IsSuccess)
+                {
+                    // For example, prefix "TL-" with next number "00042" gives "TL-00042".
+                    LicenseNumber = LicenseType.LicenseNumberPrefix + nextNumber;
+                }
+                // Update runs even if the prefix lookup failed. Both results are combined into the
+                // returned result.
+                result += Update();
+            }
+            return result;
+        }
+
+        private Result AddLicenseContactLinks()
+        {
+            Result addResult = Result.Success;
+            ILicensedRelationship oLicEntity;
+
+            foreach (ILicenseContact lc in LicenseContacts)
+            {
+                // One relationship is made per contact, linking the licensee's identity to that
+                // contact's identity.
+                oLicEntity = (ILicensedRelationship)ServerApplication.NewComponent("Welririx.Resources.LicensedRelationship", UserInfo);
+
+                if (oLicEntity != null)
+                {
+                    oLicEntity.Licensee = Licensee.Identity;
+                    oLicEntity.LicenseProvidedFor = lc.Contact.Identity;
+                    addResult = oLicEntity.Load();
+                    // A relationship is added only when none exists yet, so repeated calls do not
+                    // create duplicates.
+                    if (addResult.IsSuccess && addResult.IsNoDataFound)
+                    {
+                        addResult += oLicEntity.Add();
+                    }
+                }
+                // The loop stops at the first failure, and that result is returned.
+                if (addResult.IsSuccess == false)
+                {
+                    break;
+                }
+            }
+            return addResult;
+        }
+
+        #region ILicensedProfessional Methods
+
+        /// <summary>
+        /// This is used to create the license for the licensee if the config is set to "Add Business License" on the license profesional.
+        /// As well as add the appropriate License Contacts
+        /// </summary>
+        public Result AddLicensedProfessionalLicenses(ILicenseProcessState oProcessState)
+        {
+            Result result = Result.Success;
+
+            // This runs only when the process state asks for it and the licensee is a real contact
+            // (key above 1).
+            if (oProcessState.AddLicenseForLicensedProfessional && Licensee.ContactKey > 1)
+            {
+                IContractorsLicense oCL = (IContractorsLicense)ServerApplication.NewComponent("Welririx.Resources.ContractorsLicense", UserInfo);
+                oCL.LicenseNumber = this.LicenseNumber;
+                oCL.Licensee.IdentityKey = Licensee.Identity.IdentityKey;
+                oCL.LicenseType = oProcessState.ProfessionalLicenseType;
+                oCL.ExpireDate = ExpireDateTime;
+                oCL.IsInactive = IsInactive;
+                oCL.InactiveDate = InactiveDateTime;
+                
+                // If the identity already holds a matching license, none is added, but the contact
+                // links below are still made.
+                if (!Licensee.Identity.CheckForExistingLicense(oCL))
+                {
+                    try
+                    {
+                        result = oCL.Add();
+                    }
+                    catch (Exception ex)
+                    {
+                        // An exception from Add becomes a Critical result, so the links below are
+                        // skipped.
+                        result = new Result((long)ResultValues.FAIlURE_CR_PROFLIC, ResultSeverity.Critical, ex.Message, ex);
+                    }
+                }
+                // Add the LicenseContact links to the ContractorsLicense 
+                if (result.IsSuccess)
+                {
+                    result += AddLicenseContactLinks(); ;
+                }
+            }
+            return result;
+        }        
+        #endregion ILicensedProfessional Methods
+
+        [Obsolete("This method has been deprecated, use the Update method")]
+        // ColumnInfoProperty:TLicProcStatus
+        public Result UpdateTradeLicense()
+        {
+            return Update();
+        }
+
+        // ColumnInfoProperty:TLicLastActDt
+        /// <summary>
+        /// This method, when called, will update the last activity date time on this trade license.
+        /// This method is used where no process is being carried out, but needs the last activity
+        /// date time updated accordingly.
+        /// </summary>
+        /// <returns><see cref="Result"/> pertaining to the result of performing the specified operation.</returns>
+        /// <remarks>It loads this trade license, sets its last activity date time and
+        /// saves it within a transaction.</remarks>
+        public Result UpdateLastActivityForTradeLicense()
+        {
+            Result result = Result.Success;
+            // The license is reloaded first, so only the activity date changes from the stored
+            // values.
+            result = LoadByKey();
+            if (result.IsSuccess == true)
+            {
+                result = this.BeginTransaction("UpdateLastActTradeLicense");
+            }
+            if (result.IsSuccess == true)
+            {
+                try
+                {
+                    DateTime currentTime = ServerApplication.GetDateNow();
+                    if (result.IsSuccess == true)
+                    {
+                        LastActivityDateTime = currentTime;
+                    }
+                    // Any failure, including an exception, rolls the transaction back, and the
+                    // rollback result is added to the error.
+                    result = UpdateInternal();
+                    if (result.IsSuccess == true)
+                    {
+                        result = this.CommitTransaction("UpdateLastActTradeLicense");
+                    }
+                    else
+                    {
+                        result += this.RollBackTransaction("UpdateLastActTradeLicense");
+                    }
+                }
+                catch (Exception e)
+                {
+                    result = new Result((long)ResultValues.FAILURE_CR_UPDLSTACTTRLIC, ResultSeverity.Critical, e.Message, e);
+                    result += this.RollBackTransaction("UpdateLastActTradeLicense");
+                }
+            }
+            return result;
+        }
+
+        [Obsolete("This method has been deprecated, use the Add method")]
+        // ColumnInfoProperty:TLicCreateDt
+        /// <summary>
+        /// This method, when called, will add this trade license to the SELTAVO system.
+        /// </summary>
+        /// <returns><see cref="Result"/> pertaining to the result of performing the specified operation.</returns>
+        public Result AddTradeLicense()
+        {
+            return Add();
+        }
+
+		private Result SetDefaultValues()
+		{
+			Result result = Result.Success;
+			string strNoneString = "";
+			string strActiveString="";
+			LoadLocalString(ref strNoneString, "None");
+			LoadLocalString(ref strActiveString, "Active");
+
+			// Defaults are applied only when both localized strings resolved.
+			if(strNoneString != "" && strActiveString != "")
+			{
+				if (TradeStatus.Code.Length == 0 || TradeStatus.Code == " ")
+				{
+					// The first status link whose code equals the localized "Active" becomes the
+					// default status.
+					foreach (IStatusCodeLink oStatusCodeLinkItem in this.LicenseType.StatusCodes)
+					{
+						if (oStatusCodeLinkItem.TradeStatusCode.Code == strActiveString)
+						{
+							this.TradeStatus = oStatusCodeLinkItem.TradeStatusCode;
+							break;
+						}
+					}
+				}
+
+				// A missing or unset process state defaults to key 1.
+				if (this.ProcessState == null ||
+					this.ProcessState.ProcessStateKey < 1)
+				{
+					this.ProcessState.ProcessStateKey = 1;
+				}
+			}
+
+			return result;
+		}
+
+		// ColumnInfoProperty:TLicAddNoProcessing
+		/// <summary>
+		/// This method, when called, will add this trade license to the SELTAVO system, without doing
+		/// any further processing (i.e. it will just put this trade license into the system.
+		/// </summary>
+		/// <returns><see cref="Result"/> pertaining to the result of performing the specified operation.</returns>
+        public Result AddWithoutInitialProcessing()
+		{
+			Result result = Result.Success;
+
+			// Set up any values that need to be set
+			result = SetDefaultValues();
+
+			// Child collections are saved together with the license.
+			this.ProcessCollectionsRecursively = true;
+			StartLicenseDetailsFlag = true;
+			result = Add();
+			return result;
+		}
+
+		// ColumnInfoProperty:TLicDel
+		/// <summary>
+		/// This method, when called, will delete this trade license from the SELTAVO system.
+		/// </summary>
+		/// <returns><see cref="Result"/> pertaining to the result of performing the specified operation.</returns>
+        public Result DeleteTradeLicense()
+        {
+            Result result = Result.Success;
+            result = LoadByKey();
+            if (result.IsSuccess)
+            {
+                result = Delete();
+            }
+            return result;
+        }
+
+        #region TradeLicense Status related methods
+        /// <summary>
+		/// This method updates the process state on a trade license and creates a new status log
+		/// </summary>
+		public Result UpdateProcessState(IStatusLog objStatusLog)
+		{
+			Result result = Result.Success;
+			// A separate copy is loaded so the stored process state can be compared with the
+			// in-memory one.
+			ITradeLicense tl = (ITradeLicense)ServerApplication.NewComponent("Welririx.SELTAVO.TradeLicense.TradeLicense", null, UserInfo);
+			if (tl != null)
+			{
+				tl.TradeLicenseKey = TradeLicenseKey ;
+				result = tl.LoadByKey();
+			}
+			if (result.IsSuccess)
+			{
+				// A blank code, including a single space, falls back to process state key 1.
+				if (ProcessState.Code.Length == 0 || ProcessState.Code == " ")
+				{
+					ProcessState.ProcessStateKey = 1;
+				}
+
+				result = this.BeginTransaction("UpdateProcessState");
+				if (result.IsSuccess)
+				{
+					try
+					{
+						// Activities and fees for the process state are added only when it differs
+						// from the stored one.
+						if (tl.ProcessState.Code.CompareTo(this.ProcessState.Code.ToString()) != 0)
+						{
+							ILicenseProcessState lps = (ILicenseProcessState) ServerApplication.NewComponent("Welririx.SELTAVO.TradeLicense.LicenseProcessState", null, UserInfo);
+							if (lps != null && ProcessState.Code.Length > 0 && ProcessState.Code != " ")
+							{
+								lps.Code = ProcessState.Code;
+								lps.LicenseType = LicenseType;
+								result = lps.LoadByID();
+								if (result.IsSuccess)
+								{
+									result = Application.LoadByKey();
+								}
+	                            if (result.IsSuccess)
+	                            {
+	                                result = AddProcessStateActivitiesAndFees(lps, true);
+	                            }
+							}
+						}
+
+						if (result.IsSuccess)
+						{
+							objStatusLog.TradeLicense.TradeLicenseKey = TradeLicenseKey;
+							// This log is recorded as a user change. The overloads below mark
+							// theirs as computer generated.
+							objStatusLog.IsComputerGenerated = false;
+							objStatusLog.TradeStatus = TradeStatus;
+							objStatusLog.ProcessState = ProcessState;
+							objStatusLog.StatusBy = UserInfo.Employee;
+							objStatusLog.StatusDateTime = ServerApplication.GetDateNow();
+							result = objStatusLog.Add();
+						}
+
+						if (result.IsSuccess && result.IsSuccess)
+						{
+							result = Update();
+						}
+						if (result.IsSuccess)
+						{
+							result = this.CommitTransaction("UpdateProcessState");
+						}
+						else
+						{
+							result += this.RollBackTransaction("UpdateProcessState");
+						}
+					}
+					catch (Exception ex)
+					{
+						result += new Result((long)ResultValues.FAILURE_CR_UPDLSTACTTRLIC, ResultSeverity.Critical, ex.Message, ex);
+						result += this.RollBackTransaction("UpdateProcessState");
+					}
+				}
+                // Fees are linked to the deposit account only after the commit, outside the
+                // transaction.
+                if (result.IsSuccess)
+                {
+                    result = LinkFeesToDepositAccount();
+                }
+            }
+			return result;
+        }
+		/// <summary>
+		/// This method updates the process state on a trade license and creates a new status log
+		/// </summary>
+		public Result UpdateProcessState(ILicenseProcessState oProcessState)
+        {
+            Result result = Result.Success;
+            // An unsaved license (key 1 or less) is not loaded, and for it the change stays in
+            // memory only.
+            if (TradeLicenseKey > 1 && !this.IsLoaded)
+            {
+                result += Load();
+            }
+            if (result.IsSuccess)
+            {
+				IStatusLog oStatusLog = (IStatusLog)ServerApplication.NewComponent("Welririx.SELTAVO.TradeLicense.StatusLog", null, UserInfo);
+				if (StatusLog != null && oStatusLog != null)
+				{
+					oStatusLog.TradeLicense = this;
+
+                    oStatusLog.TradeStatus = TradeStatus;
+
+					oStatusLog.ProcessState = oProcessState;
+					oStatusLog.ProcessState = oStatusLog.ProcessState;
+					oStatusLog.StatusBy = UserInfo.Employee;
+					oStatusLog.StatusDateTime = ServerApplication.GetDateNow();
+					oStatusLog.IsComputerGenerated = true;
+
+					// The log entry is added through the license's StatusLog collection. State
+					// changes only if that succeeds.
+					result = result.Add(StatusLog.Add(oStatusLog));
+					if (result.IsSuccess)
+					{
+						ProcessState = oProcessState;
+						ProcessState = oStatusLog.ProcessState;
+                        
+						// Only a saved license is written back.
+						if (result.IsSuccess && TradeLicenseKey > 1)
+						{
+							result += Update();
+						}
+					}
+				}
+			}
+			return result;
+		}
+		/// <summary>
+		/// This method updates the process state and license status on a trade license and creates a new status log
+		/// </summary>
+		public Result UpdateLicenseStatusAndProcessState(string LicStatus, ILicenseProcessState oProcessState)
+		{
+			Result result = Result.Success;
+			if (TradeLicenseKey > 1 && !this.IsLoaded)
+			{
+				Load();
+			}
+			if (result.IsSuccess)
+			{
+				IStatusLog oStatusLog = (IStatusLog)ServerApplication.NewComponent("Welririx.SELTAVO.TradeLicense.StatusLog", null, UserInfo);
+				if (this.StatusLog != null && oStatusLog != null)
+				{
+					oStatusLog.TradeLicense = this;
+
+					// The status is resolved by code. The license's own status is changed only
+					// after the log entry is added.
+					oStatusLog.TradeStatus.Code = LicStatus;
+					oStatusLog.TradeStatus.Load();
+
+					oStatusLog.ProcessState = oProcessState;
+					oStatusLog.ProcessState = oStatusLog.ProcessState;
+					oStatusLog.StatusBy = UserInfo.Employee;
+					oStatusLog.StatusDateTime = ServerApplication.GetDateNow();
+					oStatusLog.IsComputerGenerated = true;
+
+					result = result.Add(StatusLog.Add(oStatusLog));
+					if (result.IsSuccess)
+					{
+						TradeStatus.Code = LicStatus;
+						TradeStatus.Load();
+
+						ProcessState = oProcessState;
+						ProcessState = oStatusLog.ProcessState;
+
+						if (result.IsSuccess && TradeLicenseKey > 1)
+						{
+							result = result.Add(Update());
+						}
+					}
+				}
+			}
+			return result;
+		}
+		/// <summary>
+		/// This method updates the license status on a trade license and creates a new status log
+		/// </summary>
+		public Result UpdateLicenseStatus(string LicStatus)
+		{
+			Result result = Result.Success;
+			if (TradeLicenseKey > 1 && !this.IsLoaded)
+			{
+				Load();
+			}
+			if (result.IsSuccess)
+			{
+				IStatusLog oStatusLog = (IStatusLog)ServerApplication.NewComponent("Welririx.SELTAVO.TradeLicense.StatusLog", null, UserInfo);
+				if (oStatusLog != null)
+				{
+					oStatusLog.TradeLicense = this;
+
+					oStatusLog.TradeStatus.Code = LicStatus;
+					oStatusLog.TradeStatus.Load();
+
+					// The current process state is kept, so the log records only the status
+					// change.
+					oStatusLog.ProcessState = ProcessState;
+					oStatusLog.StatusBy = UserInfo.Employee;
+					oStatusLog.StatusDateTime = ServerApplication.GetDateNow();
+					oStatusLog.IsComputerGenerated = true;
+
+					result = result.Add(StatusLog.Add(oStatusLog));
+					if (result.IsSuccess)
+					{
+						TradeStatus.Code = LicStatus;
+						TradeStatus.Load();
+
+						ProcessState = ProcessState;
+						// Unlike the other overloads, Update runs here whatever the key.
+						result = result.Add(Update());
+					}
+				}
+			}
+			return result;
+        }
+
+        #endregion TradeLicense State related methods
     }
-    public override Result Update()  
-    {
-      Result result = Result.Success;
-      result = this.BeginTransaction("U_1023_3876");
-      if (result.IsSuccess) 
-      {
-        try
-        {
-          result = this.UpdateInternal();
-          if (result.IsSuccess) 
-          {
-            result = this.CommitTransaction("U_1023_3876");
-          }
-          else 
-          {
-            result += this.RollBackTransaction("U_1023_3876");
-          }
-        }
-        catch (Exception e) 
-        {
-          result += this.RollBackTransaction("U_1023_3876");
-          result += new Result(2032,ResultSeverity.Error,e);
-        }
-      }
-      return result;
-    }
-    public override Result Delete()  
-    {
-      Result result = Result.Success;
-      result = this.BeginTransaction("D_1023_3876");
-      if (result.IsSuccess) 
-      {
-        try
-        {
-          result = this.DeleteInternal();
-          if (result.IsSuccess) 
-          {
-            result = this.CommitTransaction("D_1023_3876");
-          }
-          else 
-          {
-            result += this.RollBackTransaction("D_1023_3876");
-          }
-        }
-        catch (Exception e) 
-        {
-          result += this.RollBackTransaction("D_1023_3876");
-          result += new Result(2033,ResultSeverity.Error,e);
-        }
-      }
-      return result;
-    }
-  }
 }
