@@ -31,7 +31,7 @@ namespace Welririx.SELTAVO.TradeLicense.Tests
 		}
 	}
 
-	/// <summary>Issue 11: fees and payments on a license, with the fee and payment modules stood in.</summary>
+	/// <summary>Fees and payments on a license, with the fee and payment modules stood in.</summary>
 	public class FeeTests : ServerTest
 	{
 		private readonly ITradeLicense m_Lic;

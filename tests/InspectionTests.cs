@@ -23,7 +23,7 @@ namespace Welririx.SELTAVO.TradeLicense.Tests
 		}
 	}
 
-	/// <summary>Issue 8: inspections on a license, their details and logs, code violations, attachments, and periodic inspections.</summary>
+	/// <summary>Inspections on a license, their details and logs, code violations, attachments, and periodic inspections.</summary>
 	public class InspectionTests : ServerTest
 	{
 		private static readonly DateTime Past = new DateTime(2000, 1, 1), Future = new DateTime(2099, 12, 31);

@@ -7,7 +7,7 @@ using Xunit;
 
 namespace Welririx.SELTAVO.TradeLicense.Tests
 {
-	/// <summary>License types, their process states and status checks, schedule setups (issue 5).</summary>
+	/// <summary>License types, their process states and status checks, schedule setups.</summary>
 	public class LicenseTypeTests : ServerTest
 	{
 		#region Arrangements

@@ -30,7 +30,7 @@ namespace Welririx.SELTAVO.TradeLicense.Tests
 		}
 	}
 
-	/// <summary>Issue 10: moving a license through its process, the status report, dates, renewals and the batch tasks.</summary>
+	/// <summary>Moving a license through its process, the status report, dates, renewals and the batch tasks.</summary>
 	public class NextStateTests : ServerTest
 	{
 		private const string Reviewed = "REVIEWED";
@@ -217,7 +217,7 @@ namespace Welririx.SELTAVO.TradeLicense.Tests
 
 		#endregion
 
-		#region Job 1: next state
+		#region Next state
 
 		[Fact]
 		public void ALicenseMovesThroughItsStatesAndTakesTheirItems()
@@ -244,7 +244,7 @@ namespace Welririx.SELTAVO.TradeLicense.Tests
 
 		#endregion
 
-		#region Job 1: rules and error paths
+		#region Next state: rules and error paths
 
 		[Fact]
 		public void ASingleStepMovesToTheNamedStateOnlyAndAllStepsGoOnFromIt()
@@ -375,7 +375,7 @@ namespace Welririx.SELTAVO.TradeLicense.Tests
 
 		#endregion
 
-		#region Job 2: status report
+		#region Status report
 
 		[Fact]
 		public void TheStatusReportListsEachCheckWithItsItems()
@@ -421,7 +421,7 @@ namespace Welririx.SELTAVO.TradeLicense.Tests
 
 		#endregion
 
-		#region Job 2: rules
+		#region Status report: rules
 
 		[Fact]
 		public void PassedChecksAreSuccessfulAndShowTheirItemsInDetailOnly()
@@ -459,7 +459,7 @@ namespace Welririx.SELTAVO.TradeLicense.Tests
 
 		#endregion
 
-		#region Job 3: dates
+		#region Dates
 
 		[Fact]
 		public void TheTypeFormulasGiveTheExpiryAndRenewalDatesAndTheGraceDaysFollow()
@@ -502,7 +502,7 @@ namespace Welririx.SELTAVO.TradeLicense.Tests
 
 		#endregion
 
-		#region Job 4: renewals
+		#region Renewals
 
 		[Fact]
 		public void RenewLicensesMovesTheDueLicensesThatItsFiltersSelect()
@@ -526,7 +526,7 @@ namespace Welririx.SELTAVO.TradeLicense.Tests
 
 		#endregion
 
-		#region Job 4: rules
+		#region Renewals: rules
 
 		[Fact]
 		public void RenewalsMatchTheFiltersExactlyAfterTheStartAndLogEachLicense()
@@ -548,7 +548,7 @@ namespace Welririx.SELTAVO.TradeLicense.Tests
 
 		#endregion
 
-		#region Job 5: batch tasks
+		#region Batch tasks
 
 		[Fact]
 		public void TheNextStateAndRenewTasksRunAsTheHostRunsThem()
@@ -571,7 +571,7 @@ namespace Welririx.SELTAVO.TradeLicense.Tests
 
 		#endregion
 
-		#region Job 5: rules
+		#region Batch tasks: rules
 
 		[Fact]
 		public void AStopRequestHaltsTheNextStateTask()

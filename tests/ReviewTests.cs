@@ -28,7 +28,7 @@ namespace Welririx.SELTAVO.TradeLicense.Tests
 		}
 	}
 
-	/// <summary>Issue 9: reviews on a license, their details and logs, problems and resolutions, results, attachments.</summary>
+	/// <summary>Reviews on a license, their details and logs, problems and resolutions, results, attachments.</summary>
 	public class ReviewTests : ServerTest
 	{
 		private static readonly DateTime Past = new DateTime(2000, 1, 1);

@@ -61,7 +61,7 @@ namespace Welririx.SELTAVO.TradeLicense.Tests
 			return lc;
 		}
 
-		#region Job 1: applying for a license
+		#region Applying for a license
 
 		[Fact]
 		public void ApplyingForALicenseGivesItTheInitialStateItsItemsAndANumber()
@@ -197,7 +197,7 @@ namespace Welririx.SELTAVO.TradeLicense.Tests
 
 		#endregion
 
-		#region Job 2: contacts and applicants
+		#region Contacts and applicants
 
 		[Fact]
 		public void ContactsAreAddedFoundUpdatedAndRemoved()
@@ -308,7 +308,7 @@ namespace Welririx.SELTAVO.TradeLicense.Tests
 
 		#endregion
 
-		#region Job 3: conditions
+		#region Conditions
 
 		[Fact]
 		public void ConditionsAreAddedApprovedCountedAndDeleted()
@@ -378,7 +378,7 @@ namespace Welririx.SELTAVO.TradeLicense.Tests
 
 		#endregion
 
-		#region Job 4: details and logs
+		#region Details and logs
 
 		[Fact]
 		public void DetailsAndEventLogsAreKeptWithTheirLogs()
@@ -454,7 +454,7 @@ namespace Welririx.SELTAVO.TradeLicense.Tests
 
 		#endregion
 
-		#region Job 5: supervisor approvals
+		#region Supervisor approvals
 
 		[Fact]
 		public void ASupervisorOverrideIsRecordedAndDeleted()

@@ -9,7 +9,7 @@ using Xunit;
 
 namespace Welririx.SELTAVO.TradeLicense.Tests
 {
-	/// <summary>Issue 6: inspection, review and fee types, their links, and the inspector and reviewer assignments.</summary>
+	/// <summary>Inspection, review and fee types, their links, and the inspector and reviewer assignments.</summary>
 	public class TypeSetupTests : ServerTest
 	{
 		private static readonly DateTime Past = new DateTime(2000, 1, 1), Future = new DateTime(2099, 12, 31);
