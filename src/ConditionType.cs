@@ -65,9 +65,9 @@ namespace Welririx.SELTAVO.TradeLicense
 			dboBy.Add(new IDOperativeByCommonID("SELTAVO.TradeLicense", "ConditionType.ConditionTypeKey") );
 
 			DBOperativeCollection dboWhere = new DBOperativeCollection();
-			if(((ILicenseType)LicenseType).LicenseTypeKey > 1)
+			if(LicenseType.LicenseTypeKey > 1)
 			{
-				dboWhere.Add(new IDOperativeByCommonID("SELTAVO.TradeLicense", "ConditionType.LicenseType", ComparisonOperator.IsEqualTo, ((ILicenseType)LicenseType).LicenseTypeKey) );
+				dboWhere.Add(new IDOperativeByCommonID("SELTAVO.TradeLicense", "ConditionType.LicenseType", ComparisonOperator.IsEqualTo, LicenseType.LicenseTypeKey) );
 			}
 			if(Code != null && Code.Length > 0 && Code.CompareTo(" ") != 0)
 				dboWhere.Add(new IDOperativeByCommonID("SELTAVO.TradeLicense", "ConditionType.Code", ComparisonOperator.IsEqualTo, Code) );
@@ -161,7 +161,7 @@ namespace Welririx.SELTAVO.TradeLicense
 				ConditionTypeCollection oldConditionTypeCollection = (ConditionTypeCollection)ServerApplication.NewComponent("Welririx.SELTAVO.TradeLicense.ConditionTypeCollection", null, UserInfo);
 				if(oldConditionTypeCollection != null)
 				{
-					oldConditionTypeCollection.LicenseType = ((ILicenseType)LicenseType).LicenseTypeKey;
+					oldConditionTypeCollection.LicenseType = LicenseType.LicenseTypeKey;
 					oldConditionTypeCollection.Load();
 					if(oldConditionTypeCollection.Count > 0)
 					{
@@ -193,7 +193,7 @@ namespace Welririx.SELTAVO.TradeLicense
 				ConditionTypeCollection oldConditionTypeCollection = (ConditionTypeCollection)ServerApplication.NewComponent("Welririx.SELTAVO.TradeLicense.ConditionTypeCollection", null, UserInfo);
 				if(oldConditionTypeCollection != null)
 				{
-					oldConditionTypeCollection.LicenseType = ((ILicenseType)LicenseType).LicenseTypeKey;
+					oldConditionTypeCollection.LicenseType = LicenseType.LicenseTypeKey;
 					oldConditionTypeCollection.Load();
 					foreach(ConditionType condTp in oldConditionTypeCollection)
 					{

@@ -545,7 +545,7 @@ namespace Welririx.SELTAVO.TradeLicense
 						oResult = CheckAddMaxInspectionFee(oTrade);
                         if(oResult.IsSuccess)
 						{
-						    DateTime dt = (DateTime)ServerApplication.GetDateNow();
+						    DateTime dt = ServerApplication.GetDateNow();
 						    oTrade.ProcessCollectionsRecursively = true;
 						    oTrade.Application.ProcessCollectionsRecursively = true;
 
@@ -1195,7 +1195,7 @@ namespace Welririx.SELTAVO.TradeLicense
 					
 					if (oDetl != null)
 					{
-						oDetl.Inspection = (IInspection)this;
+						oDetl.Inspection = this;
 						oDetl.InspectionDetailType = dtl;
 
 						if (oResult.IsSuccess)
@@ -1238,7 +1238,7 @@ namespace Welririx.SELTAVO.TradeLicense
 			LoadByKey();
 			MobileEmployee = oMobileEmployee;
 			IsMobile = true;
-			DateTime dtMobileDateTime = (DateTime)ServerApplication.GetDateNow();
+			DateTime dtMobileDateTime = ServerApplication.GetDateNow();
 			MobileDateTime = dtMobileDateTime;
 
 			try
