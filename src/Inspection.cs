@@ -545,7 +545,6 @@ namespace Welririx.SELTAVO.TradeLicense
 						oResult = CheckAddMaxInspectionFee(oTrade);
                         if(oResult.IsSuccess)
 						{
-						    DateTime dt = ServerApplication.GetDateNow();
 						    oTrade.ProcessCollectionsRecursively = true;
 						    oTrade.Application.ProcessCollectionsRecursively = true;
 
@@ -1238,8 +1237,7 @@ namespace Welririx.SELTAVO.TradeLicense
 			LoadByKey();
 			MobileEmployee = oMobileEmployee;
 			IsMobile = true;
-			DateTime dtMobileDateTime = ServerApplication.GetDateNow();
-			MobileDateTime = dtMobileDateTime;
+			MobileDateTime = ServerApplication.GetDateNow();
 
 			try
 			{
