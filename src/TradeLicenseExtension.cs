@@ -181,7 +181,7 @@ namespace Welririx.SELTAVO.TradeLicense
         /// </summary>
         private Boolean IsTypeMatched(string sObjectModel)
         {
-            Boolean bSomePropertyFound = false;
+            Boolean bTypeMatched = false;
             Moniker moniker = null;
 
             Result rslt = ServerApplication.GetMoniker(sObjectModel, false, ref moniker);
@@ -195,12 +195,12 @@ namespace Welririx.SELTAVO.TradeLicense
 
                     if (myType.Equals(this.GetType()))
                     {
-                        bSomePropertyFound = true;
+                        bTypeMatched = true;
                     }
                 }
             }
 
-            return bSomePropertyFound;
+            return bTypeMatched;
         }
         
         /// <summary>
