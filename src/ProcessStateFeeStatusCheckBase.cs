@@ -855,14 +855,13 @@ return "SELTAVO Trade Licensing";
 					{
 						LoadByKey();
 					}
-                    // Bug 5893178
+                    // A FeeStatus value is set through the FeeStatus property.
                     if(value is Welririx.SELTAVO.FeeStatus)
                     {
 						SetProperty("FeeStatus",value);
 					}
 					else if (value is string)
 					{
-                        // end 5893178
 						if ((string)value != _processStateFeeStatusCheckBaseData.STAT)
 						{
 							_processStateFeeStatusCheckBaseData.SetDirty("STAT");
