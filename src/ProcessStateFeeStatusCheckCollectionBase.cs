@@ -214,9 +214,7 @@ namespace Welririx.SELTAVO.TradeLicense
 
 		public static Result GetSchemaTable(out SchemaTable oTable)
 		{
-			Result theResult;
-			theResult = ProcessStateFeeStatusCheckBase.GetSchemaTable(out oTable);
-			return theResult;
+			return ProcessStateFeeStatusCheckBase.GetSchemaTable(out oTable);
 		}
 
 		/// <summary>

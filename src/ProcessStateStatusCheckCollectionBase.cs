@@ -227,14 +227,12 @@ namespace Welririx.SELTAVO.TradeLicense
         /// <summary>Get the schema table.</summary>
         public static Result GetSchemaTable(out SchemaTable oTable)
         {
-            Result oResult = ProcessStateStatusCheckBase.GetSchemaTable(out oTable);
-            return oResult;
+            return ProcessStateStatusCheckBase.GetSchemaTable(out oTable);
         }
         protected override Result GetTheSchemaTable (out SchemaTable oTable)
         {
             oTable = null;
-            Result oResult = ProcessStateStatusCheckBase.GetSchemaTable(out oTable);
-            return oResult;
+            return ProcessStateStatusCheckBase.GetSchemaTable(out oTable);
         }
         /// <summary>Set Data Value (public).</summary>
         public override Result SetDataValue(string name, object value)
