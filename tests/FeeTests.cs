@@ -179,7 +179,7 @@ namespace Welririx.SELTAVO.TradeLicense.Tests
 
 		#endregion
 
-		#region Jobs
+		#region Fees, payments, refunds and deposits
 
 		[Fact]
 		public void AssessFees()

@@ -266,7 +266,7 @@ namespace Welririx.SELTAVO.TradeLicense.Tests
 			return RunTask(TradeLicenseTaskType.PeriodicGeneration, new PeriodicLicenseBatchConfig { nNumOfDays = days, nNumOfRecsToCommit = 10 });
 		}
 
-		#region The jobs
+		#region Inspections, code violations, attachments and periodic inspections
 
 		[Fact]
 		public void InspectionsAreAddedNumberedAssignedAndGivenTheirDetails()

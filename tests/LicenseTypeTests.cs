@@ -139,7 +139,7 @@ namespace Welririx.SELTAVO.TradeLicense.Tests
 
 		#endregion
 
-		#region The jobs
+		#region License types, process states, status checks and schedule setups
 
 		[Fact]
 		public void ALicenseTypeIsDefinedWithStatesStatusCodesAndConstraints()

@@ -189,7 +189,7 @@ namespace Welririx.SELTAVO.TradeLicense.Tests
 			return l;
 		}
 
-		#region The jobs
+		#region Reviews, their results, details and attachments
 
 		[Fact]
 		public void AReviewIsAddedNumberedAssignedAndGivenItsDetails()

@@ -144,7 +144,7 @@ namespace Welririx.SELTAVO.TradeLicense.Tests
 			return a;
 		}
 
-		#region The jobs
+		#region Maintaining the types, their links and the assignments
 
 		[Fact]
 		public void InspectionTypesAreMaintainedWithTheirGroupsLinksAndDetailTypes()
