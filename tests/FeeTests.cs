@@ -39,7 +39,7 @@ namespace Welririx.SELTAVO.TradeLicense.Tests
 		public FeeTests()
 		{
 			m_Lic = Fixtures.AddLicense(User);
-			ITemplateSetup setup = M<ITemplateSetup>("Welririx.SELTAVO.TemplateSetup");
+			ITemplateSetup setup = Module<ITemplateSetup>("Welririx.SELTAVO.TemplateSetup");
 			setup.PrimaryKey = SELTAVOProductFamily.TradeLicense;
 			setup.CashBudgetNumber.Code = "CASH";
 			setup.IsAutomaticConfirmationOn = true;
@@ -48,14 +48,14 @@ namespace Welririx.SELTAVO.TradeLicense.Tests
 
 		#region Arrangements
 
-		private T M<T>(string moniker) where T : class { return (T)ServerApplication.NewComponent(moniker, null, User); }
+		private T Module<T>(string moniker) where T : class { return (T)ServerApplication.NewComponent(moniker, null, User); }
 
 		private static void Ok(Result r) { Assert.True(r.IsSuccess, r.ToString()); }
 
 		/// <summary>A fee type of the fee library with a version in effect.</summary>
 		private Lib.IFeeType Library(string code, double value, double quantity, ApplicationFeeType cls = ApplicationFeeType.Regular, Action<Lib.IFeeType> more = null, Action<IFeeTypeVersion> version = null)
 		{
-			Lib.IFeeType lib = M<Lib.IFeeType>("Welririx.SELTAVO.FeeType");
+			Lib.IFeeType lib = Module<Lib.IFeeType>("Welririx.SELTAVO.FeeType");
 			lib.FeeCode = code;
 			lib.FeeDescription = code + " fee";
 			lib.SELTAVOProductFamily = SELTAVOProductFamily.TradeLicense;
@@ -64,7 +64,7 @@ namespace Welririx.SELTAVO.TradeLicense.Tests
 			lib.IsRefundable = true;
 			more?.Invoke(lib);
 			Ok(lib.Add());
-			IFeeTypeVersion v = M<IFeeTypeVersion>("Welririx.SELTAVO.FeeTypeVersion");
+			IFeeTypeVersion v = Module<IFeeTypeVersion>("Welririx.SELTAVO.FeeTypeVersion");
 			v.FeeType = lib;
 			v.EffectiveDate = DateTime.Today.AddDays(-10);
 			v.Value = value;
@@ -100,14 +100,14 @@ namespace Welririx.SELTAVO.TradeLicense.Tests
 		/// <summary>The stored fees of a licence, read afresh.</summary>
 		private IFee[] Fees(ITradeLicense lic)
 		{
-			IApplication app = M<IApplication>("Welririx.SELTAVO.Application");
+			IApplication app = Module<IApplication>("Welririx.SELTAVO.Application");
 			app.ApplicationKey = lic.Application.ApplicationKey;
 			return app.Fees.Cast<IFee>().ToArray();
 		}
 
 		private IFee Reload(IFee fee)
 		{
-			IFee f = M<IFee>("Welririx.SELTAVO.Fee");
+			IFee f = Module<IFee>("Welririx.SELTAVO.Fee");
 			f.ApplicationFeeKey = fee.ApplicationFeeKey;
 			Ok(f.LoadByKey());
 			return f;
@@ -115,7 +115,7 @@ namespace Welririx.SELTAVO.TradeLicense.Tests
 
 		private IContact Contact()
 		{
-			IContact c = M<IContact>("Welririx.Resources.Contact");
+			IContact c = Module<IContact>("Welririx.Resources.Contact");
 			c.Identity.FirstName = "Pat";
 			Ok(c.Identity.Add());
 			Ok(c.Add());
@@ -143,7 +143,7 @@ namespace Welririx.SELTAVO.TradeLicense.Tests
 		/// <summary>A payment not stored yet, as a page hands it over.</summary>
 		private IFeePayment Payment(decimal amount)
 		{
-			IFeePayment p = M<IFeePayment>("Welririx.SELTAVO.FeePayment");
+			IFeePayment p = Module<IFeePayment>("Welririx.SELTAVO.FeePayment");
 			p.PaymentAmount = amount;
 			p.PaymentMethod = ApplicationPaymentMethod.Cash;
 			return p;
@@ -169,9 +169,9 @@ namespace Welririx.SELTAVO.TradeLicense.Tests
 		private IFeePayment Pay(decimal amount, params IFee[] fees)
 		{
 			IFeePayment p = Payment(amount);
-			IFeePaymentCollection payments = M<IFeePaymentCollection>("Welririx.SELTAVO.FeePaymentCollection");
+			IFeePaymentCollection payments = Module<IFeePaymentCollection>("Welririx.SELTAVO.FeePaymentCollection");
 			payments.Add(p);
-			IFeeCollection selected = M<IFeeCollection>("Welririx.SELTAVO.FeeCollection");
+			IFeeCollection selected = Module<IFeeCollection>("Welririx.SELTAVO.FeeCollection");
 			foreach (IFee fee in fees) selected.Add(fee);
 			Ok(m_Lic.ApplyRegularPayments(Contact(), New<ILicenseContact>("LicenseContact"), payments, selected, null));
 			return p;
@@ -189,7 +189,7 @@ namespace Welririx.SELTAVO.TradeLicense.Tests
 			Assert.Equal((30m, 10m, 3.0, permit.FeeTypeKey, FeeStatus.Billed, true),
 				(charged.TotalAmount, charged.Value, charged.Quantity, charged.FeeType, charged.FeeStatus, charged.IsComputerGenerated));
 
-			IFee byHand = M<IFee>("Welririx.SELTAVO.Fee");
+			IFee byHand = Module<IFee>("Welririx.SELTAVO.Fee");
 			byHand.FeeDescription = "PERMIT fee";
 			byHand.Value = 7m;
 			byHand.Quantity = 2;
@@ -221,19 +221,19 @@ namespace Welririx.SELTAVO.TradeLicense.Tests
 			Ok(m_Lic.GetIsSurcharge(out surcharge, key));
 			Assert.Equal((ApplicationFeeType.AtCost, FeeTypeUsedFor.Inspection, "AC-", 2.0, 25m, 3, true), (cls, usedFor, prefix, qty, value, order, surcharge));
 
-			IFee fee = M<IFee>("Welririx.SELTAVO.Fee");
+			IFee fee = Module<IFee>("Welririx.SELTAVO.Fee");
 			fee.FeeType = FeeType("RENEW", 40, 1).FeeTypeKey;
 			Ok(m_Lic.GetFeeTypeInfo(ref fee));
 			Assert.Equal(("RENEW", "RENEW fee", 40m), (fee.FeeCode, fee.FeeDescription, fee.TotalAmount));
 
 			fee = Charge(FeeType("ANNUAL", 50, 1));
-			IFeeTypeVersion raised = M<IFeeTypeVersion>("Welririx.SELTAVO.FeeTypeVersion");
+			IFeeTypeVersion raised = Module<IFeeTypeVersion>("Welririx.SELTAVO.FeeTypeVersion");
 			raised.FeeType = fee.FeeTypeVersion.FeeType;
 			raised.EffectiveDate = DateTime.Today.AddDays(-1);
 			raised.Value = 60;
 			raised.Quantity = 2;
 			Ok(raised.Add());
-			IFeeCollection selected = M<IFeeCollection>("Welririx.SELTAVO.FeeCollection");
+			IFeeCollection selected = Module<IFeeCollection>("Welririx.SELTAVO.FeeCollection");
 			selected.Add(fee);
 			Ok(m_Lic.RecalculateFees(selected));
 			Assert.Equal(120m, Reload(fee).TotalAmount);
@@ -242,7 +242,7 @@ namespace Welririx.SELTAVO.TradeLicense.Tests
 		[Fact]
 		public void PayConfirmReverseAndVoid()
 		{
-			ITemplateSetup setup = M<ITemplateSetup>("Welririx.SELTAVO.TemplateSetup");
+			ITemplateSetup setup = Module<ITemplateSetup>("Welririx.SELTAVO.TemplateSetup");
 			setup.PrimaryKey = SELTAVOProductFamily.TradeLicense;
 			setup.IsAutomaticConfirmationOn = false;
 			Ok(setup.Update());
@@ -255,7 +255,7 @@ namespace Welririx.SELTAVO.TradeLicense.Tests
 			Ok(m_Lic.ConfirmPayment(p));
 			Assert.Equal(FeeStatus.Paid, Reload(fee).FeeStatus);
 
-			Ok(m_Lic.ReversePayment(p, M<IFeeTransaction>("Welririx.SELTAVO.FeeTransaction")));
+			Ok(m_Lic.ReversePayment(p, Module<IFeeTransaction>("Welririx.SELTAVO.FeeTransaction")));
 			Assert.Equal((FeeStatus.Billed, 40m, 50m), (Reload(fee).FeeStatus, Reload(fee).TotalUnpaidAmount, Credit(m_Lic)));
 
 			ComponentList fees = List(fee), none = List();
@@ -283,11 +283,11 @@ namespace Welririx.SELTAVO.TradeLicense.Tests
 			Ok(m_Lic.PaySELTAVOTradeFees(payments, info, Contact().ContactKey));
 			Assert.Equal(FeeStatus.Paid, Reload(first).FeeStatus);
 
-			IFeeCollection unpaid = M<IFeeCollection>("Welririx.SELTAVO.FeeCollection");
+			IFeeCollection unpaid = Module<IFeeCollection>("Welririx.SELTAVO.FeeCollection");
 			Ok(m_Lic.GetUnpaidFeesInterface(new Welririx.Core.Data.DBOperativeCollection(), new Welririx.Core.Data.DBOperativeCollection(), ref unpaid));
 			Assert.Equal(new[] { second.ApplicationFeeKey }, unpaid.Cast<IFee>().Select(f => f.ApplicationFeeKey));
 
-			IFeePaymentCollection paid = M<IFeePaymentCollection>("Welririx.SELTAVO.FeePaymentCollection");
+			IFeePaymentCollection paid = Module<IFeePaymentCollection>("Welririx.SELTAVO.FeePaymentCollection");
 			IFeePayment taken = Pay(15m, second);
 			paid.Add(taken);
 			Ok(m_Lic.VoidSELTAVOTradePayments(paid));
@@ -306,18 +306,18 @@ namespace Welririx.SELTAVO.TradeLicense.Tests
 
 			IFee refunded = Charge(FeeType("REFUND", 30, 1));
 			Pay(45m, refunded);
-			Ok(m_Lic.RefundFee(Reload(refunded), M<IFeeTransaction>("Welririx.SELTAVO.FeeTransaction"), null));
+			Ok(m_Lic.RefundFee(Reload(refunded), Module<IFeeTransaction>("Welririx.SELTAVO.FeeTransaction"), null));
 			Assert.Equal((FeeStatus.Cancelled, 0m), (Reload(refunded).FeeStatus, Reload(refunded).TotalPaidAmount));
 
 			IRefundTransaction refund = null;
-			Ok(m_Lic.RefundOverpayments(ref refund, Contact(), M<IFeeTransaction>("Welririx.SELTAVO.FeeTransaction"), null));
+			Ok(m_Lic.RefundOverpayments(ref refund, Contact(), Module<IFeeTransaction>("Welririx.SELTAVO.FeeTransaction"), null));
 			Assert.Equal((15m, 0m), (refund.Amount, Credit(m_Lic)));
 
 			Pay(18m, Charge(FeeType("MORE", 10, 1)));
 			ITradeLicense other = Fixtures.AddLicense(User, m_Lic.LicenseType, "OTHER");
-			Ok(m_Lic.TransferOverPayments(other, M<IFeeTransaction>("Welririx.SELTAVO.FeeTransaction")));
+			Ok(m_Lic.TransferOverPayments(other, Module<IFeeTransaction>("Welririx.SELTAVO.FeeTransaction")));
 			Assert.Equal((0m, 8m), (Credit(m_Lic), Credit(other)));
-			Ok(other.RefundOverpayments(ref refund, New<ILicenseContact>("LicenseContact"), M<IFeeTransaction>("Welririx.SELTAVO.FeeTransaction"), null));
+			Ok(other.RefundOverpayments(ref refund, New<ILicenseContact>("LicenseContact"), Module<IFeeTransaction>("Welririx.SELTAVO.FeeTransaction"), null));
 			Assert.Equal((8m, 0m), (refund.Amount, Credit(other)));
 
 			IFee deposit = Charge(FeeType(Library("DEP", 100, 1, ApplicationFeeType.LicenseDeposit)));
@@ -424,7 +424,7 @@ namespace Welririx.SELTAVO.TradeLicense.Tests
 			lic.TradeLicenseKey = m_Lic.TradeLicenseKey;
 			Ok(lic.LoadByKey());
 			DateTime before = lic.LastActivityDateTime;
-			Assert.False(lic.RefundFee(Reload(fee), M<IFeeTransaction>("Welririx.SELTAVO.FeeTransaction"), null).IsSuccess);
+			Assert.False(lic.RefundFee(Reload(fee), Module<IFeeTransaction>("Welririx.SELTAVO.FeeTransaction"), null).IsSuccess);
 			Ok(lic.LoadByKey());
 			Assert.Equal((before, FeeStatus.Paid), (lic.LastActivityDateTime, Reload(fee).FeeStatus));
 		}
@@ -447,7 +447,7 @@ namespace Welririx.SELTAVO.TradeLicense.Tests
 			Pay(10m, Charge(paidType));
 			Assert.Equal((0, 1), (m_Lic.CheckFeeStatus(paidType.FeeTypeKey, false), m_Lic.CheckFeeStatus(true, paidType.FeeTypeKey, false)));
 
-			ITemplateSetup setup = M<ITemplateSetup>("Welririx.SELTAVO.TemplateSetup");
+			ITemplateSetup setup = Module<ITemplateSetup>("Welririx.SELTAVO.TemplateSetup");
 			setup.PrimaryKey = SELTAVOProductFamily.TradeLicense;
 			setup.IsAutomaticConfirmationOn = false;
 			Ok(setup.Update());
@@ -461,7 +461,7 @@ namespace Welririx.SELTAVO.TradeLicense.Tests
 		public void UnpaidFeesNeedTheRightToPay()
 		{
 			Charge(FeeType("PERMIT", 40, 1));
-			IFeeCollection unpaid = M<IFeeCollection>("Welririx.SELTAVO.FeeCollection");
+			IFeeCollection unpaid = Module<IFeeCollection>("Welririx.SELTAVO.FeeCollection");
 			Ok(m_Lic.GetUnpaidFeesInterface(new Welririx.Core.Data.DBOperativeCollection(), new Welririx.Core.Data.DBOperativeCollection(), ref unpaid));
 			Assert.Empty(unpaid.Cast<IFee>());
 		}
