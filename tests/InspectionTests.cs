@@ -64,7 +64,7 @@ namespace Welririx.SELTAVO.TradeLicense.Tests
 			IComponentCode c = New<IComponentCode>(name);
 			c.Code = code;
 			c.Description = code + " description";
-			Ok(((IComponent)c).Add());
+			Ok(c.Add());
 			return (T)c;
 		}
 

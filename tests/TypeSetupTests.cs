@@ -69,7 +69,7 @@ namespace Welririx.SELTAVO.TradeLicense.Tests
 			c.Description = code + " description";
 			c.EffectiveDate = Past;
 			c.ExpireDate = Future;
-			Ok(((IComponent)c).Add());
+			Ok(c.Add());
 			return (T)c;
 		}
 
