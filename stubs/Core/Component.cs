@@ -839,7 +839,7 @@ namespace Welririx.Core.Business
 			r += v;
 			if (!r.IsSuccess) return r;
 			foreach (Result e in v)
-				if (e.Code != 0 && e.Code != ResultCode.Component_ObjectCreated && e.Code != ResultCode.NoDataFound)
+				if (e.Code != ResultCode.SUCCESS && e.Code != ResultCode.Component_ObjectCreated && e.Code != ResultCode.NoDataFound)
 					return r + new Result((long)operation, ResultSeverity.Error, "The " + GetType().Name + " is not stored: " + v.Description);
 			return r;
 		}

@@ -67,7 +67,7 @@ namespace Welririx.Core
 		/// <summary>The severity of a result made from an exception.</summary>
 		public const ResultSeverity STANDARD_EXCEPTION_SEVERITY = ResultSeverity.Error;
 
-		public static Result Success { get { return new Result(0, ResultSeverity.Success); } }
+		public static Result Success { get { return new Result(ResultCode.SUCCESS, ResultSeverity.Success); } }
 		public static Result NoDataFound { get { return new Result(ResultCode.NoDataFound, ResultSeverity.Warning, "No data found"); } }
 
 		/// <summary>The entries of this result: itself first, then what was added.</summary>
@@ -91,8 +91,8 @@ namespace Welririx.Core
 			{
 				List<Result> list = new List<Result>();
 				foreach (Result r in Entries) if (r.IsFailure) list.Add(r);
-				foreach (Result r in Entries) if (!r.IsFailure && r.Code != 0) list.Add(r);
-				foreach (Result r in Entries) if (!r.IsFailure && r.Code == 0) list.Add(r);
+				foreach (Result r in Entries) if (!r.IsFailure && r.Code != ResultCode.SUCCESS) list.Add(r);
+				foreach (Result r in Entries) if (!r.IsFailure && r.Code == ResultCode.SUCCESS) list.Add(r);
 				return list[index];
 			}
 		}
@@ -106,8 +106,8 @@ namespace Welririx.Core
 		public Result Add(Result other)
 		{
 			if (other == null) return this;
-			if (other.Code == 0 && other.Severity == ResultSeverity.Success && other.m_Items.Count == 0) return this;
-			if (Code == 0 && Severity == ResultSeverity.Success && m_Items.Count == 0) return other;
+			if (other.Code == ResultCode.SUCCESS && other.Severity == ResultSeverity.Success && other.m_Items.Count == 0) return this;
+			if (Code == ResultCode.SUCCESS && Severity == ResultSeverity.Success && m_Items.Count == 0) return other;
 			Result sum = new Result(Code, Severity, Message) { Exception = Exception };
 			sum.m_Items.AddRange(m_Items);
 			sum.m_Items.Add(other);
@@ -155,7 +155,7 @@ namespace Welririx.Core
 		public override string ToString()
 		{
 			List<string> parts = new List<string>();
-			foreach (Result r in Entries) if (r.Code != 0 || r.Message != null) parts.Add(SeverityName(r.Severity) + " " + r.Code + ": " + r.Message);
+			foreach (Result r in Entries) if (r.Code != ResultCode.SUCCESS || r.Message != null) parts.Add(SeverityName(r.Severity) + " " + r.Code + ": " + r.Message);
 			return parts.Count == 0 ? "Success" : string.Join("; ", parts);
 		}
 	}
