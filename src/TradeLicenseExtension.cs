@@ -231,7 +231,7 @@ namespace Welririx.SELTAVO.TradeLicense
                     foreach (IReview oReview in Reviews)
                     {
                         if (oReview.ReviewResult.Code.ToUpper() == sReviewResult.ToUpper() && oReview.IsRelevantReview)
-                        // JOB 75661: Do not include soft-deleted reviews (IsRelevantReview is false), in condition checks
+                        // Do not include soft-deleted reviews (IsRelevantReview is false), in condition checks
                         {
                             if (sReviewType.Length == 0 || (sReviewType.ToUpper() == oReview.ReviewType.Code.ToUpper()))
                             {
@@ -254,7 +254,7 @@ namespace Welririx.SELTAVO.TradeLicense
                     foreach (IReview oReview in Reviews)
                     {
                         if (oReview.ReviewResult.Code.Length == 0 || oReview.ReviewResult.Code == " ") 
-                        // JOB 75661: Do not include soft-deleted reviews (IsRelevantReview is false), in condition checks
+                        // Do not include soft-deleted reviews (IsRelevantReview is false), in condition checks
                         {
                             if (oReview.IsRelevantReview && sReviewType.ToUpper() == oReview.ReviewType.Code.ToUpper())
                             {
@@ -275,7 +275,7 @@ namespace Welririx.SELTAVO.TradeLicense
                     foreach (IReview oReview in Reviews)
                     {
                         if (oReview.ReviewResult.Code.Length == 0 || oReview.ReviewResult.Code == " ") 
-                        // JOB 75661: Do not include soft-deleted reviews (IsRelevantReview is false), in condition checks
+                        // Do not include soft-deleted reviews (IsRelevantReview is false), in condition checks
                         {
                             if (oReview.IsRelevantReview)
                             {
