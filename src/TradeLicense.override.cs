@@ -164,12 +164,12 @@ namespace Welririx.SELTAVO.TradeLicense
             {
                 try
                 {
-                    bool c = true;
+                    bool bContinue = true;
                     if (bCheckFirst)
                     {
-                        Value = this.CheckBeforeAddOrUpdateApplicant(ref AddLicenseContact, out c);
+                        Value = this.CheckBeforeAddOrUpdateApplicant(ref AddLicenseContact, out bContinue);
                     }
-                    if (Value.IsSuccess && c!=false)
+                    if (Value.IsSuccess && bContinue!=false)
                     {
                         string ProcessFails = "";
 
