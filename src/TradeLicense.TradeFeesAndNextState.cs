@@ -627,19 +627,19 @@ namespace Welririx.SELTAVO.TradeLicense
             Result result = Result.Success;
 
             bool bContinue = true;
-            string bid = sProcessNextState;
+            string sNextState = sProcessNextState;
             //Must loop through all milestones since the field executable will only advance one milestone
             while (bContinue && result.IsSuccess)
             {
                 // The first pass moves to the requested state if one was given. Later passes use
                 // the next state found after each step.
-                if (bid != null)
+                if (sNextState != null)
                 {
-                    result = this.ProcessNextState(true, bid, bSeparateTransaction, out bContinue);
+                    result = this.ProcessNextState(true, sNextState, bSeparateTransaction, out bContinue);
                 }
                 else
                 {
-                    result = this.ProcessNextState(false, bid, bSeparateTransaction, out bContinue);
+                    result = this.ProcessNextState(false, sNextState, bSeparateTransaction, out bContinue);
                 }
 
                 if (result.IsSuccess)
@@ -657,7 +657,7 @@ namespace Welririx.SELTAVO.TradeLicense
 
 							if (result.IsSuccess && nextProcessState != null && nextProcessState.Code.Length > 0)
 							{
-								bid = nextProcessState.Code.ToString();
+								sNextState = nextProcessState.Code.ToString();
 							}
 							else
 							{
