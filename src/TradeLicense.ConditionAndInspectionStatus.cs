@@ -508,8 +508,8 @@ namespace Welririx.SELTAVO.TradeLicense
                         colResult = "No approval code";
                     }
 
-                    bool sType = false;
-                    bool sApproval = false;
+                    bool bTypeMatch = false;
+                    bool bCodeMatch = false;
 
                     // The four blocks cover each combination of empty and non-empty type and
                     // approval code. An empty type matches all types. An empty approval code
@@ -519,22 +519,22 @@ namespace Welririx.SELTAVO.TradeLicense
                     {
                         if (sConditionType.Trim() == condition.ConditionType.Code.Trim())
                         {
-                            sType = true;
+                            bTypeMatch = true;
                         }
 
                         if (sApprovalCode.Trim() == condition.ApprovalCode.Code.Trim())
                         {
-                            sApproval = true;
+                            bCodeMatch = true;
                         }
                     }
 
                     if (sConditionType.Trim().Length == 0 && sApprovalCode.Trim().Length > 0)
                     {
-                        sType = true;
+                        bTypeMatch = true;
 
                         if (sApprovalCode.Trim() == condition.ApprovalCode.Code.Trim())
                         {
-                            sApproval = true;
+                            bCodeMatch = true;
                         }
                     }
 
@@ -542,26 +542,26 @@ namespace Welririx.SELTAVO.TradeLicense
                     {
                         if (sConditionType.Trim() == condition.ConditionType.Code.Trim())
                         {
-                            sType = true;
+                            bTypeMatch = true;
                         }
 
                         if (condition.ApprovalCode.Code.Trim().Length == 0)
                         {
-                            sApproval = true;
+                            bCodeMatch = true;
                         }
                     }
 
                     if (sConditionType.Trim().Length == 0 && sApprovalCode.Trim().Length == 0)
                     {
-                        sType = true;
+                        bTypeMatch = true;
 
                         if (condition.ApprovalCode.Code.Trim().Length == 0)
                         {
-                            sApproval = true;
+                            bCodeMatch = true;
                         }
                     }
 
-                    if (sType == true && sApproval != false)
+                    if (bTypeMatch == true && bCodeMatch != false)
                     {
                         retVal++;
 
@@ -735,9 +735,9 @@ namespace Welririx.SELTAVO.TradeLicense
             {
                 foreach ( IInspection insp in Inspections )
                 {
-                    bool sInspResult = false;
-                    bool sInspType = false;
-                    bool sInspRelevant = false;
+                    bool bResultMatch = false;
+                    bool bTypeMatch = false;
+                    bool bRelevantMatch = false;
 
                     // An empty or single-space expected result matches inspections without a
                     // result. Otherwise the result must match case-insensitively.
@@ -745,25 +745,25 @@ namespace Welririx.SELTAVO.TradeLicense
                     {
                         if (insp.InspectionResult.Code.Length > 0 && insp.InspectionResult.Code.CompareTo(" ") != 0 && insp.InspectionResult.Code.ToUpper() == sInspectionResult.ToUpper())
                         {
-                            sInspResult = true;
+                            bResultMatch = true;
                         }
                     }
                     else
                     {
                         if (insp.InspectionResult.Code.Length == 0 || insp.InspectionResult.Code.CompareTo(" ") == 0)
                         {
-                            sInspResult = true;
+                            bResultMatch = true;
                         }
                     }
 
                     if (sInspectionType.Length == 0 || sInspectionType.CompareTo(" ") == 0 || (sInspectionType.Length > 0 && sInspectionType.ToUpper() == insp.InspectionType.Code.ToUpper())) 
                     { 
-                            sInspType = true; 
+                            bTypeMatch = true; 
                     }
 
                     if (insp.IsRelevantInspection)
                     {
-                        sInspRelevant = true;
+                        bRelevantMatch = true;
                     }
                     
              
@@ -785,7 +785,7 @@ namespace Welririx.SELTAVO.TradeLicense
 
                         // An inspection is reported as "Failed", and counted, only when it matches
                         // type, result and relevance. Rows here carry 14 columns.
-                        if (sInspType == true && sInspResult != false && sInspRelevant != false)
+                        if (bTypeMatch == true && bResultMatch != false && bRelevantMatch != false)
                         {
                             retVal++;
 
@@ -817,7 +817,7 @@ namespace Welririx.SELTAVO.TradeLicense
                             {
                                 // In show-all mode, only inspections of the checked type appear as
                                 // "Passed"; inspections of other types are never listed.
-                                if (sInspType == true)
+                                if (bTypeMatch == true)
                                 {
                                     string sFilter = "gcType = '" + colType + "' and gcProcessStateStatusCheckKey = '" + nStatusCheckKey.ToString() + "' and gcKey = '" + insp.InspectionKey.ToString() + "'";
                                     DataRow[] foundStatus = dtStatus.Select(sFilter);
