@@ -963,7 +963,7 @@ namespace Welririx.SELTAVO.TradeLicense
             // depends on what the caller passed in.
             Result result = Result.Success;
             int iSearchInspectionTypeKey = oInspection.InspectionType.InspectionTypeKey;
-            bool iSearchInspectionResult = oInspection.IsRelevantInspection;
+            bool bIsRelevantInspection = oInspection.IsRelevantInspection;
 
             // The license is reloaded by key when the key is above 1, or by license number
             // otherwise. If neither applies, result stays Success and the current in-memory state
@@ -1001,7 +1001,7 @@ namespace Welririx.SELTAVO.TradeLicense
                             // Only a deleted inspection that was the relevant one causes another
                             // to be re-marked. Deleting a non-relevant inspection leaves the
                             // relevant flag where it is.
-                            if (iSearchInspectionResult)
+                            if (bIsRelevantInspection)
                             {
                                 int InspectionTypeNumber = 0;
                                 int InspectionKey = 0;
