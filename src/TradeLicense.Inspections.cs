@@ -168,7 +168,7 @@ namespace Welririx.SELTAVO.TradeLicense
                             // the same location and type, the new one takes that number plus one,
                             // and the old one loses its relevant flag.
                             objInspection.InspectionTypeNumber = 1;
-                            bool flag = false;
+                            bool bUpdateRelevant = false;
                             // Reloads through the inspection's licence so the relevant lookup sees
                             // the inspections already stored, not only this object's in-memory
                             // list.
@@ -180,7 +180,7 @@ namespace Welririx.SELTAVO.TradeLicense
                             {
                                 objInspection.InspectionTypeNumber = (short) (relevantInspection.InspectionTypeNumber + 1);
                                 relevantInspection.IsRelevantInspection = false;
-                                flag = true;
+                                bUpdateRelevant = true;
                             }
                             // Child collections such as logs added during assignment are saved
                             // together with the inspection.
@@ -202,7 +202,7 @@ namespace Welririx.SELTAVO.TradeLicense
                                     {
                                         success += this.UpdateLastActivityForTradeLicense();
                                     }
-                                    if (success.IsSuccess && (flag && (relevantInspection != null)))
+                                    if (success.IsSuccess && (bUpdateRelevant && (relevantInspection != null)))
                                     {
                                         success += relevantInspection.Update();
                                     }
@@ -278,7 +278,7 @@ namespace Welririx.SELTAVO.TradeLicense
                             // The freshly created component is replaced by the list entry, so the
                             // list entry's type is what gets used.
                             component = (IInspectionType) entry.Value;
-                            bool flag = true;
+                            bool bAddInspection = true;
                             // A condition formula with a key above 1 can veto the add only by
                             // returning a bool false. A null result, a non-bool result or a failed
                             // call leaves the add allowed.
@@ -288,10 +288,10 @@ namespace Welririx.SELTAVO.TradeLicense
                                 success = ServerApplication.InvokeSpecificEvent(component.AddOnConditionFormula.HandlerKey, base.UserInfo, out param, new object[] { this });
                                 if (((success.IsSuccess && (param != null)) && (param.GetType() == typeof(bool))) && !((bool) param))
                                 {
-                                    flag = false;
+                                    bAddInspection = false;
                                 }
                             }
-                            if (flag)
+                            if (bAddInspection)
                             {
                                 IInspection inspection = (IInspection) ServerApplication.NewComponent("Welririx.SELTAVO.TradeLicense.Inspection", null, base.UserInfo);
                                 if (inspection != null)
@@ -371,23 +371,23 @@ namespace Welririx.SELTAVO.TradeLicense
                         if (component != null)
                         {
                             component = (IPeriodicInspectionScheduleSetup) entry.Value;
-                            bool flag = true;
+                            bool bAddSchedule = true;
                             if (component.AddOnConditionFormula.HandlerKey > 1)
                             {
                                 object param;
                                 success = ServerApplication.InvokeSpecificEvent(component.AddOnConditionFormula.HandlerKey, base.UserInfo, out param, new object[] { this });
                                 if (((success.IsSuccess && (param != null)) && (param.GetType() == typeof(bool))) && !((bool) param))
                                 {
-                                    flag = false;
+                                    bAddSchedule = false;
                                 }
                             }
                             // A setup marked AddAsHold is always added, whatever its condition
                             // returns, and its schedule is forced onto hold below.
                             if (component.AddAsHold)
                             {
-                                flag = true;
+                                bAddSchedule = true;
                             }
-                            if (flag)
+                            if (bAddSchedule)
                             {
                                 IPeriodicInspectionSchedule schedule = (IPeriodicInspectionSchedule) ServerApplication.NewComponent("Welririx.SELTAVO.TradeLicense.PeriodicInspectionSchedule", null, base.UserInfo);
                                 if (schedule != null)
@@ -442,10 +442,10 @@ namespace Welririx.SELTAVO.TradeLicense
                                     {
                                         if (existingSchedule.PeriodicInspectionScheduleSetup.PeriodicInspectionScheduleSetupKey == schedule.PeriodicInspectionScheduleSetup.PeriodicInspectionScheduleSetupKey)
                                         {
-                                            flag = false;
+                                            bAddSchedule = false;
                                         }
                                     }
-                                    if (success.IsSuccess && flag)
+                                    if (success.IsSuccess && bAddSchedule)
                                     {
                                         success = base.PeriodicInspections.Add(schedule);
                                     }
@@ -629,17 +629,17 @@ namespace Welririx.SELTAVO.TradeLicense
         /// </summary>
         private string GetAssignmentGroup(int nAssignmentFormula)
         {
-            string str = "";
+            string assignmentGroup = "";
             if (nAssignmentFormula > 1)
             {
                 object param;
                 Result result = ServerApplication.InvokeSpecificEvent(nAssignmentFormula, base.UserInfo, out param, new object[] { this });
                 if (((result.IsSuccess && (param != null)) && (param.GetType() == typeof(string))) && !string.IsNullOrEmpty((string) param))
                 {
-                    str = param.ToString();
+                    assignmentGroup = param.ToString();
                 }
             }
-            return str;
+            return assignmentGroup;
         }
 
         /// <summary>
