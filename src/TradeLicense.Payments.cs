@@ -47,9 +47,9 @@ namespace Welririx.SELTAVO.TradeLicense
                     if (tFee != null)
                     {
                         tFee.SELTAVOProductFamily = SELTAVOProductFamily.TradeLicense;
-                        hr += tFee.SetFeeTypeVersion(tFeeType.FeeLibraryType, (IComponent)this);
+                        hr += tFee.SetFeeTypeVersion(tFeeType.FeeLibraryType, this);
                         if (hr.IsSuccess && !(hr.IsNoDataFound))
-                            hr += tFee.CalculateValue((IComponent)this);
+                            hr += tFee.CalculateValue(this);
                         if (hr.IsSuccess && !(hr.IsNoDataFound))
                         {
                             dValue = tFee.Value;
@@ -692,7 +692,7 @@ namespace Welririx.SELTAVO.TradeLicense
                     if (hr.IsSuccess)
                     {
                         objFee.SELTAVOProductFamily = SELTAVOProductFamily.TradeLicense;
-                        hr += objFee.SetFeeTypeVersion(objFeeType.FeeLibraryType, (IComponent)this);
+                        hr += objFee.SetFeeTypeVersion(objFeeType.FeeLibraryType, this);
 
                         // A NoDataFound result from SetFeeTypeVersion leaves the budget numbers,
                         // flags, code, description and amounts unset.
@@ -711,7 +711,7 @@ namespace Welririx.SELTAVO.TradeLicense
                             objFee.FeeCode = objFeeType.FeeCode;
                             objFee.FeeDescription = objFeeType.FeeDescription;
 
-                            hr += objFee.CalculateAllFeeAmounts((IComponent)this, true);
+                            hr += objFee.CalculateAllFeeAmounts(this, true);
                         }
                     }
                 }

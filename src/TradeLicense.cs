@@ -544,7 +544,7 @@ namespace Welririx.SELTAVO.TradeLicense
             // With no prefix configured, nothing is numbered and no Update is made.
             if (LicenseType.LicenseNumberPrefix != null && LicenseType.LicenseNumberPrefix.Length > 0)
             {
-                result += Application.SELTAVOPrefix((object)this, SELTAVOProductFamily.TRADELICENSE, ref nextNumber);
+                result += Application.SELTAVOPrefix(this, SELTAVOProductFamily.TRADELICENSE, ref nextNumber);
                 if (result.IsSuccess)
                 {
                     // For example, prefix "TL-" with next number "00042" gives "TL-00042".
