@@ -38,7 +38,7 @@ namespace Welririx.SELTAVO.TradeLicense
             {
                 tFeeType.FeeTypeKey = nFeeTypeKey;
 
-                hr = ((IComponent)tFeeType).LoadByKey();
+                hr = tFeeType.LoadByKey();
 
                 // Set the fee amounts
                 if (hr.IsSuccess)
@@ -79,7 +79,7 @@ namespace Welririx.SELTAVO.TradeLicense
             {
                 tFeeType.FeeTypeKey = nFeeTypeKey;
 
-                hr = ((IComponent)tFeeType).LoadByKey();
+                hr = tFeeType.LoadByKey();
 				
                 if (hr.IsSuccess)
                 {
@@ -104,7 +104,7 @@ namespace Welririx.SELTAVO.TradeLicense
             {
                 tFeeType.FeeTypeKey = nFeeTypeKey;
 
-                hr = ((IComponent)tFeeType).LoadByKey();
+                hr = tFeeType.LoadByKey();
 
                 if (hr.IsSuccess)
                 {
@@ -687,7 +687,7 @@ namespace Welririx.SELTAVO.TradeLicense
                 {
                     objFeeType.FeeTypeKey = objFee.FeeType;
 
-                    hr += ((IComponent)objFeeType).LoadByKey();
+                    hr += objFeeType.LoadByKey();
 
                     if (hr.IsSuccess)
                     {
@@ -736,7 +736,7 @@ namespace Welririx.SELTAVO.TradeLicense
                 {
                     objFeeType.FeeTypeKey = objFee.FeeType;
 
-                    hr += ((IComponent)objFeeType).LoadByKey();
+                    hr += objFeeType.LoadByKey();
 
                     if (hr.IsSuccess)
                     {

@@ -31,7 +31,7 @@ namespace Welririx.SELTAVO.TradeLicense
                         _TradeLicense.TradeLicenseKey = (int)_Current;
                         // Results accumulate with +=. If this load fails, Value can no longer
                         // succeed, so no contact on any later licence is deleted.
-                        Value += ((IComponent)_TradeLicense).LoadByKey();
+                        Value += _TradeLicense.LoadByKey();
                         if (Value.IsSuccess)
                         {
                             _LicenseContact = (ILicenseContact)ServerApplication.NewComponent("Welririx.SELTAVO.TradeLicense.LicenseContact", base.UserInfo);
@@ -55,7 +55,7 @@ namespace Welririx.SELTAVO.TradeLicense
                                     }
                                     else
                                     {
-                                        Value += ((IComponent)_LicenseContact).Delete();
+                                        Value += _LicenseContact.Delete();
                                     }
                                 }
                             }
@@ -91,8 +91,8 @@ namespace Welririx.SELTAVO.TradeLicense
                         {
                             string Comment = "";
                             base.LoadLocalString(ref Comment, "None");
-                            ((ITradeLicenseBase)_TradeLicense).TradeLicenseKey = (int)_Current;
-                            Value = ((IComponent)_TradeLicense).LoadByKey();
+                            _TradeLicense.TradeLicenseKey = (int)_Current;
+                            Value = _TradeLicense.LoadByKey();
                             if (Value.IsSuccess)
                             {
 
@@ -110,11 +110,11 @@ namespace Welririx.SELTAVO.TradeLicense
                                 {
                                     if (TradeStatus.Code.Length > 0)
                                     {
-                                        ((ITradeLicenseBase)_TradeLicense).TradeStatus = TradeStatus;
+                                        _TradeLicense.TradeStatus = TradeStatus;
                                     }
                                     if (ProcessState.Code.Length > 0)
                                     {
-                                        ((ITradeLicenseBase)_TradeLicense).ProcessState = ProcessState;
+                                        _TradeLicense.ProcessState = ProcessState;
                                     }
 
                                     // Value is replaced here, so the outcome of this licence's
@@ -143,7 +143,7 @@ namespace Welririx.SELTAVO.TradeLicense
         public Result AddLicenseContact(ILicenseContact AddLicenseContact, bool bCheckFirst)
         {
             Result Value = Result.Success;
-            ((ITradeLicenseBase)AddLicenseContact.TradeLicense).TradeLicenseKey = this.TradeLicenseKey;
+            AddLicenseContact.TradeLicense.TradeLicenseKey = this.TradeLicenseKey;
 
             // Keys above 1 load by key. Otherwise the licence number is used. If neither is set,
             // no load happens and Value stays Success.
@@ -173,7 +173,7 @@ namespace Welririx.SELTAVO.TradeLicense
                     {
                         string ProcessFails = "";
 
-                        ((ITradeLicenseBase)AddLicenseContact.TradeLicense).TradeLicenseKey = this.TradeLicenseKey;
+                        AddLicenseContact.TradeLicense.TradeLicenseKey = this.TradeLicenseKey;
                         
                         if (Value.IsSuccess)
                         {
