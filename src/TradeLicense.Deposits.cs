@@ -260,7 +260,7 @@ namespace Welririx.SELTAVO.TradeLicense
 			{
 				// BaseUnit takes the fee type's value as the unit value; any other calculation
 				// type leaves the value at zero.
-				CalculatedValue = (decimal)(double)FeeType.Value;
+				CalculatedValue = (decimal)FeeType.Value;
 			}
 
 			return r;
@@ -323,7 +323,7 @@ namespace Welririx.SELTAVO.TradeLicense
 								oFee.SourceBudgetNumber = oFeeType.SourceBudgetNumber;
 								oFee.IsWaivable = oFeeType.IsWaivable;
 								oFee.Quantity = 0.0;
-								oFee.Value = (decimal)(double)oFeeType.Value;
+								oFee.Value = (decimal)oFeeType.Value;
 								oFee.InitialDepositFee = oDepFee;
 
 								double dQty = oFee.Quantity;

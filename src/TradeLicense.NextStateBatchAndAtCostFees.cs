@@ -385,7 +385,7 @@ namespace Welririx.SELTAVO.TradeLicense
 
 				rRet = iconstraint.Load(whereOps);
                 // A missing constraint row gives NoDataFound and is treated as not required.
-                if (rRet.IsSuccess && !rRet.IsNoDataFound && (SELTAVOConstraintsEnum)iconstraint.Setting == SELTAVOConstraintsEnum.Required && this.LicenseContacts.Count <= 0)
+                if (rRet.IsSuccess && !rRet.IsNoDataFound && iconstraint.Setting == SELTAVOConstraintsEnum.Required && this.LicenseContacts.Count <= 0)
 				{
 					failedControls.Add(iconstraint.ConstraintName);
 				}
@@ -408,7 +408,7 @@ namespace Welririx.SELTAVO.TradeLicense
                 // Because the results are combined, one failed load earlier in the method also
                 // turns off every check that comes after it.
                 if (rRet.IsSuccess && !rRet.IsNoDataFound && 
-                    (SELTAVOConstraintsEnum)iconstraint.Setting == SELTAVOConstraintsEnum.Required &&
+                    iconstraint.Setting == SELTAVOConstraintsEnum.Required &&
                     this.Priority.Code.Trim() == "")
                 {
                     failedControls.Add(iconstraint.ConstraintName);
@@ -428,7 +428,7 @@ namespace Welririx.SELTAVO.TradeLicense
 
 				rRet += iconstraint.Load(whereOps);
 				if (rRet.IsSuccess && !rRet.IsNoDataFound 
-                    && (SELTAVOConstraintsEnum)iconstraint.Setting == SELTAVOConstraintsEnum.Required &&
+                    && iconstraint.Setting == SELTAVOConstraintsEnum.Required &&
                     this.LicenseCategory.Code.Trim() == "")
 				{
 					failedControls.Add(iconstraint.ConstraintName);
@@ -448,7 +448,7 @@ namespace Welririx.SELTAVO.TradeLicense
 
 				rRet += iconstraint.Load(whereOps);
 				if (rRet.IsSuccess && !rRet.IsNoDataFound && 
-					(SELTAVOConstraintsEnum)iconstraint.Setting == SELTAVOConstraintsEnum.Required &&
+					iconstraint.Setting == SELTAVOConstraintsEnum.Required &&
                     Comments.Trim() == "")
 				{
 					failedControls.Add(iconstraint.ConstraintName);

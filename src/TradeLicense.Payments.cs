@@ -337,7 +337,7 @@ namespace Welririx.SELTAVO.TradeLicense
 				}
 			}
 
-			IDictionaryEnumerator oEnum = (IDictionaryEnumerator) SourceBudgetNumbers.GetEnumerator();
+			IDictionaryEnumerator oEnum = SourceBudgetNumbers.GetEnumerator();
 			// Each hashtable entry maps a budget code to a decimal amount; the cast throws if a
 			// value is not a decimal. The loop stops at the first failed entry, leaving earlier
 			// payments in place.

@@ -457,7 +457,7 @@ namespace Welririx.SELTAVO.TradeLicense
 			//Load Application
 			if (oResult.IsSuccess)
 			{
-				oResult = (Result)Application.LoadByKey();
+				oResult = Application.LoadByKey();
 			}
 
 			return oResult;

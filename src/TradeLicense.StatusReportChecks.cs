@@ -395,7 +395,7 @@ namespace Welririx.SELTAVO.TradeLicense
 					if (objInspectionStatusCheck.InspectionType.Code != objInspection.InspectionType.Code && objInspectionStatusCheck.InspectionType.Code.Trim().Length > 0)
 						continue;
 
-					numFound = CheckMSInspectionStatus(bShowAll, (int)objStatusCheck.ProcessStateStatusCheckKey, objInspectionStatusCheck.InspectionResult.Code, objInspectionStatusCheck.InspectionType.Code, ref statusRow, objInspection);
+					numFound = CheckMSInspectionStatus(bShowAll, objStatusCheck.ProcessStateStatusCheckKey, objInspectionStatusCheck.InspectionResult.Code, objInspectionStatusCheck.InspectionType.Code, ref statusRow, objInspection);
 
 
 					if (numFound > 0)
@@ -498,7 +498,7 @@ namespace Welririx.SELTAVO.TradeLicense
 					if (objReviewStatusCheck.ReviewType.Code != objReview.ReviewType.Code && objReviewStatusCheck.ReviewType.Code.Trim().Length > 0)
 						continue;
 
-					numFound = CheckMSReviewStatus(bShowAll, (int)objStatusCheck.ProcessStateStatusCheckKey, objReviewStatusCheck.ReviewResult.Code, objReviewStatusCheck.ReviewType.Code, true, ref statusRow, objReview);
+					numFound = CheckMSReviewStatus(bShowAll, objStatusCheck.ProcessStateStatusCheckKey, objReviewStatusCheck.ReviewResult.Code, objReviewStatusCheck.ReviewType.Code, true, ref statusRow, objReview);
 
 					if (numFound > 0)
 					{

@@ -47,11 +47,11 @@ namespace Welririx.SELTAVO.TradeLicense
                                     // holder message.
                                     if (_LicenseContact.IsRespAccountHolder)
                                     {
-                                        Value += new Result((long)0x22F523L, ResultSeverity.Information, "Responsible account holder cannot be removed");
+                                        Value += new Result(0x22F523L, ResultSeverity.Information, "Responsible account holder cannot be removed");
                                     }
                                     else if (_LicenseContact.IsLicensee)
                                     {
-                                        Value += new Result((long)0x22F524L, ResultSeverity.Information, "Cannot remove the licensee");
+                                        Value += new Result(0x22F524L, ResultSeverity.Information, "Cannot remove the licensee");
                                     }
                                     else
                                     {
@@ -64,7 +64,7 @@ namespace Welririx.SELTAVO.TradeLicense
                 }
                 catch (Exception ex)
                 {
-                    Value += new Result((long)0x24BA56L, ResultSeverity.Critical, ex.Message, ex);
+                    Value += new Result(0x24BA56L, ResultSeverity.Critical, ex.Message, ex);
                 }
             }
             return Value;
@@ -129,7 +129,7 @@ namespace Welririx.SELTAVO.TradeLicense
                 }
                 catch (Exception ex)
                 {
-                    Value = new Result((long)0x24BA56L, ResultSeverity.Critical, ex.Message, ex);
+                    Value = new Result(0x24BA56L, ResultSeverity.Critical, ex.Message, ex);
                 }
             }
             return Value;
@@ -245,7 +245,7 @@ namespace Welririx.SELTAVO.TradeLicense
             if (found.IsSuccess && !found.IsNoDataFound && existing_APL.ApplicantKey > 1)
             {
                 bContinue = false;
-                Value += new Result((long)0x24BA48L, ResultSeverity.Error, "Duplicate additional contact found");
+                Value += new Result(0x24BA48L, ResultSeverity.Error, "Duplicate additional contact found");
             }
             return Value;
         }
