@@ -120,10 +120,9 @@ namespace Welririx.SELTAVO.TradeLicense
                     success += this.DoInspectionTypeValidation(objInspection);
                     if (success.IsSuccess)
                     {
-                        DateTime callDateTime = objInspection.CallDateTime;
                         // DateTime.Year is 1 only for an unset date (MinValue), so a Year above 1
                         // means the date was given.
-                        if (callDateTime.Year > 1)
+                        if (objInspection.CallDateTime.Year > 1)
                         {
                             objInspection.TakenBy = base.UserInfo.Employee;
                         }

@@ -81,8 +81,7 @@ namespace Welririx.SELTAVO.TradeLicense
                 if (oResult.IsSuccess)
                 {
                     // update the license
-                    DateTime oDtToday = ServerApplication.GetDateNow();
-                    oLic.LastActivityDateTime = oDtToday;
+                    oLic.LastActivityDateTime = ServerApplication.GetDateNow();
                     // Both flags are set so Update also saves the license and application child
                     // collections, including a fee just added.
                     oLic.ProcessCollectionsRecursively = true;

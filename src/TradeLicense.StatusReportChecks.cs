@@ -324,8 +324,7 @@ namespace Welririx.SELTAVO.TradeLicense
 			// result match, meaning they are still open.
 			if (sInspectionResult.Length > 0 && sInspectionResult.CompareTo(" ") != 0)
 			{
-				int InspResults = Inspection.InspectionResult.Code.Length;
-				if (InspResults > 0 && Inspection.InspectionResult.Code.CompareTo(" ") != 0
+				if (Inspection.InspectionResult.Code.Length > 0 && Inspection.InspectionResult.Code.CompareTo(" ") != 0
 					&& Inspection.InspectionResult.Code.ToUpper() == sInspectionResult.ToUpper())
 					bResultMatch = true;
 			}
