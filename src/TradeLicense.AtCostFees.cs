@@ -294,7 +294,7 @@ namespace Welririx.SELTAVO.TradeLicense
 			DBParameterCollection oParameters = new DBParameterCollection();
 			oParameters.Add(new DBParameter("@APKEY", this.Application.ApplicationKey, DbType.Int32));
 			// Fee class 2 is the class this query filters deposit fee types by.
-			oParameters.Add(new DBParameter("@FEECLASS", 2, DbType.Int32));
+			oParameters.Add(new DBParameter("@FEECLASS", (int)ApplicationFeeType.InitialDepositFee, DbType.Int32));
 			oResult += DataServices.ExecSQL(provider, sSQL, oParameters, out oReader);
 
 
