@@ -317,7 +317,7 @@ namespace Welririx.SELTAVO.TradeLicense
                 catch (Exception e)
                 {
                     oResult += RollBackTransaction("A_1023_2406");
-                    oResult += new Result(2031, ResultSeverity.Error, e);
+                    oResult += new Result((long)SELTAVOTradeLicenseCollection.Errors.ADDFAILED, ResultSeverity.Error, e);
                 }
             }
 
@@ -432,7 +432,7 @@ namespace Welririx.SELTAVO.TradeLicense
                 catch (Exception e)
                 {
                     oResult += RollBackTransaction("U_1023_2406");
-                    oResult += new Result(2032, ResultSeverity.Error, e);
+                    oResult += new Result((long)SELTAVOTradeLicenseCollection.Errors.UPDATEFAILED, ResultSeverity.Error, e);
                 }
             }
 
@@ -504,7 +504,7 @@ namespace Welririx.SELTAVO.TradeLicense
                 catch (Exception e)
                 {
                     oResult += RollBackTransaction("D_1023_2406");
-                    oResult += new Result(2033, ResultSeverity.Error, e);
+                    oResult += new Result((long)SELTAVOTradeLicenseCollection.Errors.DELETEFAILED, ResultSeverity.Error, e);
                 }
             }
 
