@@ -286,7 +286,7 @@ namespace Welririx.SELTAVO.TradeLicense
 			else
 			{
 				// The parameterless overload's result only chooses the overall "Status Check" row.
-				// It is replaced at line 256 once checks load.
+				// It is reset below once the checks load.
 				bPending = CheckLicenseStatus();
 				if (bPending)
 				{
