@@ -279,9 +279,9 @@ namespace Welririx.SELTAVO.TradeLicense.Tests
 			foreach (string c in new[] { "Fee", "Amount", "Type", "Payment", "License" }) info.Columns.Add(c, typeof(object));
 			info.Rows.Add(first.ApplicationFeeKey, 40m, "SELTAVO.Trade", 7, m_Lic.TradeLicenseKey);
 			ComponentList payments = new ComponentList();
-			payments.Add(Payment(0m), "7");
+			payments.Add(Payment(40m), "7");
 			Ok(m_Lic.PaySELTAVOTradeFees(payments, info, Contact().ContactKey));
-			Assert.Equal(FeeStatus.Paid, Reload(first).FeeStatus);
+			Assert.Equal((FeeStatus.Paid, 0m), (Reload(first).FeeStatus, Credit(m_Lic)));
 
 			IFeeCollection unpaid = Module<IFeeCollection>("Welririx.SELTAVO.FeeCollection");
 			Ok(m_Lic.GetUnpaidFeesInterface(new Welririx.Core.Data.DBOperativeCollection(), new Welririx.Core.Data.DBOperativeCollection(), ref unpaid));
@@ -391,19 +391,6 @@ namespace Welririx.SELTAVO.TradeLicense.Tests
 			IFee first = Charge(FeeType(Library("FIRST", 30, 1, more: l => l.PaymentOrder = 1)));
 			Pay(40m, late, first);
 			Assert.Equal((FeeStatus.Paid, 20m), (Reload(first).FeeStatus, Reload(late).TotalUnpaidAmount));
-		}
-
-		[Fact]
-		public void ACashieringPaymentPostsWhatItsRowsPay()
-		{
-			IFee fee = Charge(FeeType("PERMIT", 40, 1));
-			DataTable info = new DataTable();
-			foreach (string c in new[] { "Fee", "Amount", "Type", "Payment", "License" }) info.Columns.Add(c, typeof(object));
-			info.Rows.Add(fee.ApplicationFeeKey, 40m, "SELTAVO.Trade", 7, m_Lic.TradeLicenseKey);
-			ComponentList payments = new ComponentList();
-			payments.Add(Payment(40m), "7");
-			Ok(m_Lic.PaySELTAVOTradeFees(payments, info, Contact().ContactKey));
-			Assert.Equal((FeeStatus.Paid, 0m), (Reload(fee).FeeStatus, Credit(m_Lic)));
 		}
 
 		[Fact]

@@ -310,22 +310,6 @@ namespace Welririx.SELTAVO.TradeLicense.Tests
 		}
 
 		[Fact]
-		public void AnAssignmentIsNotItsOwnDuplicate()
-		{
-			IInspectionType fire = AddType("FIRE");
-			AssignInspector(fire, "NORTH", "BOB");
-			ITradeInspectionAssignmentCollection byBob = New<ITradeInspectionAssignmentCollection>("TradeInspectionAssignmentCollection");
-			byBob.Inspector = "BOB";
-			Ok(byBob.Load());
-			ITradeInspectionAssignment a = (ITradeInspectionAssignment)byBob[0];
-			Assert.Equal(1, a.AssignmentKey);
-
-			bool found;
-			Ok(a.CheckAssignmentArea(fire.InspectionTypeKey, a.AssignmentKey, "AREAS", "NORTH", out found));
-			Assert.False(found);
-		}
-
-		[Fact]
 		public void AnInspectionIsScheduledAssignedAndWorked()
 		{
 			IInspectionType fire = AddType("FIRE");

@@ -307,6 +307,8 @@ namespace Welririx.SELTAVO.TradeLicense.Tests
 			Assert.True(found);
 			Ok(a1.CheckAssignmentArea(fire.InspectionTypeKey, a2.AssignmentKey, "North", "A2", out found));
 			Assert.False(found);
+			Ok(a1.CheckAssignmentArea(fire.InspectionTypeKey, a1.AssignmentKey, "North", "A1", out found));
+			Assert.False(found);
 			Ok(north.CheckAssignmentGroupExist("NORTH", out found));
 			Assert.True(found);
 			Ok(a1.CheckAssignmentGroupInUsed(north.AssignmentGroupKey, out found));
