@@ -60,8 +60,9 @@ namespace Welririx.SELTAVO.TradeLicense
 				// previous items in place.
 				oResult = Clear();
 			}
-			// This runs even if the select failed, and it reads the pager's first table.
-			oResult = oResult.Add(MakeItemList(oDataSetPager.Tables[0]));
+			// A failed select leaves no pager, so the items are made only from a select that ran.
+			if (oDataSetPager != null)
+				oResult = oResult.Add(MakeItemList(oDataSetPager.Tables[0]));
 			IsLoaded = true;
 			return oResult;
 		}

@@ -112,9 +112,10 @@ namespace Welririx.SELTAVO.TradeLicense
 				result = Clear();
 			}
 			
-			// MakeItemList runs even when the select failed, so it depends on the pager holding a
-			// table. IsLoaded is then set whatever the outcome.
-			result += MakeItemList(lodBusPager.Tables[0]);
+			// A failed select leaves no pager, so MakeItemList runs only on a select that ran.
+			// IsLoaded is then set whatever the outcome.
+			if (lodBusPager != null)
+				result += MakeItemList(lodBusPager.Tables[0]);
 
 			this.IsLoaded = true;
 
